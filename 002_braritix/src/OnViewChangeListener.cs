@@ -1,0 +1,11 @@
+namespace braritix
+{
+	/// <summary>
+	/// Callback that receives an int naming the view switched to.
+	/// </summary>
+	public interface OnViewChangeListener
+	{
+		void OnViewChange(int view);
+	}
+
+}
