@@ -1,4 +1,4 @@
-// Stand-in of Mono.Android's runtime attributes and small types (Android.Runtime): see stubs/Android/README.md.
+// Stand-in of Mono.Android's runtime attributes and small types (Android.Runtime): see the root README.md.
 using System;
 
 namespace Android.Runtime

@@ -157,11 +157,14 @@ namespace Android.Runtime
 		}
 
 		/// <summary>The JNI name of a Java-side object's class.</summary>
-		static string JniNameOf (object java)
+		internal static string JniNameOf (object java)
 		{
 			switch (java) {
 			case null: return null;
 			case string _: return "java/lang/String";
+			case int _: return "java/lang/Integer";
+			case long _: return "java/lang/Long";
+			case bool _: return "java/lang/Boolean";
 			case Java.Lang.Object peer: return JNIEnv.GetJniName (peer.GetType ());
 			}
 			var t = java.GetType ();

@@ -79,6 +79,17 @@ namespace Android.Runtime
 			var a = JNIBridge.ToJava (array_ptr) as IEnumerable;
 			return a == null ? null : a.Cast<object> ().Select (v => (T) JavaConvert.FromJava (v, typeof (T))).ToArray ();
 		}
+		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
+		{
+			var a = JNIBridge.ToJava (array_ptr) as IEnumerable;
+			if (a == null)
+				return null;
+			var items = a.Cast<object> ().ToList ();
+			var r = Array.CreateInstance (element_type ?? typeof (object), items.Count);
+			for (int i = 0; i < items.Count; i++)
+				r.SetValue (JavaConvert.FromJava (items [i], element_type ?? typeof (object)), i);
+			return r;
+		}
 		public static object [] GetObjectArray (IntPtr array_ptr, Type [] element_types) => GetArray<object> (array_ptr);
 		public static int GetArrayLength (IntPtr array_ptr) => (JNIBridge.ToJava (array_ptr) as Array)?.Length ?? 0;
 		public static void CopyArray<T> (IntPtr src, T [] dest)

@@ -75,6 +75,12 @@ namespace Java.Lang
 
 		static Type WrapperType (object java, Type type)
 		{
+			// A boxed primitive is a java.lang.Integer, Long or Boolean.
+			if (java != null && java.GetType ().IsPrimitive) {
+				var boxed = JNIBridge.BoundType (JNIBridge.JniNameOf (java));
+				if (boxed != null && type.IsAssignableFrom (boxed))
+					return boxed;
+			}
 			// The most derived bound type of the Java object's class that fits.
 			for (var t = java?.GetType (); t != null && t != typeof (object); t = t.BaseType) {
 				var bound = JNIBridge.BoundType (t.FullName.Replace ('+', '$').Replace ('.', '/'));

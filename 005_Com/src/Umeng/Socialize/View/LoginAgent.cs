@@ -7,12 +7,9 @@ using Android.Text;
 using Android.Views;
 using Android.Widget;
 using Com.Umeng.Socialize.Bean;
-using Com.Umeng.Socialize.Cloud;
-using Com.Umeng.Socialize.Common;
 using Com.Umeng.Socialize.Controller.Listener;
 using Com.Umeng.Socialize.Net;
 using Com.Umeng.Socialize.Sso;
-using Com.Umeng.Socialize.Utils;
 
 using Java.Lang;
 using Java.Util;

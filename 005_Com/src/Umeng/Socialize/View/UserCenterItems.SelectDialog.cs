@@ -5,14 +5,12 @@ using System.Collections.Generic;
 using Android.Runtime;
 using Android.Views;
 using Java.Interop;
-using Com.Umeng.Socialize.Utils;
 using Com.Umeng.Socialize.Bean;
 using Android.Widget;
 using Java.Lang;
 using Android.Graphics;
 using Java.IO;
 using Android.Content.Res;
-using Com.Umeng.Socialize.Common;
 using Com.Umeng.Socialize.Sso;
 using Android.OS;
 

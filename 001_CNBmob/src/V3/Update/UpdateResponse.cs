@@ -1,0 +1,31 @@
+// Binding of cn.bmob.v3.update.UpdateResponse (the answer of an update check), written from its callers
+using System;
+using Android.Runtime;
+
+namespace CN.Bmob.V3.Update {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='cn.bmob.v3.update']/class[@name='UpdateResponse']"
+	[global::Android.Runtime.Register ("cn/bmob/v3/update/UpdateResponse", DoNotGenerateAcw=true)]
+	public class UpdateResponse : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("cn/bmob/v3/update/UpdateResponse", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (UpdateResponse); }
+		}
+
+		/// <summary>
+		/// Wraps a Java object that the SDK hands over; the callers only pass it on or return it.
+		/// </summary>
+		protected UpdateResponse (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
