@@ -7,15 +7,15 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Android.Support.V4.App;
-using viewflow;
+using Koush;
 using System.Timers;
 using Android.Graphics;
 using Java.IO;
 using Java.Net;
-using Com.Umeng.Socialize.Controller.Listener.SocializeListeners;
+using static Com.Umeng.Socialize.Controller.Listener.SocializeListeners;
 using Com.Umeng.Socialize.Media;
 using Com.Umeng.Socialize.Sso;
-using Com.Umeng.Socialize.Utils;
+//REMOVED using Com.Umeng.Socialize.Utils;
 using Com.Baidu.Location;
 
 namespace braritix
@@ -157,7 +157,7 @@ namespace braritix
             try
             {
                 v.Tag = url;
-                int swidth = InterestPage.c.WindowManager.DefaultDisplay.Width;
+                int swidth = InterestMsg.c.WindowManager.DefaultDisplay.Width;
                 _imageView = v.FindViewById<ImageView>(Resource.Id.image2);
  
 
@@ -169,7 +169,7 @@ namespace braritix
                          GroupMsgListDetail[] banners = InterestMsg.bannerList;
                         foreach (GroupMsgListDetail item in banners)
                         {
-                            int width = InterestPage.c.WindowManager.DefaultDisplay.Width;
+                            int width = InterestMsg.c.WindowManager.DefaultDisplay.Width;
                             // A click matches only if url was built with exactly this host,
                             // parameters and the current screen width. Rotation changes the width,
                             // so the match can fail.
@@ -180,7 +180,7 @@ namespace braritix
                                 ReadContextPage.pageItem.logintype = "groupMain";
                                 ReadContextPage.pageItem.channelId = item.objectId;
                                 ReadContextPage.pageItem.templateId = "group";
-                                Intent i = new Intent(InterestPage.c, typeof(ReadContextPage));
+                                Intent i = new Intent(InterestMsg.c, typeof(ReadContextPage));
 
                                 StartActivityForResult(i, 0);
                                 break;

@@ -31,6 +31,7 @@ using CN.Bmob.IM.DB;
 using CN.Bmob.V3.Listener;
 using CN.Bmob.IM.Inteface;
 using CN.Bmob.IM.Util;
+using CN.Bmob.IM.Config;
 
 namespace braritix
 {
@@ -241,7 +242,7 @@ namespace braritix
                     // time equal the receipt. Other rows keep their status.
                     if (item.ConversationId.Equals(conversionId) && item.MsgTime.Equals(msgTime))
                     {
-                        item.Status = (Integer)BmobConfig.STATUS_SEND_RECEIVERED;
+                        item.Status = (Integer)BmobConfig.StatusSendReceivered;
                     }
                     mAdapter.NotifyDataSetChanged();
                 }
@@ -399,8 +400,8 @@ namespace braritix
             {
                 // MsgType is compared through its string form. Image and voice messages go through
                 // the file resend path, and every other type is resent as text.
-                if (int.Parse(((BmobMsg)values).MsgType.ToString()) == BmobConfig.TYPE_IMAGE ||
-                    int.Parse(((BmobMsg)values).MsgType.ToString()) == BmobConfig.TYPE_VOICE)
+                if (int.Parse(((BmobMsg)values).MsgType.ToString()) == BmobConfig.TypeImage ||
+                    int.Parse(((BmobMsg)values).MsgType.ToString()) == BmobConfig.TypeVoice)
                 {
                     resendFileMsg(parentV, values);
                 }
@@ -420,7 +421,7 @@ namespace braritix
             pushListener.doOnSuccess += (sender, e) =>
             {
                 ShowLog("发送成功");
-                ((BmobMsg)values).Status = (Java.Lang.Integer)BmobConfig.STATUS_SEND_SUCCESS;
+                ((BmobMsg)values).Status = (Java.Lang.Integer)BmobConfig.StatusSendSuccess;
                 parentV.FindViewById(Resource.Id.progress_load).Visibility = ViewStates.Invisible;
                 parentV.FindViewById(Resource.Id.iv_fail_resend).Visibility = ViewStates.Invisible;
                 parentV.FindViewById(Resource.Id.tv_send_status).Visibility = ViewStates.Visible;
@@ -430,7 +431,7 @@ namespace braritix
             {
                 ShowLog("发送失败:");
 
-                ((BmobMsg)values).Status = (Java.Lang.Integer)BmobConfig.STATUS_SEND_FAIL;
+                ((BmobMsg)values).Status = (Java.Lang.Integer)BmobConfig.StatusSendFail;
                 parentV.FindViewById(Resource.Id.progress_load).Visibility = ViewStates.Invisible;
                 parentV.FindViewById(Resource.Id.iv_fail_resend).Visibility = ViewStates.Visible;
                 parentV.FindViewById(Resource.Id.tv_send_status).Visibility = ViewStates.Invisible;
@@ -444,11 +445,11 @@ namespace braritix
             UploadListener uploadListener = new UploadListener();
             uploadListener.doOnSuccess += (sender, e) =>
             {
-                ((BmobMsg)values).Status = (Integer)BmobConfig.STATUS_SEND_SUCCESS;
+                ((BmobMsg)values).Status = (Integer)BmobConfig.StatusSendSuccess;
                 parentV.FindViewById(Resource.Id.progress_load).Visibility = ViewStates.Invisible;
                 parentV.FindViewById(Resource.Id.iv_fail_resend).Visibility = ViewStates.Invisible;
                 // A resent voice row shows its voice icon instead of the "sent" text.
-                if (int.Parse(((BmobMsg)values).MsgType.ToString()) == BmobConfig.TYPE_VOICE)
+                if (int.Parse(((BmobMsg)values).MsgType.ToString()) == BmobConfig.TypeVoice)
                 {//条语音消息
                     parentV.FindViewById(Resource.Id.tv_send_status).Visibility = ViewStates.Gone;
                     parentV.FindViewById(Resource.Id. iv_voice).Visibility = ViewStates.Visible;
@@ -461,7 +462,7 @@ namespace braritix
             };
             uploadListener.doOnFailure += (sender, e) =>
             {
-                ((BmobMsg)values).Status = (Java.Lang.Integer)BmobConfig.STATUS_SEND_FAIL;
+                ((BmobMsg)values).Status = (Java.Lang.Integer)BmobConfig.StatusSendFail;
                 parentV.FindViewById(Resource.Id.progress_load).Visibility = ViewStates.Invisible;
                 parentV.FindViewById(Resource.Id.iv_fail_resend).Visibility = ViewStates.Visible;
                 parentV.FindViewById(Resource.Id.tv_send_status).Visibility = ViewStates.Invisible;

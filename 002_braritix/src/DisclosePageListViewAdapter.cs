@@ -8,7 +8,6 @@ using Android.Widget;
 using PEngine.Network;
 using Android.Graphics;
 using Android.OS;
-using ViewPagerIndicator;
 
 namespace braritix
 {

@@ -10,9 +10,9 @@ using Android.Graphics;
 using Android.Content.PM;
 using Android.Support.V4.App;
 using Android.Support.V4.View;
-using Android.Support.V4.Widget;
+//REMOVED using Android.Support.V4.Widget;
 using Android.Support.V7.App;
-using Android.Support.V7.Widget;
+//REMOVED using Android.Support.V7.Widget;
 
 using PullToRefresh.Library;
 using Newtonsoft.Json;

@@ -13,9 +13,9 @@ using Android.Graphics;
 using Android.Content.PM;
 using Android.Support.V4.App;
 using Android.Support.V4.View;
-using Android.Support.V4.Widget;
+//REMOVED using Android.Support.V4.Widget;
 using Android.Support.V7.App;
-using Android.Support.V7.Widget;
+//REMOVED using Android.Support.V7.Widget;
 
 using PullToRefresh.Library;
 using Newtonsoft.Json;
@@ -433,7 +433,7 @@ namespace braritix
             // existing holder.
             if (convertView.Tag == null)
             {
-                holder.g2_face = view.FindViewById<ImageCircleView>(Resource.Id.g2_face);
+                holder.g2_face = view.FindViewById<ImageCircleView2>(Resource.Id.g2_face);
                 holder.g2_channelName = view.FindViewById<TextView>(Resource.Id.g2_channelName);
                 holder.g2_marks = view.FindViewById<TextView>(Resource.Id.g2_marks);
             }
@@ -487,7 +487,7 @@ namespace braritix
 
         public class ViewHolder : Java.Lang.Object
         {
-            public ImageCircleView g2_face;
+            public ImageCircleView2 g2_face;
             public TextView g2_channelName;
             public TextView g2_marks;
 

@@ -513,8 +513,8 @@ public class GroupPageMsgListViewAdapter : BaseAdapter<GroupMsgPageItem>, com.re
         get { return items.Count; }
     }
     public class ViewHolder : Java.Lang.Object{
-        public ImageCircleView userimg;
-        public ImageCircleView g2_face;
+        public ImageCircleView2 userimg;
+        public ImageCircleView2 g2_face;
         public TextView title;
         public TextView groupname;
         public TextView screenname;
@@ -623,8 +623,8 @@ public class GroupPageMsgListViewAdapter : BaseAdapter<GroupMsgPageItem>, com.re
             #region 初始化 view
             holder.g1 = view.FindViewById<RelativeLayout>(Resource.Id.group_layoutview);
             holder.g2 = view.FindViewById<RelativeLayout>(Resource.Id.group2_layoutview);
-            holder.userimg = view.FindViewById<ImageCircleView>(Resource.Id.group_face);
-            holder.g2_face = view.FindViewById<ImageCircleView>(Resource.Id.group2_face);
+            holder.userimg = view.FindViewById<ImageCircleView2>(Resource.Id.group_face);
+            holder.g2_face = view.FindViewById<ImageCircleView2>(Resource.Id.group2_face);
 
             holder.title = view.FindViewById<TextView>(Resource.Id.group_title);
             holder.groupname = view.FindViewById<TextView>(Resource.Id.group_name);

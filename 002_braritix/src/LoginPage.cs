@@ -8,18 +8,17 @@ using PEngine.Network;
 using Newtonsoft.Json;
 using CN.Bmob;
 using CN.Bmob.IM;
-using CN.Bmob.Listener;
-using CN.Bmob.Push;
+//REMOVED using CN.Bmob.Listener;
+//REMOVED using CN.Bmob.Push;
 using CN.Bmob.V3;
 using CN.Bmob.V3.Listener;
 using Android.Util;
-using CN.Bmob.V3.Exception;
+//REMOVED using CN.Bmob.V3.Exception;
 using Android.Widget;
-using Socialize.WeiXin.Handler;
 using Com.Umeng.Socialize.Controller;
-using Com.Umeng.Socialize.Controller.Listener.SocializeListeners;
+using static Com.Umeng.Socialize.Controller.Listener.SocializeListeners;
 using Android.Views.InputMethods;
-using Com.Umeng.Socialize.Utils;
+//REMOVED using Com.Umeng.Socialize.Utils;
 using Android.Text;
 using Android.Support.V7.App;
 using Koush;
@@ -248,8 +247,8 @@ namespace braritix
 						PEngine.Network.HttpRequest.synCookies (this, "http://api.portal.example");
 			
 					
-						ImageCircleView image = (ImageCircleView)MainActivity.sm.FindViewById (Resource.Id.UserPicture);
-						TextView userName = MainActivity.sm.FindViewById<TextView> (Resource.Id.username);
+						ImageCircleView2 image = (ImageCircleView2)MainActivity.sm.FindViewById (Resource.Id.main_menu_person_img);
+						TextView userName = MainActivity.sm.FindViewById<TextView> (Resource.Id.main_menu_person_txt_name);
 						string s = "http://api.portal.example/GetImage.ashx?url=" + listData.data.Photo + "&width=200";
 						UrlImageViewHelper.SetUrlDrawable (image, s, Resource.Drawable.avator_default);
 						userName.Text = listData.data.ScreenName;

@@ -7,25 +7,22 @@ using Android.Views;
 using Android.Widget;
 using Android.OS;
 using System.Collections.Generic;
-using System.Json;
 using System.IO;
 using Android.Text;
 using Android.Text.Style;
-using QuickAction;
 using Android.Locations;
 
 using Com.Umeng.Analytics;
-using Com.Baidu.Navisdk.Adapter;
 
-using CN.Bmob.QQ;
+//REMOVED using CN.Bmob.QQ;
 using CN.Bmob.IM;
 using CN.Bmob.V3;
 using CN.Bmob.IM.Bean;
 using CN.Bmob.IM.Config;
-using CN.Bmob.IM.Core;
-using CN.Bmob.IM.QQ.Model;
-using CN.Bmob.IM.QQ.Service;
-using CN.Bmob.Listener;
+//REMOVED using CN.Bmob.IM.Core;
+//REMOVED using CN.Bmob.IM.QQ.Model;
+//REMOVED using CN.Bmob.IM.QQ.Service;
+//REMOVED using CN.Bmob.Listener;
 using Android.Content.PM;
 using QRCoder;
 using Android.Graphics;
@@ -748,7 +745,7 @@ namespace braritix
 			//首页
 			CreateTab(typeof(FindPage), "find", "", Resource.Drawable._tabBarHomeImage, true);
 			//圈子
-			CreateTab(typeof(InterestPage), "interest", "", Resource.Drawable._tabBarQuanzi, true);
+			CreateTab(typeof(InterestMsg), "interest", "", Resource.Drawable._tabBarQuanzi, true);
 			//服务
 			CreateTab(typeof(ServicePage), "service", "", Resource.Drawable._tabService, true);
 			//我
@@ -789,7 +786,7 @@ namespace braritix
 			sldermenu_listview_item.Add(sldermenu_listview_item4);
 			sldermenu_listview_item.Add(sldermenu_listview_item5);
 			sldermenu_listview_Adapter = new SliderMenuAdapter(this, sldermenu_listview_item);
-			ListView sldermenu_listview = (ListView)FindViewById(Resource.Id.sldermenu_list);
+			ListView sldermenu_listview = (ListView)sm.FindViewById(Resource.Id.sldermenu_list)/*TEMP*/;
 			sldermenu_listview.Adapter = sldermenu_listview_Adapter;
 			sldermenu_listview.VerticalScrollBarEnabled = false;
 			sldermenu_listview.ItemClick += sldermenu_listview_ItemClick;
@@ -800,7 +797,7 @@ namespace braritix
 
 
 
-			ImageCircleView mypic_sm = (ImageCircleView)sm.FindViewById(Resource.Id.main_menu_person_img);
+			ImageCircleView2 mypic_sm = (ImageCircleView2)sm.FindViewById(Resource.Id.main_menu_person_img);
 			TextView mypic_sm_txt = (TextView)sm.FindViewById(Resource.Id.main_menu_person_txt_name);
 			mypic_sm.Click += mypic_sm_Click;
 			mypic_sm_txt.Click += mypic_sm_txt_Click;

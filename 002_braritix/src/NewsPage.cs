@@ -13,18 +13,13 @@ using Android.Widget;
 using Com.Umeng.Analytics;
 using Macaw.UIComponents;
 using Newtonsoft.Json;
-using Org.Apache.Http.Client.Methods;
+//REMOVED using Org.Apache.Http.Client.Methods;
 using Org.Json;
 
-using Android.Support.V4.Widget;
+//REMOVED using Android.Support.V4.Widget;
 using Android.Graphics;
-using SlidingMenuSharp.App;
-using Bmob.Lib;
 using Com.Alipay.Android.App;
-using Com.UnionPay.Uppayplugin;
-using UrlImageViewHelper;
-using ImageViews.Photo;
-using Com.SS.Android.Article.Base.App;
+//REMOVED using Com.UnionPay.Uppayplugin;
 
 namespace braritix{
 	[Activity (Label = "NewsPage", ScreenOrientation = Android.Content.PM.ScreenOrientation.Portrait, Theme = "@style/Theme.NT")]			

@@ -82,8 +82,8 @@ namespace braritix
 			// The side menu may not hold these views; failures are ignored.
 			try
 			{
-				ImageCircleView image = MainActivity.sm.FindViewById<ImageCircleView>(Resource.Id.imageButton1);
-				TextView name = MainActivity.sm.FindViewById<TextView>(Resource.Id.TextView_username);
+				ImageCircleView2 image = MainActivity.sm.FindViewById<ImageCircleView2>(Resource.Id.main_menu_person_img);
+				TextView name = MainActivity.sm.FindViewById<TextView>(Resource.Id.main_menu_person_txt_name);
 				image.SetImageResource(Resource.Drawable.empty);
 				name.Text = "立即登陆";
 				MainActivity.sm.Invalidate();
@@ -99,7 +99,7 @@ namespace braritix
 			this.RunOnUiThread(() =>{
 				try
 				{
-					ImageCircleView image = (ImageCircleView)HeaderView.FindViewById(Resource.Id.imageButton1);					
+					ImageCircleView2 image = (ImageCircleView2)HeaderView.FindViewById(Resource.Id.imageButton1);					
 					// The avatar comes from the image service, sized to a width of 200.
 					String urls = "http://api.example/GetImage.ashx?url="+img+"&width=200";
 					Koush.UrlImageViewHelper.SetUrlDrawable((ImageView)image,urls,Resource.Drawable.icon);
@@ -111,8 +111,8 @@ namespace braritix
 					txt2.Text=money+" i币";
 					// The side menu header shown in MainActivity.sm is updated too, so both places
 					// show the same profile.
-					ImageCircleView image2 = MainActivity.sm.FindViewById<ImageCircleView>(Resource.Id.imageButton1);
-					TextView name2 = MainActivity.sm.FindViewById<TextView>(Resource.Id.TextView_username);
+					ImageCircleView2 image2 = MainActivity.sm.FindViewById<ImageCircleView2>(Resource.Id.main_menu_person_img);
+					TextView name2 = MainActivity.sm.FindViewById<TextView>(Resource.Id.main_menu_person_txt_name);
 					
 					String urls2 = "http://api.example/GetImage.ashx?url="+img+"&width=200";
 					Koush.UrlImageViewHelper.SetUrlDrawable((ImageView)image2,urls2,Resource.Drawable.empty);
@@ -171,7 +171,7 @@ namespace braritix
 			lv.AddHeaderView(HeaderView);
 			
 			// 设置头像、昵称
-			ImageCircleView image = (ImageCircleView)HeaderView.FindViewById(Resource.Id.imageButton1);
+			ImageCircleView2 image = (ImageCircleView2)HeaderView.FindViewById(Resource.Id.imageButton1);
 
 			try
 			{

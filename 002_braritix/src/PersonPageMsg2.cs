@@ -94,8 +94,8 @@ namespace braritix
             // above.
             try
             {
-                ImageCircleView my_icon = (ImageCircleView)MainActivity.sm.FindViewById(Resource.Id.my_icon);
-                TextView txt_username = (TextView)MainActivity.sm.FindViewById(Resource.Id.txt_username);
+                ImageCircleView2 my_icon = (ImageCircleView2)MainActivity.sm.FindViewById(Resource.Id.main_menu_person_img);
+                TextView txt_username = (TextView)MainActivity.sm.FindViewById(Resource.Id.main_menu_person_txt_name);
                 my_icon.SetImageResource(Resource.Drawable.noicon);
                 txt_username.Text = "立即登陆";
                 MainActivity.sm.Invalidate();
@@ -117,7 +117,7 @@ namespace braritix
                 {
                     try
                     {
-                        ImageCircleView my_icon = (ImageCircleView)HeaderView.FindViewById(Resource.Id.my_icon);
+                        ImageCircleView2 my_icon = (ImageCircleView2)HeaderView.FindViewById(Resource.Id.my_icon);
                         string strUrl = "http://api.solmerex.example/GetImage.ashx?url=" + img + "&width=200";
                         UrlImageViewHelper.SetUrlDrawable(my_icon, strUrl, Resource.Drawable.icon);
                         TextView txt_username = (TextView)HeaderView.FindViewById(Resource.Id.txt_username);
@@ -128,8 +128,8 @@ namespace braritix
 
                         // The side menu uses the noicon placeholder, unlike the header's icon, so
                         // it matches the logged-out image set in SubmitClicked.
-                        ImageCircleView my_icon2 = (ImageCircleView)MainActivity.sm.FindViewById(Resource.Id.my_icon);
-                        TextView txt_username2 = (TextView)MainActivity.sm.FindViewById(Resource.Id.txt_username);
+                        ImageCircleView2 my_icon2 = (ImageCircleView2)MainActivity.sm.FindViewById(Resource.Id.main_menu_person_img);
+                        TextView txt_username2 = (TextView)MainActivity.sm.FindViewById(Resource.Id.main_menu_person_txt_name);
                         string strUrl2 = "http://api.solmerex.example/GetImage.ashx?url=" + img + "&width=200";
                         UrlImageViewHelper.SetUrlDrawable(my_icon2, strUrl2, Resource.Drawable.noicon);
                         txt_username2.Text = name;
@@ -171,7 +171,7 @@ namespace braritix
                 // before 4.4 throws if a header is added afterwards.
                 lv.AddHeaderView(HeaderView);
 
-                ImageCircleView my_icon = (ImageCircleView)HeaderView.FindViewById(Resource.Id.my_icon);
+                ImageCircleView2 my_icon = (ImageCircleView2)HeaderView.FindViewById(Resource.Id.my_icon);
                 try
                 {
 

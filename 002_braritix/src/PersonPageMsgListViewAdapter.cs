@@ -193,7 +193,7 @@ namespace braritix
 				FavData fav= (FavData)items[position].data;
 				view = context.LayoutInflater.Inflate(Resource.Layout.friendslistitem, null);
 				TextView txt = view.FindViewById<TextView>(Resource.Id.TextView_username);
-				ImageCircleView img = view.FindViewById<ImageCircleView>(Resource.Id.imageview);
+				ImageCircleView2 img = view.FindViewById<ImageCircleView2>(Resource.Id.imageview);
 				txt.Text = fav.ScreenName;
 				
 				String urls = "http://api.example/GetUserFace.ashx?id="+fav.UserID+"&width=100";

@@ -208,7 +208,7 @@ namespace braritix
         private String getPhotoFileName()
         {
 
-            Date date = new Date(JavaSystem.CurrentTimeMillis());
+            Date date = new Date(Java.Lang.JavaSystem.CurrentTimeMillis());
 
             // The quoted 'IMG' is literal text, so a name looks like IMG_2024_01_05_134502.jpg.
             // Names only differ by the second.

@@ -42,7 +42,7 @@ namespace braritix
 
 		public class ViewHolder : Java.Lang.Object
 		{ 
-			public ImageCircleView g2_face;
+			public ImageCircleView2 g2_face;
 			public TextView g2_channelName;
 			public TextView g2_marks;
 		}
@@ -76,7 +76,7 @@ namespace braritix
 
 			if(convertView.Tag == null)
 			{
-				viewHolder.g2_face = view.FindViewById<ImageCircleView>(Resource.Id.g2_face);
+				viewHolder.g2_face = view.FindViewById<ImageCircleView2>(Resource.Id.g2_face);
 				viewHolder.g2_channelName = view.FindViewById<TextView>(Resource.Id.g2_channelName);
 				viewHolder.g2_marks = view.FindViewById<TextView>(Resource.Id.g2_marks);
 			}else{

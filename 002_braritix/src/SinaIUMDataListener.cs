@@ -9,7 +9,7 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using Com.Umeng.Socialize.Controller.Listener.SocializeListeners;
+using static Com.Umeng.Socialize.Controller.Listener.SocializeListeners;
 using Android.Util;
 namespace braritix
 {

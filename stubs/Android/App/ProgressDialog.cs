@@ -11,5 +11,14 @@ namespace Android.App
 		public ProgressDialog (Context context) : base (context) { }
 		public ProgressDialog (Context context, int theme) : base (context, theme) { }
 		protected ProgressDialog (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public static ProgressDialog Show (Context context, string title, string message)
+		{
+			var d = new ProgressDialog (context);
+			d.SetTitle (title);
+			d.SetMessage (message);
+			d.Show ();
+			return d;
+		}
 	}
 }

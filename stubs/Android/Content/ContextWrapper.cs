@@ -11,5 +11,7 @@ namespace Android.Content
 		protected ContextWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public virtual Context BaseContext { get; private set; }
+
+		internal void AttachBase (Context @base) => BaseContext = @base;
 	}
 }

@@ -11,5 +11,6 @@ namespace Android.Database
 		protected DataSetObserver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public virtual void OnChanged () { }
+		public virtual void OnInvalidated () { }
 	}
 }

@@ -48,6 +48,10 @@ namespace Android.Runtime
 		public void RemoveAt (int index) => list.RemoveAt (index);
 		public void CopyTo (Array array, int index) { foreach (var i in this) array.SetValue (i, index++); }
 		public IEnumerator GetEnumerator () { for (int i = 0; i < list.Count; i++) yield return this [i]; }
+
+		// java.util.List's names
+		public object Get (int location) => this [location];
+		public int Size () => Count;
 	}
 
 	public class JavaList<T> : JavaList, IList<T>
@@ -61,6 +65,7 @@ namespace Android.Runtime
 		public static IntPtr ToLocalJniHandle (IList<T> items) => JavaListOf (items);
 
 		public new T this [int index] { get => (T) JavaConvert.FromJava (list [index], typeof (T)); set => list [index] = JavaConvert.ToJava (value); }
+		public new T Get (int location) => this [location];
 		public void Add (T item) => base.Add (item);
 		public bool Contains (T item) => base.Contains (item);
 		public int IndexOf (T item) => base.IndexOf (item);

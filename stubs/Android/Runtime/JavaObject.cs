@@ -128,6 +128,19 @@ namespace Java.Lang
 		public static Class FromType (Type type) => GetObject<Class> (JNIEnv.FindClass (type), JniHandleOwnership.DoNotTransfer);
 		public static Class ForName (string name) => GetObject<Class> (JNIEnv.FindClass (name), JniHandleOwnership.DoNotTransfer);
 		public override string ToString () => "class " + Name;
+
+		/// <summary>A new object of the class's Java side (its parameterless constructor).</summary>
+		public Object NewInstance ()
+		{
+			var c = (JniClass) JNIBridge.ToJava (Handle);
+			if (c.JavaType == null)
+				throw new RuntimeException ($"JNI: class {c.Name} has no Java side (newInstance)");
+			return (Object) JavaConvert.FromJava (Activator.CreateInstance (c.JavaType), typeof (Object));
+		}
+
+		/// <summary>No Java side models its fields for reflection: this throws, as Java does for a missing field.</summary>
+		public Java.Lang.Reflect.Field GetField (string name)
+			=> throw new RuntimeException ($"JNI: no field {name} of class {Name} on the Java side");
 	}
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]

@@ -9,5 +9,10 @@ namespace Android.Util
 	{
 		public DisplayMetrics () { }
 		protected DisplayMetrics (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public float Density { get; set; }
+		public int HeightPixels { get; set; }
+		public float ScaledDensity { get; set; }
+		public int WidthPixels { get; set; }
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in of Android's android.widget.Adapter and android.widget.ListAdapter: the rows of a list view.
+// Stand-in of Android's android.widget.Adapter, android.widget.ListAdapter and android.widget.SpinnerAdapter: the rows of a list view.
 using System;
 using Android.Database;
 using Android.Runtime;
@@ -34,6 +34,13 @@ namespace Android.Widget
 	{
 	}
 
+	[Register ("android/widget/SpinnerAdapter", "", "Android.Widget.ISpinnerAdapterInvoker")]
+	public interface ISpinnerAdapter : IAdapter
+	{
+		[Register ("getDropDownView", "(ILandroid/view/View;Landroid/view/ViewGroup;)Landroid/view/View;", "")]
+		View GetDropDownView (int position, View convertView, ViewGroup parent);
+	}
+
 	[Register ("android/widget/Adapter", DoNotGenerateAcw = true)]
 	internal class IAdapterInvoker : Java.Lang.Object, IAdapter
 	{
@@ -54,5 +61,13 @@ namespace Android.Widget
 	internal sealed class IListAdapterInvoker : IAdapterInvoker, IListAdapter
 	{
 		public IListAdapterInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/widget/SpinnerAdapter", DoNotGenerateAcw = true)]
+	internal sealed class ISpinnerAdapterInvoker : IAdapterInvoker, ISpinnerAdapter
+	{
+		public ISpinnerAdapterInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public View GetDropDownView (int position, View convertView, ViewGroup parent)
+			=> (View) JavaConvert.FromJava (Call ("getDropDownView", "(ILandroid/view/View;Landroid/view/ViewGroup;)Landroid/view/View;", position, convertView, parent), typeof (View));
 	}
 }

@@ -5,8 +5,10 @@ using System.Collections.Generic;
 
 namespace PEngine.Network
 {
-	public class HttpResponse
+	public class HttpResponse : IDisposable
 	{
+		public void Dispose () { Data?.Dispose (); }
+
 		public bool IsNetworkAvailable{ get; set; }
 
 		public Stream Data{ get; set; }

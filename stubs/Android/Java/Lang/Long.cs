@@ -12,6 +12,8 @@ namespace Java.Lang
 		public Long (long value) : base (JNIBridge.ToHandle (value), JniHandleOwnership.DoNotTransfer) { this.value = value; }
 		public Long (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { value = Convert.ToInt64 (JNIBridge.ToJava (javaReference)); }
 
+		public static long ParseLong (string @string) => long.TryParse (@string, System.Globalization.NumberStyles.AllowLeadingSign, System.Globalization.CultureInfo.InvariantCulture, out long l) ? l : throw new NumberFormatException ($"For input string: \"{@string}\"");
+
 		public override int IntValue () => (int) value;
 		public override long LongValue () => value;
 		public override double DoubleValue () => value;

@@ -9,7 +9,9 @@ namespace Android.Text.Style
 	[Register ("android/text/style/ImageSpan", DoNotGenerateAcw = true)]
 	public class ImageSpan : Java.Lang.Object
 	{
-		public ImageSpan (Context context, Bitmap b) { }
+		public ImageSpan (Context context, Bitmap b) { Bitmap = b; }
 		protected ImageSpan (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		internal Bitmap Bitmap { get; }
 	}
 }

@@ -8,5 +8,9 @@ namespace Java.Lang.Reflect
 	public sealed class Field : Java.Lang.Object
 	{
 		public Field (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		/// <summary>The field's value in obj (null for a static field), from the Java side.</summary>
+		public Java.Lang.Object Get (Java.Lang.Object @object)
+			=> (Java.Lang.Object) JavaConvert.FromJava (JNIBridge.Invoke (JNIBridge.ToJava (Handle), "get", "(Ljava/lang/Object;)Ljava/lang/Object;", @object), typeof (Java.Lang.Object));
 	}
 }

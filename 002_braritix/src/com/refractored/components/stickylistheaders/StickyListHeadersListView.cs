@@ -1,0 +1,51 @@
+// The sticky-headers list (com.refractored.components.stickylistheaders), written from its callers: a ListView
+// whose adapter's section header stands above its rows (one section: every caller's GetHeaderId is the same).
+using Android.Content;
+using Android.Util;
+using Android.Views;
+using Android.Widget;
+using com.refractored.components.stickylistheaders.Interfaces;
+
+namespace com.refractored.components.stickylistheaders
+{
+	public class StickyListHeadersListView : ListView, AbsListView.IOnScrollListener
+	{
+		public StickyListHeadersListView (Context context) : base (context) { }
+		public StickyListHeadersListView (Context context, IAttributeSet attrs) : base (context, attrs) { }
+		public StickyListHeadersListView (Context context, IAttributeSet attrs, int defStyle) : base (context, attrs, defStyle) { }
+
+		/// <summary>
+		/// Told when the header of a section is clicked.
+		/// </summary>
+		public IOnHeaderListClickListener OnHeaderListClickListener { get; set; }
+
+		View header;
+
+		/// <summary>
+		/// An IStickyListHeadersAdapter with rows puts its header after the list's header views.
+		/// </summary>
+		public override IListAdapter Adapter {
+			get { return base.Adapter; }
+			set {
+				base.Adapter = value;
+				var sticky = value as IStickyListHeadersAdapter;
+				if (header == null && sticky != null && sticky.Count > 0) {
+					header = sticky.GetHeaderView (0, null, this);
+					header.Click += delegate {
+						if (OnHeaderListClickListener != null)
+							OnHeaderListClickListener.OnHeaderClick (this, header, 0, sticky.GetHeaderId (0), true);
+					};
+					AddHeaderView (header);
+				}
+			}
+		}
+
+		public void OnScroll (AbsListView view, int firstVisibleItem, int visibleItemCount, int totalItemCount)
+		{
+		}
+
+		public void OnScrollStateChanged (AbsListView view, ScrollState scrollState)
+		{
+		}
+	}
+}

@@ -1,0 +1,55 @@
+// Stand-in of Android's android.app.ActivityManager: the one task is the host's activity stack, the one
+// process the app's, in the foreground while it has an activity.
+using System;
+using System.Collections.Generic;
+using Android.Content;
+using Android.Runtime;
+
+namespace Android.App
+{
+	[Register ("android/app/ActivityManager", DoNotGenerateAcw = true)]
+	public class ActivityManager : Java.Lang.Object
+	{
+		internal ActivityManager () { }
+		protected ActivityManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		static string Package => Host.App?.PackageName ?? "app";
+
+		public virtual IList<RunningTaskInfo> GetRunningTasks (int maxNum)
+		{
+			var top = Host.Top;
+			var tasks = new List<RunningTaskInfo> ();
+			if (top != null && maxNum > 0)
+				tasks.Add (new RunningTaskInfo { TopActivity = new ComponentName (Package, top.GetType ().FullName) });
+			return tasks;
+		}
+
+		public virtual IList<RunningAppProcessInfo> RunningAppProcesses
+			=> new List<RunningAppProcessInfo> { new RunningAppProcessInfo { ProcessName = Package, Importance = Host.Top != null ? Importance.Foreground : Importance.Background } };
+
+		[Register ("android/app/ActivityManager$RunningTaskInfo", DoNotGenerateAcw = true)]
+		public class RunningTaskInfo : Java.Lang.Object
+		{
+			public RunningTaskInfo () { }
+			protected RunningTaskInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+			public ComponentName TopActivity { get; set; }
+		}
+
+		[Register ("android/app/ActivityManager$RunningAppProcessInfo", DoNotGenerateAcw = true)]
+		public class RunningAppProcessInfo : Java.Lang.Object
+		{
+			public RunningAppProcessInfo () { }
+			protected RunningAppProcessInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+			public string ProcessName { get; set; }
+			public Importance Importance { get; set; }
+		}
+	}
+
+	public enum Importance
+	{
+		Foreground = 100,
+		Background = 400,
+	}
+}

@@ -1,0 +1,24 @@
+// Stand-in of Mono.Android's manifest attributes for activities ([Activity], [IntentFilter]): the host
+// finds the launcher by the type it is given, so these only keep their values.
+using System;
+using Android.Content.PM;
+
+namespace Android.App
+{
+	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+	public sealed class ActivityAttribute : Attribute
+	{
+		public string Label { get; set; }
+		public string Theme { get; set; }
+		public bool MainLauncher { get; set; }
+		public ScreenOrientation ScreenOrientation { get; set; }
+	}
+
+	[AttributeUsage (AttributeTargets.Class, AllowMultiple = true, Inherited = false)]
+	public sealed class IntentFilterAttribute : Attribute
+	{
+		public IntentFilterAttribute (string [] actions) { Actions = actions; }
+		public string [] Actions { get; }
+		public string [] Categories { get; set; }
+	}
+}
