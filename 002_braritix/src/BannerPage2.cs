@@ -15,7 +15,6 @@ using Java.Net;
 using static Com.Umeng.Socialize.Controller.Listener.SocializeListeners;
 using Com.Umeng.Socialize.Media;
 using Com.Umeng.Socialize.Sso;
-//REMOVED using Com.Umeng.Socialize.Utils;
 using Com.Baidu.Location;
 
 namespace braritix

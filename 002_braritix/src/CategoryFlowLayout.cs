@@ -13,7 +13,6 @@ using Android.App;
 using Android.Media;
 using Android.OS;
 using Java.Net;
-//REMOVED using Com.Umeng.Update;
 using Com.Baidu.Location;
 using Com.Umeng.Analytics;
 using Android.Content.PM;

@@ -25,7 +25,6 @@ using CN.Bmob.V3.Datatype;
 
 using Java.Lang;
 
-//REMOVED using Android.Database.Sqlite;
 namespace braritix
 {
     //取banner和新闻列表的详细内容

@@ -10,9 +10,7 @@ using Android.Graphics;
 using Android.Content.PM;
 using Android.Support.V4.App;
 using Android.Support.V4.View;
-//REMOVED using Android.Support.V4.Widget;
 using Android.Support.V7.App;
-//REMOVED using Android.Support.V7.Widget;
 
 using PullToRefresh.Library;
 using Newtonsoft.Json;

@@ -21,9 +21,7 @@ using Android.Media;
 using Android.Content.PM;
 using Android.Support.V4.App;
 using Android.Support.V4.View;
-//REMOVED using Android.Support.V4.Widget;
 using Android.Support.V7.App;
-//REMOVED using Android.Support.V7.Widget;
 using Koush;
 
 namespace braritix

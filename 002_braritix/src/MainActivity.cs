@@ -14,15 +14,10 @@ using Android.Locations;
 
 using Com.Umeng.Analytics;
 
-//REMOVED using CN.Bmob.QQ;
 using CN.Bmob.IM;
 using CN.Bmob.V3;
 using CN.Bmob.IM.Bean;
 using CN.Bmob.IM.Config;
-//REMOVED using CN.Bmob.IM.Core;
-//REMOVED using CN.Bmob.IM.QQ.Model;
-//REMOVED using CN.Bmob.IM.QQ.Service;
-//REMOVED using CN.Bmob.Listener;
 using Android.Content.PM;
 using QRCoder;
 using Android.Graphics;
@@ -786,7 +781,7 @@ namespace braritix
 			sldermenu_listview_item.Add(sldermenu_listview_item4);
 			sldermenu_listview_item.Add(sldermenu_listview_item5);
 			sldermenu_listview_Adapter = new SliderMenuAdapter(this, sldermenu_listview_item);
-			ListView sldermenu_listview = (ListView)sm.FindViewById(Resource.Id.sldermenu_list)/*TEMP*/;
+			ListView sldermenu_listview = (ListView)FindViewById(Resource.Id.sldermenu_list);
 			sldermenu_listview.Adapter = sldermenu_listview_Adapter;
 			sldermenu_listview.VerticalScrollBarEnabled = false;
 			sldermenu_listview.ItemClick += sldermenu_listview_ItemClick;

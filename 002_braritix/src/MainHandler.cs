@@ -6,8 +6,6 @@ using Android.Runtime;
 using Android.Support.V4.App;
 using Android.OS;
 
-//REMOVED using CN.Bmob.Push;
-//REMOVED using CN.Bmob.Listener;
 using CN.Bmob.IM.Bean;
 using Android.Util;
 using CN.Bmob.IM;

@@ -19,7 +19,6 @@ using Android.Widget;
 using Android.Views;
 using Com.Umeng.Analytics;
 
-//REMOVED using Android.Support.V4.Widget;
 namespace braritix
 {
     [Activity(Label = "NewsListPage", Theme = "@style/StyledIndicators", ScreenOrientation = ScreenOrientation.Portrait)]

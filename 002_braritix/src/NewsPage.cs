@@ -13,13 +13,10 @@ using Android.Widget;
 using Com.Umeng.Analytics;
 using Macaw.UIComponents;
 using Newtonsoft.Json;
-//REMOVED using Org.Apache.Http.Client.Methods;
 using Org.Json;
 
-//REMOVED using Android.Support.V4.Widget;
 using Android.Graphics;
 using Com.Alipay.Android.App;
-//REMOVED using Com.UnionPay.Uppayplugin;
 
 namespace braritix{
 	[Activity (Label = "NewsPage", ScreenOrientation = Android.Content.PM.ScreenOrientation.Portrait, Theme = "@style/Theme.NT")]			

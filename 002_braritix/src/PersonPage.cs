@@ -12,8 +12,6 @@ using Com.Umeng.Socialize.Bean;
 using Com.Umeng.Socialize.Sso;
 using Com.Umeng.Socialize.Controller.Listener;
 using Com.Umeng.Socialize.Exception;
-//REMOVED using Com.Umeng.Socialize.Utils;
-//REMOVED using Com.Umeng.Update;
 using System;
 using Newtonsoft.Json;
 using System.Runtime.Serialization.Json;

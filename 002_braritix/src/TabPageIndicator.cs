@@ -1,5 +1,4 @@
-// The tab strip over a ViewPager (NewsListPage, Disclose, GroupList), written from its callers: a tab per page,
-// titled by the adapter's TitleProvider; a tab click shows its page.
+// The tab strip over a ViewPager (NewsListPage, Disclose, GroupList), written from its callers: a tab per page, titled by the adapter
 using Android.Content;
 using Android.Support.V4.View;
 using Android.Util;

@@ -14,7 +14,6 @@ using Android.Views;
 using Android.Media;
 using Android.Content.Res;
 using Android.Views.Animations;
-//REMOVED using Android.Graphics.Drawables.Shapes;
 using CN.Bmob.V3;
 using CN.Bmob.V3.Listener;
 using PEngine.Network;

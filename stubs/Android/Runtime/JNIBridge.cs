@@ -522,7 +522,7 @@ namespace Android.Runtime
 			Delegate d = null;
 			if (!string.IsNullOrEmpty (connector)) {
 				var parts = connector.Split (new [] { ':' }, 2);
-				var holder = parts.Length > 1 ? FindType (parts [1].Split (',') [0].Trim ()) : target.Method.DeclaringType;
+				var holder = parts.Length > 1 ? FindType (parts [1].Split (',') [0].Trim ().Replace ('/', '+')) : target.Method.DeclaringType;
 				var get = holder?.GetMethod (parts [0], All, null, Type.EmptyTypes, null);
 				d = get?.Invoke (null, null) as Delegate;
 			}

@@ -1,5 +1,4 @@
-// The app's HTTP client (PEngine.Network.HttpRequest), written from its callers: GET and multipart POST
-// through one cookie store, each answer handed to its callback off the UI thread.
+// The app's HTTP client (PEngine.Network.HttpRequest), written from its callers: GET and multipart POST through one cookie store, answered off the UI thread
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -43,9 +42,12 @@ namespace PEngine.Network
 				var content = new MultipartFormDataContent ();
 				foreach (var arg in args) {
 					var file = arg.Value as FormFile;
-					if (file != null)
+					if (file != null) {
+						// The whole stream is sent, also when its writer left it at its end.
+						if (file.Stream.CanSeek)
+							file.Stream.Position = 0;
 						content.Add (new StreamContent (file.Stream), arg.Key, file.Name ?? arg.Key);
-					else
+					} else
 						content.Add (new StringContent (Convert.ToString (arg.Value) ?? ""), arg.Key);
 				}
 				return new HttpRequestMessage (HttpMethod.Post, url) { Content = content };
@@ -67,8 +69,8 @@ namespace PEngine.Network
 						result.StatusCode = response.StatusCode;
 						result.IsNetworkAvailable = true;
 					}
-				} catch (Exception e) when (e is HttpRequestException || e is TaskCanceledException || e is IOException) {
-					// No answer: the callback gets an empty body and IsNetworkAvailable false.
+				} catch (Exception) {
+					// No answer (no network, no server, a bad address): the callback gets an empty body and IsNetworkAvailable false.
 					result.IsNetworkAvailable = false;
 				}
 				try {

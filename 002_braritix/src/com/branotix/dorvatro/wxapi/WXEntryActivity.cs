@@ -1,7 +1,6 @@
 using Android.App;
 using Xamarin.Media;
 using Android.Graphics;
-using Android.Hardware;
 using Android.Util;
 using Android.Widget;
 using Android.OS;

@@ -1,5 +1,4 @@
-// The sticky-headers list (com.refractored.components.stickylistheaders), written from its callers: a ListView
-// whose adapter's section header stands above its rows (one section: every caller's GetHeaderId is the same).
+// The sticky-headers list (com.refractored.components.stickylistheaders), written from its callers: a ListView with its adapter's section header above the rows
 using Android.Content;
 using Android.Util;
 using Android.Views;
