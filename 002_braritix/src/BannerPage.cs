@@ -186,7 +186,7 @@ namespace braritix
 						     {
 							     //根据url，跳转到其他界面
 							     int width = ((Activity)FindPageListViewAdapter.context).WindowManager.DefaultDisplay.Width;
-							     string fullUrl = "http://api.solmerex.example/GetImage.ashx?url=" + item.bannerImg + @"&width=" + width;
+							     string fullUrl = "http://api.solmerex.com.cn/GetImage.ashx?url=" + item.bannerImg + @"&width=" + width;
 
 							     if (url.Equals(fullUrl))
 							     {

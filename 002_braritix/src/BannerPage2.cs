@@ -172,7 +172,7 @@ namespace braritix
                             // A click matches only if url was built with exactly this host,
                             // parameters and the current screen width. Rotation changes the width,
                             // so the match can fail.
-                            String url1 = "http://api.forum.example/GetImage.ashx?url=" + item.daotu + "&width=" + width;
+                            String url1 = "http://api.solmerex.com.cn/GetImage.ashx?url=" + item.daotu + "&width=" + width;
                             if (url.Equals(url1))
                             {
                                 ReadContextPage.pageItem = new FindPageListDetail();

@@ -74,7 +74,7 @@ namespace braritix
 		/// </summary>
 		private void SubmitClicked(object sender, DialogClickEventArgs args) {
 			ad.Hide();
-			HttpRequest.AsyncGet("http://api.cityportal.example/DelMyDisclose.ashx?id="+nowDelId, del_finish, true);
+			HttpRequest.AsyncGet("http://api.solmerex.com.cn/DelMyDisclose.ashx?id="+nowDelId, del_finish, true);
 			for (int i=0;i<MyDiscloseFragment.main_listview_item.Count;i++) {
 				if (((DisclosePageListDetail)MyDiscloseFragment.main_listview_item[i].data).ID.Equals(nowDelId)) {
 					MyDiscloseFragment.main_listview_item.Remove(MyDiscloseFragment.main_listview_item[i]);
@@ -174,7 +174,7 @@ namespace braritix
                     holder.img1.LayoutParameters.Width = ww;
                     holder.img1.LayoutParameters.Height = (int)(ww*0.7);
                     holder.img1.Visibility = ViewStates.Visible;
-                    String qqq = "http://api.cityportal.example/GetImage.ashx?url=" + ((DisclosePageListDetail)items[position].data).img + "&width=200";
+                    String qqq = "http://api.solmerex.com.cn/GetImage.ashx?url=" + ((DisclosePageListDetail)items[position].data).img + "&width=200";
                     // pic_no shows until the image arrives or if it fails. 3600000 ms keeps the
                     // cached image for one hour.
                     Koush.UrlImageViewHelper.SetUrlDrawable(holder.img1, qqq, Resource.Drawable.pic_no, 3600000);
@@ -190,7 +190,7 @@ namespace braritix
                     holder.img2.LayoutParameters.Width = ww;
                     holder.img2.LayoutParameters.Height = (int)(ww*0.7);
                     holder.img2.Visibility = ViewStates.Visible;
-                    String qqq = "http://api.cityportal.example/GetImage.ashx?url=" + ((DisclosePageListDetail)items[position].data).img2 + "&width=200";
+                    String qqq = "http://api.solmerex.com.cn/GetImage.ashx?url=" + ((DisclosePageListDetail)items[position].data).img2 + "&width=200";
                     Koush.UrlImageViewHelper.SetUrlDrawable(holder.img2, qqq, Resource.Drawable.pic_no, 3600000);
                 }else {
                     holder.img2.Visibility = ViewStates.Gone;
@@ -203,7 +203,7 @@ namespace braritix
                     holder.img3.LayoutParameters.Width = ww;
                     holder.img3.LayoutParameters.Height = (int)(ww*0.7);
                     holder.img3.Visibility = ViewStates.Visible;
-                    String qqq = "http://api.cityportal.example/GetImage.ashx?url=" + ((DisclosePageListDetail)items[position].data).img3 + "&width=200";
+                    String qqq = "http://api.solmerex.com.cn/GetImage.ashx?url=" + ((DisclosePageListDetail)items[position].data).img3 + "&width=200";
                     Koush.UrlImageViewHelper.SetUrlDrawable(holder.img3, qqq, Resource.Drawable.pic_no, 3600000);
                 }else {
                     holder.img3.Visibility = ViewStates.Gone;

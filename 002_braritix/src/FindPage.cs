@@ -208,7 +208,7 @@ namespace braritix
                         foreach (FindPageListDetail d in ((FindPageListDetail[])items[position].data))
                         {
                             int width = context.WindowManager.DefaultDisplay.Width;
-                            string str = "http://api.cityapp.example/GetImage.ashx?url=" + d.bannerImg + "&width=" + width.ToString();
+                            string str = "http://api.solmerex.com.cn/GetImage.ashx?url=" + d.bannerImg + "&width=" + width.ToString();
                             imageUrls[ping] = str;
                             ping++;
                             Log.Debug("banner图片", str);
@@ -331,7 +331,7 @@ namespace braritix
 
                 if (((FindPageListDetail)(items[position].data)).img != null)
                 {
-                    string url = "http://api.cityapp.example/GetImage.ashx?url=" + ((FindPageListDetail)(items[position].data)).img + "&width=200";
+                    string url = "http://api.solmerex.com.cn/GetImage.ashx?url=" + ((FindPageListDetail)(items[position].data)).img + "&width=200";
                         UrlImageViewHelper.SetUrlDrawable(holder.img, url, Resource.Drawable.loading, 10000 * 360);
                 }
 

@@ -52,7 +52,7 @@ namespace braritix
 				}
 				ForgetPage.dialog = ProgressDialog.Show(this,null,"请求中...");
 				
-				HttpRequest.AsyncGet("http://api.cityapp.example/ForgetPassword.ashx?PhoneNumber="+txtAccount.Text, finish_code, true);
+				HttpRequest.AsyncGet("http://api.solmerex.com.cn/ForgetPassword.ashx?PhoneNumber="+Uri.EscapeDataString(txtAccount.Text), finish_code, true);
 			};
 			
 			btnPost.Click += delegate {
@@ -63,7 +63,7 @@ namespace braritix
 				}
 				ForgetPage.dialog = ProgressDialog.Show(this,null,"请求中...");
 				
-				HttpRequest.AsyncGet("http://api.cityapp.example/ForgetPasswordCheck.ashx?PhoneNumber="+txtAccount.Text+"&code="+txtCode.Text+"&password="+txtPassword.Text, finish, true);
+				HttpRequest.AsyncGet("http://api.solmerex.com.cn/ForgetPasswordCheck.ashx?PhoneNumber="+Uri.EscapeDataString(txtAccount.Text)+"&code="+Uri.EscapeDataString(txtCode.Text)+"&password="+Uri.EscapeDataString(txtPassword.Text), finish, true);
 			};
 		}
 

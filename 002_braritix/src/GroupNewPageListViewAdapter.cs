@@ -141,7 +141,7 @@ namespace braritix
 	    			((Activity)GroupList.c).StartActivityForResult(i, 0);
 					return;
 				}
-				HttpRequest.AsyncGet("http://api.cityapp.example/GroupPraise.ashx?id="+((GroupMsgListDetail)this.items[position].data).objectId, add_finish, true);
+				HttpRequest.AsyncGet("http://api.solmerex.com.cn/GroupPraise.ashx?id="+((GroupMsgListDetail)this.items[position].data).objectId, add_finish, true);
 			};
 
 			convertView = view;
@@ -154,7 +154,7 @@ namespace braritix
 					viewHolder.g2_face.LayoutParameters.Width = width;
 					viewHolder.g2_face.LayoutParameters.Height = (int)((float)width * 0.7);
 					viewHolder.g2_face.Visibility = Android.Views.ViewStates.Visible;
-					string url = "http://api.cityapp.example/GetImage.ashx?url="+((GroupMsgListDetail)this.items[position].data).img+"&width=200";
+					string url = "http://api.solmerex.com.cn/GetImage.ashx?url="+((GroupMsgListDetail)this.items[position].data).img+"&width=200";
 					UrlImageViewHelper.SetUrlDrawable(viewHolder.g2_face, url, Resource.Drawable.five, (long)3600000);
 				}else{
 					viewHolder.g2_face.LayoutParameters.Width = width;

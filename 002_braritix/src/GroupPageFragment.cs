@@ -113,7 +113,7 @@ namespace braritix
 
             // The first request is always page 1; page starts at 1, so the first onLoad asks for
             // page 2.
-            String wangkaUrl = "http://api.cityportal.example/GetGroupList.ashx?type=AllNoPublic" + "&page=" + 1 + "&num=" + size;
+            String wangkaUrl = "http://api.solmerex.com.cn/GetGroupList.ashx?type=AllNoPublic" + "&page=" + 1 + "&num=" + size;
             PEngine.Network.HttpRequest.AsyncGet(wangkaUrl, new PEngine.Network.AsyncHttpCallback(finish));
 
 
@@ -176,7 +176,7 @@ namespace braritix
         public void onLoad()
         {
             page += 1;
-            String wangkaUrl = "http://api.cityportal.example/GetGroupList.ashx?type=AllNoPublic" + "&page=" + page + "&num=" + size;
+            String wangkaUrl = "http://api.solmerex.com.cn/GetGroupList.ashx?type=AllNoPublic" + "&page=" + page + "&num=" + size;
             PEngine.Network.HttpRequest.AsyncGet(wangkaUrl, new PEngine.Network.AsyncHttpCallback(finish));
         }
 
@@ -190,7 +190,7 @@ namespace braritix
             {
                 refresh = true;
                 page = 1;
-                String wangkaUrl = "http://api.cityportal.example/GetGroupList.ashx?type=AllNoPublic" + "&page=" + page + "&num=" + size;
+                String wangkaUrl = "http://api.solmerex.com.cn/GetGroupList.ashx?type=AllNoPublic" + "&page=" + page + "&num=" + size;
                 PEngine.Network.HttpRequest.AsyncGet(wangkaUrl, new PEngine.Network.AsyncHttpCallback(finish));
             }
         }
@@ -262,7 +262,7 @@ namespace braritix
             {
             };
 
-            String wangkaUrl = "http://api.cityportal.example/GetGroupList.ashx?type=noPublic" + "&page=" + 1 + "&num=" + size;
+            String wangkaUrl = "http://api.solmerex.com.cn/GetGroupList.ashx?type=noPublic" + "&page=" + 1 + "&num=" + size;
             PEngine.Network.HttpRequest.AsyncGet(wangkaUrl, new PEngine.Network.AsyncHttpCallback(finish));
 
 
@@ -323,7 +323,7 @@ namespace braritix
         public void onLoad()
         {
             page += 1;
-            String wangkaUrl = "http://api.cityportal.example/GetGroupList.ashx?type=noPublic" + "&page=" + page + "&num=" + size;
+            String wangkaUrl = "http://api.solmerex.com.cn/GetGroupList.ashx?type=noPublic" + "&page=" + page + "&num=" + size;
             PEngine.Network.HttpRequest.AsyncGet(wangkaUrl, new PEngine.Network.AsyncHttpCallback(finish));
         }
 
@@ -334,7 +334,7 @@ namespace braritix
             {
                 refresh = true;
                 page = 1;
-                String wangkaUrl = "http://api.cityportal.example/GetGroupList.ashx?type=noPublic" + "&page=" + page + "&num=" + size;
+                String wangkaUrl = "http://api.solmerex.com.cn/GetGroupList.ashx?type=noPublic" + "&page=" + page + "&num=" + size;
                 PEngine.Network.HttpRequest.AsyncGet(wangkaUrl, new PEngine.Network.AsyncHttpCallback(finish));
             }
         }
@@ -461,7 +461,7 @@ namespace braritix
                     holder.g2_face.LayoutParameters.Height = (int)(gv_imgWidth * 0.7);
                     holder.g2_face.Visibility = ViewStates.Visible;
 
-                    String url = "http://api.cityportal.example/GetImage.ashx?url=" + ((GroupMsgListDetail)items[position].data).img + "&width=200";
+                    String url = "http://api.solmerex.com.cn/GetImage.ashx?url=" + ((GroupMsgListDetail)items[position].data).img + "&width=200";
                     UrlImageViewHelper.SetUrlDrawable(holder.g2_face, url, Resource.Drawable.imagebg, 3600000);
                 }
                 else

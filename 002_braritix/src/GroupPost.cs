@@ -66,7 +66,7 @@ namespace braritix
             args.Add("title", st.Text);
             args.Add("context", se.Text);
             args.Add("groupid", GroupId);
-            HttpRequest.AsyncPost("http://api.cityportal.example/AddGroupPost.ashx", args, finish_post, null);
+            HttpRequest.AsyncPost("http://api.solmerex.com.cn/AddGroupPost.ashx", args, finish_post, null);
             response.Data.Dispose();
             response.Data.Close();
         }
@@ -316,13 +316,13 @@ namespace braritix
                 }
             }
             if (args.Count() > 0)
-                HttpRequest.AsyncPost("http://api.cityportal.example/upload.ashx", args, finish_upload, null);
+                HttpRequest.AsyncPost("http://api.solmerex.com.cn/upload.ashx", args, finish_upload, null);
             else
             {
                 args.Add("title", st.Text);
                 args.Add("context", se.Text);
                 args.Add("groupid", GroupId);
-                HttpRequest.AsyncPost("http://api.cityportal.example/AddGroupPost.ashx", args, finish_post, null);
+                HttpRequest.AsyncPost("http://api.solmerex.com.cn/AddGroupPost.ashx", args, finish_post, null);
 
             }
 

@@ -69,7 +69,7 @@ namespace braritix
             args.Add("groupid", GroupId);
             args.Add("id", TopicId);
             args.Add("userId", UserId);
-            HttpRequest.AsyncPost("http://api.cityportal.example/AddGroupReply.ashx", args, finish_post, null);
+            HttpRequest.AsyncPost("http://api.solmerex.com.cn/AddGroupReply.ashx", args, finish_post, null);
             response.Data.Dispose();
             response.Data.Close();
         }
@@ -320,7 +320,7 @@ namespace braritix
                     }
                 }
                 if (args.Count() > 0)
-                    HttpRequest.AsyncPost("http://api.cityportal.example/upload.ashx", args, finish_upload, null);
+                    HttpRequest.AsyncPost("http://api.solmerex.com.cn/upload.ashx", args, finish_upload, null);
                 else
                 {
                     //无图回复
@@ -328,7 +328,7 @@ namespace braritix
                     args.Add("groupid", GroupId);
                     args.Add("id", TopicId);
                     args.Add("userId", UserId);
-                    HttpRequest.AsyncPost("http://api.cityportal.example/AddGroupReply.ashx", args, finish_post, null);
+                    HttpRequest.AsyncPost("http://api.solmerex.com.cn/AddGroupReply.ashx", args, finish_post, null);
 
                 }
 

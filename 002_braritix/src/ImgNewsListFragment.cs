@@ -138,7 +138,7 @@ namespace braritix
 
             // The first load always asks for page 1 directly, while page starts at 1, so the first
             // onLoad asks for page 2.
-            String wangkaUrl = "http://api.cityportal.example/GetPicNews.ashx?page=1" + "&num=" + size;
+            String wangkaUrl = "http://api.solmerex.com.cn/GetPicNews.ashx?page=1" + "&num=" + size;
             PEngine.Network.HttpRequest.AsyncGet(wangkaUrl, new PEngine.Network.AsyncHttpCallback(img_finish));
 
 
@@ -240,7 +240,7 @@ namespace braritix
         public void onLoad()
         {
             page += 1;
-            String wangkaUrl = "http://api.cityportal.example/GetPicNews.ashx?page=" + page + "&num=" + size;
+            String wangkaUrl = "http://api.solmerex.com.cn/GetPicNews.ashx?page=" + page + "&num=" + size;
             PEngine.Network.HttpRequest.AsyncGet(wangkaUrl, new PEngine.Network.AsyncHttpCallback(img_finish));
         }
 
@@ -255,7 +255,7 @@ namespace braritix
             {
                 refresh = true;
                 page = 1;
-                String wangkaUrl = "http://api.cityportal.example/GetPicNews.ashx?page=" + page + "&num=" + size;
+                String wangkaUrl = "http://api.solmerex.com.cn/GetPicNews.ashx?page=" + page + "&num=" + size;
                 PEngine.Network.HttpRequest.AsyncGet(wangkaUrl, new PEngine.Network.AsyncHttpCallback(img_finish));
             }
         }
@@ -354,7 +354,7 @@ namespace braritix
             // downloaded image cached for one hour.
             if (((NewsDetail)items[position].data).img1 != null)
             {
-                String url = "http://api.cityportal.example/GetImage.ashx?url=" + ((NewsDetail)items[position].data).img1 + "&width=" + imgsearchdivwidth;
+                String url = "http://api.solmerex.com.cn/GetImage.ashx?url=" + ((NewsDetail)items[position].data).img1 + "&width=" + imgsearchdivwidth;
                 UrlImageViewHelper.SetUrlDrawable(holder.imgnewsimg, url, Resource.Drawable.imagebg, 3600000);
 
             }

@@ -55,7 +55,7 @@ namespace braritix
         lv.OnItemClickListener = this;
         refresh = true;
 
-        HttpRequest.synCookies(this, "http://api.community.example");
+        HttpRequest.synCookies(this, "http://api.solmerex.com.cn");
 
 
         try
@@ -78,8 +78,8 @@ namespace braritix
         catch
         { }
           RunOnUiThread(() => {
-          HttpRequest.AsyncGet("http://api.community.example/GetNewGroupActivesList.ashx?page=1&num="+size, finish, true);
-            HttpRequest.AsyncGet("http://api.community.example/GetBannerGroupList.ashx", banner_finish, true);
+          HttpRequest.AsyncGet("http://api.solmerex.com.cn/GetNewGroupActivesList.ashx?page=1&num="+size, finish, true);
+            HttpRequest.AsyncGet("http://api.solmerex.com.cn/GetBannerGroupList.ashx", banner_finish, true);
 
             });
         
@@ -102,9 +102,9 @@ namespace braritix
         }
         else
         {
-            HttpRequest.synCookies(this, "http://api.community.example");
+            HttpRequest.synCookies(this, "http://api.solmerex.com.cn");
         refresh = true;
-        HttpRequest.AsyncGet("http://api.community.example/GetUserGroup.ashx?page=1&num=" + size, quan_finish_my, true);
+        HttpRequest.AsyncGet("http://api.solmerex.com.cn/GetUserGroup.ashx?page=1&num=" + size, quan_finish_my, true);
         
         }
     }
@@ -112,14 +112,14 @@ namespace braritix
     public void NewGroup()
     {
         refresh = true;
-        HttpRequest.AsyncGet("http://api.community.example/GetNewGroupActivesList.ashx?page=1&num=" + size, finish, true);
+        HttpRequest.AsyncGet("http://api.solmerex.com.cn/GetNewGroupActivesList.ashx?page=1&num=" + size, finish, true);
     }
 
     public void TuiGroup()
     {
         refresh = true;
-        HttpRequest.synCookies(this, "http://api.community.example");
-        HttpRequest.AsyncGet("http://api.community.example/GetRecommendGroupList.ashx?page=1&num=" + size, quan_finish, true);
+        HttpRequest.synCookies(this, "http://api.solmerex.com.cn");
+        HttpRequest.AsyncGet("http://api.solmerex.com.cn/GetRecommendGroupList.ashx?page=1&num=" + size, quan_finish, true);
     }
 
     public static GroupMsgListDetail[] bannerList;
@@ -137,7 +137,7 @@ namespace braritix
             foreach (GroupMsgListDetail vo in listData.data.results)
             {
                 int newWidth = this.WindowManager.DefaultDisplay.Width;
-                string url = "http://api.community.example/GetImage.ashx?url=" + vo.daotu + "&width=" + newWidth;
+                string url = "http://api.solmerex.com.cn/GetImage.ashx?url=" + vo.daotu + "&width=" + newWidth;
 
                 urls[i] = url;
                 i++;
@@ -647,11 +647,11 @@ public class GroupPageMsgListViewAdapter : BaseAdapter<GroupMsgPageItem>, com.re
                     {
                         int current = holder.position;
                         if(((GroupMsgListDetail)items[current].data).data_type.Equals("group")){
-                        HttpRequest.AsyncGet("http://api.community.example/FollowGroup.ashx?groupId=" + ((GroupMsgListDetail)items[current].data).objectId, add_finish, true);
+                        HttpRequest.AsyncGet("http://api.solmerex.com.cn/FollowGroup.ashx?groupId=" + ((GroupMsgListDetail)items[current].data).objectId, add_finish, true);
                         }
                         else
                         {
-                           HttpRequest.AsyncGet("http://api.community.example/FollowGroup.ashx?type=0&groupId=" + ((GroupMsgListDetail)items[current].data).group.objectId, del_finish, true);
+                           HttpRequest.AsyncGet("http://api.solmerex.com.cn/FollowGroup.ashx?type=0&groupId=" + ((GroupMsgListDetail)items[current].data).group.objectId, del_finish, true);
 
                                for (int i = 0; i < InterestMsg.personmsg_listview_item.Count; i++)
                                 {
@@ -701,7 +701,7 @@ public class GroupPageMsgListViewAdapter : BaseAdapter<GroupMsgPageItem>, com.re
                 if (!((GroupMsgListDetail)items[position].data).userId.Equals(""))
                 {
                     holder.userimg.SetImageResource(Resource.Drawable.loading);
-                    String url = "http://api.community.example/GetUserFace.ashx?id=" + ((GroupMsgListDetail)items[position].data).userId + "&width=100";
+                    String url = "http://api.solmerex.com.cn/GetUserFace.ashx?id=" + ((GroupMsgListDetail)items[position].data).userId + "&width=100";
                     Koush.UrlImageViewHelper.SetUrlDrawable(holder.userimg, url,Resource.Drawable.loading,1000 * 60);
                 }
                 else
@@ -759,11 +759,11 @@ public class GroupPageMsgListViewAdapter : BaseAdapter<GroupMsgPageItem>, com.re
                                                             string url = "";
                                                             if (((GroupMsgListDetail)items[position].data).data_type.Equals("group"))
                                                             {
-                                                                 url = "http://api.community.example/GetImage.ashx?url=" + ((GroupMsgListDetail)items[position].data).img + "&width=150";
+                                                                 url = "http://api.solmerex.com.cn/GetImage.ashx?url=" + ((GroupMsgListDetail)items[position].data).img + "&width=150";
                                                             }
                                                             else
                                                             {
-                                                                 url = "http://api.community.example/GetImage.ashx?url=" + ((GroupMsgListDetail)items[position].data).group.img + "&width=150";
+                                                                 url = "http://api.solmerex.com.cn/GetImage.ashx?url=" + ((GroupMsgListDetail)items[position].data).group.img + "&width=150";
                                                             }
              Koush.UrlImageViewHelper.SetUrlDrawable(holder.g2_face, url,Resource.Drawable.loading,1000 * 60);
 

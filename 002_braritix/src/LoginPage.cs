@@ -66,7 +66,7 @@ namespace braritix
 			username="qq";
 			password="3";
 			MobclickAgent.OnEvent (this, "点击登陆");
-			HttpRequest.AsyncGet ("http://api.portal.example/thirdLogin.ashx?token=" + token+"&screenname="+screenName+"&photo="+photo+"&type=3", finish);
+			HttpRequest.AsyncGet ("http://api.solmerex.com.cn/thirdLogin.ashx?token=" + token+"&screenname="+screenName+"&photo="+photo+"&type=3", finish);
 		}
 		public void SinaLogin(){
 			if (dialog != null) {
@@ -82,7 +82,7 @@ namespace braritix
 			username="sina";
 			password="2";
 			MobclickAgent.OnEvent (this, "点击登陆");
-			HttpRequest.AsyncGet ("http://api.portal.example/thirdLogin.ashx?token=" + token+"&screenname="+screenName+"&photo="+photo+"&type=3", finish);
+			HttpRequest.AsyncGet ("http://api.solmerex.com.cn/thirdLogin.ashx?token=" + token+"&screenname="+screenName+"&photo="+photo+"&type=2", finish);
 
 		}
 
@@ -174,7 +174,7 @@ namespace braritix
 				MobclickAgent.OnEvent (this, "点击登陆");
 				username=userAccount.Text;
 				password=userPassword.Text;
-				HttpRequest.AsyncGet ("http://api.portal.example/Login.ashx?account="+Uri.EscapeDataString(userAccount.Text ?? "")+"&password="+Uri.EscapeDataString(userPassword.Text ?? ""), finish);
+				HttpRequest.AsyncGet ("http://api.solmerex.com.cn/Login.ashx?account="+Uri.EscapeDataString(userAccount.Text ?? "")+"&password="+Uri.EscapeDataString(userPassword.Text ?? ""), finish);
 			};
 
 			var show_forgetpwd = FindViewById<TextView> (Resource.Id.show_forgetpwd);
@@ -218,7 +218,7 @@ namespace braritix
 					BmobUserManager userManger = BmobUserManager.GetInstance (this);
 					userManger.Login(listData.data.UserID, password,new XSaveListener());
 					RunOnUiThread (() => {
-						if(listData.data.hasChannel==null)
+						if(listData.data.hasChannel==null || listData.data.hasChannel.Equals("0"))
 						{
 							PersonPage.isChannelAdmin=false;
 						}else if(!listData.data.hasChannel.Equals("0"))
@@ -231,6 +231,7 @@ namespace braritix
 						PersonPage.userdata.ScreenName = listData.data.ScreenName;
 						MainActivity.screenName = listData.data.ScreenName;
 						MainActivity.userId = listData.data.UserID;
+						MainActivity.isLogin = true;
 						PersonPage.userdata.Photo = listData.data.Photo;
 						PersonPage.userdata.Gender = listData.data.Gender;
 						PersonPage.userdata.Money = listData.data.Money;
@@ -240,12 +241,12 @@ namespace braritix
 						LoginInfo.saveLoginInfo (this, username, password, screenName, photo, token, type);
 						ret.Data.Dispose ();
 						ret.Data.Close ();
-						PEngine.Network.HttpRequest.synCookies (this, "http://api.portal.example");
+						PEngine.Network.HttpRequest.synCookies (this, "http://api.solmerex.com.cn");
 			
 					
 						ImageCircleView2 image = (ImageCircleView2)MainActivity.sm.FindViewById (Resource.Id.main_menu_person_img);
 						TextView userName = MainActivity.sm.FindViewById<TextView> (Resource.Id.main_menu_person_txt_name);
-						string s = "http://api.portal.example/GetImage.ashx?url=" + listData.data.Photo + "&width=200";
+						string s = "http://api.solmerex.com.cn/GetImage.ashx?url=" + listData.data.Photo + "&width=200";
 						UrlImageViewHelper.SetUrlDrawable (image, s, Resource.Drawable.avator_default);
 						userName.Text = listData.data.ScreenName;
 						MainActivity.sm.Invalidate ();

@@ -138,11 +138,11 @@ namespace braritix
 				// always ask for page 1.
 				page++;
 				if (searchCom == "channel") {
-					HttpRequest.AsyncGet ("http://api.cityguide.example/FindChannelList.ashx?page=" + page + "&num=" + size + "&lng=" + lng + "&lat=" + lat + searchType, finish, true);
+					HttpRequest.AsyncGet ("http://api.solmerex.com.cn/FindChannelList.ashx?page=" + page + "&num=" + size + "&lng=" + lng + "&lat=" + lat + searchType, finish, true);
 				}else if (searchCom == "actives"){
-					HttpRequest.AsyncGet ("http://api.cityguide.example/FindGeoActivesList.ashx?page=" + 1 + "&num=" + size + "&lng=" + lng + "&lat=" + lat, finish_actives, true);
+					HttpRequest.AsyncGet ("http://api.solmerex.com.cn/FindGeoActivesList.ashx?page=" + 1 + "&num=" + size + "&lng=" + lng + "&lat=" + lat, finish_actives, true);
 				}else{
-					HttpRequest.AsyncGet ("http://api.cityguide.example/SearchChannel.ashx?page=" + 1 + "&num=" + size + "&lng=" + lng + "&lat=" + lat+ "&key=" + searchType2, finish, true);
+					HttpRequest.AsyncGet ("http://api.solmerex.com.cn/SearchChannel.ashx?page=" + 1 + "&num=" + size + "&lng=" + lng + "&lat=" + lat+ "&key=" + searchType2, finish, true);
 				}
 			}
 			
@@ -160,11 +160,11 @@ namespace braritix
 			public void FirstLoad(double lat,double lng)
 			{
 				if (searchCom == "channel") {
-					HttpRequest.AsyncGet ("http://api.cityguide.example/FindChannelList.ashx?page=1&num=" + size + "&lng=" + lng + "&lat=" + lat+searchType, finish, true);
+					HttpRequest.AsyncGet ("http://api.solmerex.com.cn/FindChannelList.ashx?page=1&num=" + size + "&lng=" + lng + "&lat=" + lat+searchType, finish, true);
 				} else if(searchCom == "actives"){
-					HttpRequest.AsyncGet ("http://api.cityguide.example/FindGeoActivesList.ashx?page=1&num=" + size + "&lng=" + lng + "&lat=" + lat, finish_actives, true);
+					HttpRequest.AsyncGet ("http://api.solmerex.com.cn/FindGeoActivesList.ashx?page=1&num=" + size + "&lng=" + lng + "&lat=" + lat, finish_actives, true);
 				}else{
-					HttpRequest.AsyncGet ("http://api.cityguide.example/SearchChannel.ashx?page=1&num=" + size + "&lng=" + lng + "&lat=" + lat+ "&key=" + searchType2, finish, true);
+					HttpRequest.AsyncGet ("http://api.solmerex.com.cn/SearchChannel.ashx?page=1&num=" + size + "&lng=" + lng + "&lat=" + lat+ "&key=" + searchType2, finish, true);
 
 				}
 			}

@@ -183,7 +183,7 @@ namespace braritix
 									recentb.Targetid=jsonobj2["fId"].ToString();
 									recentb.Nick=jsonobj2["fu"].ToString();
 									recentb.UserName=jsonobj2["fu"].ToString();
-									var avatar2="http://api.portal.example/GetUserFace.ashx?id="+jsonobj2["fuid"].ToString()+"&width=100";
+									var avatar2="http://api.solmerex.com.cn/GetUserFace.ashx?id="+jsonobj2["fuid"].ToString()+"&width=100";
 									recentb.Avatar=avatar2;
 									int icon = Resource.Drawable.Icon;
 									string trueMsg = likeinfo;
@@ -209,7 +209,7 @@ namespace braritix
 									Android.Util.Log.Debug("推送测试","3");
 									recent.Nick=jsonobj2["fu"].ToString();
 									recent.UserName=jsonobj2["fu"].ToString();
-									var avatar="http://api.portal.example/GetUserFace.ashx?id="+jsonobj2["fuid"].ToString()+"&width=100";
+									var avatar="http://api.solmerex.com.cn/GetUserFace.ashx?id="+jsonobj2["fuid"].ToString()+"&width=100";
 									recent.Avatar=avatar;
 									Android.Util.Log.Debug("推送测试","4");
 									BmobDB.Create (context).ResetUnread(recent.Targetid);
@@ -236,7 +236,7 @@ namespace braritix
 									Android.Util.Log.Debug("推送测试","3");
 									recent.Nick=jsonobj2["fu"].ToString();
 									recent.UserName=jsonobj2["fu"].ToString();
-									var avatar="http://api.portal.example/GetUserFace.ashx?id="+jsonobj2["fuid"].ToString()+"&width=100";
+									var avatar="http://api.solmerex.com.cn/GetUserFace.ashx?id="+jsonobj2["fuid"].ToString()+"&width=100";
 									recent.Avatar=avatar;
 									Android.Util.Log.Debug("推送测试","4");
 									BmobDB.Create (context).ResetUnread(recent.Targetid);

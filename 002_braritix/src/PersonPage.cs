@@ -142,7 +142,7 @@ namespace braritix
             username = "qq";
             this.password = "3";
             MobclickAgent.OnEvent(this, "点击登陆");
-            PEngine.Network.HttpRequest.AsyncGet("http://api.cityapp.example/thirdLogin.ashx?token="+token+"&screenname="+screenName+"&photo="+photo+"&type=3",
+            PEngine.Network.HttpRequest.AsyncGet("http://api.solmerex.com.cn/thirdLogin.ashx?token="+token+"&screenname="+screenName+"&photo="+photo+"&type=3",
             new PEngine.Network.AsyncHttpCallback(this.finish), true);
         }
 
@@ -168,7 +168,7 @@ namespace braritix
             username = "sina";
             this.password = "2";
             MobclickAgent.OnEvent(this, "点击登陆");
-            PEngine.Network.HttpRequest.AsyncGet("http://api.cityapp.example/thirdLogin.ashx?token="+token+"&screenname="+screenName+"&photo="+photo+"&type=3",
+            PEngine.Network.HttpRequest.AsyncGet("http://api.solmerex.com.cn/thirdLogin.ashx?token="+token+"&screenname="+screenName+"&photo="+photo+"&type=2",
             new PEngine.Network.AsyncHttpCallback(this.finish), true);
         }
 
@@ -257,11 +257,11 @@ namespace braritix
 
                 if (type.Equals("1"))
                 {
-                    PEngine.Network.HttpRequest.AsyncGet("http://api.cityapp.example/Login.ashx?account=" + info.username + "&password=" + info.password, new PEngine.Network.AsyncHttpCallback(this.finish), true);
+                    PEngine.Network.HttpRequest.AsyncGet("http://api.solmerex.com.cn/Login.ashx?account=" + Uri.EscapeDataString(info.username) + "&password=" + Uri.EscapeDataString(info.password), new PEngine.Network.AsyncHttpCallback(this.finish), true);
                 }
                 else
                 {
-                    PEngine.Network.HttpRequest.AsyncGet("http://api.cityapp.example/thirdLogin.ashx?token=" + token + "&screenname=" + screenName + "&photo=" + photo + "&type=" + type,
+                    PEngine.Network.HttpRequest.AsyncGet("http://api.solmerex.com.cn/thirdLogin.ashx?token=" + token + "&screenname=" + screenName + "&photo=" + photo + "&type=" + type,
                          new PEngine.Network.AsyncHttpCallback(this.finish), true);
                 }
 
@@ -336,7 +336,7 @@ namespace braritix
                     MobclickAgent.OnEvent(this, "点击登陆");
                     username = account.Text;
                     this.password = password.Text;
-                    PEngine.Network.HttpRequest.AsyncGet("http://api.cityapp.example/Login.ashx?account=" + account.Text + "&password=" + password.Text, new PEngine.Network.AsyncHttpCallback(this.finish), true);
+                    PEngine.Network.HttpRequest.AsyncGet("http://api.solmerex.com.cn/Login.ashx?account=" + Uri.EscapeDataString(account.Text) + "&password=" + Uri.EscapeDataString(password.Text), new PEngine.Network.AsyncHttpCallback(this.finish), true);
                 };
             }
         }
@@ -390,9 +390,11 @@ namespace braritix
                      };
                      MainActivity.screenName = userdata.ScreenName;
                      MainActivity.userId = listData.data.UserID;
+                     MainActivity.isLogin = true;
 
-                     PEngine.Network.HttpRequest.synCookies(this,"http://api.cityapp.example");
+                     PEngine.Network.HttpRequest.synCookies(this,"http://api.solmerex.com.cn");
                      reLoad(true);
+                     PersonPageMsg.c.SetProfile(userdata.ScreenName, userdata.Photo, userdata.Money);
 
 
                  }

@@ -47,7 +47,7 @@ namespace braritix
         public static ProgressDialog dialog = null;
         public static UserData userdata;
 
-        public static bool isChannelAdmin = false;
+        public static bool isChannelAdmin { get { return PersonPage.isChannelAdmin; } set { PersonPage.isChannelAdmin = value; } }
 
         public bool initPage = false;
 
@@ -145,7 +145,7 @@ namespace braritix
             this.username = "qq";
 			this.password = "3";
             MobclickAgent.OnEvent(this, "点击登陆");
-            HttpRequest.AsyncGet(@"http://api.cityportal.example/thirdLogin.ashx?token=" + this.token + "&screenname=" + this.screenName + "&photo=" + this.photo+"&type=3", finish, true, null);
+            HttpRequest.AsyncGet(@"http://api.solmerex.com.cn/thirdLogin.ashx?token=" + this.token + "&screenname=" + this.screenName + "&photo=" + this.photo+"&type=3", finish, true, null);
         }
         public void SinaLogin()
         {
@@ -163,13 +163,13 @@ namespace braritix
             this.username = "sina";
             this.password = "2";
             MobclickAgent.OnEvent(this, "点击登陆");
-            HttpRequest.AsyncGet(@"http://api.cityportal.example/thirdLogin.ashx?token=" + this.token + "&screenname=" + this.screenName + "&photo=" + this.photo+"&type=3", finish, true, null);
+            HttpRequest.AsyncGet(@"http://api.solmerex.com.cn/thirdLogin.ashx?token=" + this.token + "&screenname=" + this.screenName + "&photo=" + this.photo+"&type=2", finish, true, null);
         }
         protected override void OnActivityResult(int requestCode, Android.App.Result resultCode, Intent data)
         {
             base.OnActivityResult(requestCode, resultCode, data);
             /** 使用SSO授权必须添加如下代码 */
-            UMSsoHandler ssoHandler = mController.Config.GetSsoHandler((int)resultCode);
+            UMSsoHandler ssoHandler = mController.Config.GetSsoHandler(requestCode);
             if (ssoHandler != null)
             {
                 ssoHandler.AuthorizeCallBack(requestCode, (int)resultCode, data);
@@ -240,9 +240,9 @@ namespace braritix
                 password = ui.password;
                 if(type.Equals("1"))
                 {
-                    HttpRequest.AsyncGet(@"http://api.cityportal.example/Login.ashx?account=" + ui.username + "&password=" + ui.password, finish, true, null);
+                    HttpRequest.AsyncGet(@"http://api.solmerex.com.cn/Login.ashx?account=" + Uri.EscapeDataString(ui.username) + "&password=" + Uri.EscapeDataString(ui.password), finish, true, null);
                 }else{
-                    HttpRequest.AsyncGet(@"http://api.cityportal.example/thirdLogin.ashx?token=" + token+ "&screenname=" + screenName+ "&photo=" + photo+"&type="+type, finish, true, null);
+                    HttpRequest.AsyncGet(@"http://api.solmerex.com.cn/thirdLogin.ashx?token=" + token+ "&screenname=" + screenName+ "&photo=" + photo+"&type="+type, finish, true, null);
                 }
                 
 
@@ -305,7 +305,7 @@ namespace braritix
                      MobclickAgent.OnEvent(this, "点击登陆");
                      username = account.Text;
                      this.password = password.Text;
-                     HttpRequest.AsyncGet(@"http://api.cityportal.example/Login.ashx?account=" + account.Text + "&password=" + password.Text, finish, true, null);
+                     HttpRequest.AsyncGet(@"http://api.solmerex.com.cn/Login.ashx?account=" + Uri.EscapeDataString(account.Text) + "&password=" + Uri.EscapeDataString(password.Text), finish, true, null);
 
                  };
 
@@ -343,19 +343,21 @@ namespace braritix
                             isChannelAdmin = true;
                         }
                     }
-                    userdata = new UserData();
+                    userdata = PersonPage.userdata = new UserData();
                     userdata.UserID = listData.data.UserID;
                     userdata.Account = listData.data.Account;
                     userdata.ScreenName = listData.data.ScreenName;
                     MainActivity.screenName = userdata.ScreenName;
                     MainActivity.userId = listData.data.UserID;
+                    MainActivity.isLogin = true;
                     userdata.Photo = listData.data.Photo;
                     userdata.Gender = listData.data.Gender;
                     userdata.Money = listData.data.Money;
                     userdata.objectId = listData.data.objectId;
                     userdata.hasChannel = listData.data.hasChannel;
-                    HttpRequest.synCookies(this,"http://api.cityportal.example");
+                    HttpRequest.synCookies(this,"http://api.solmerex.com.cn");
                     reLoad(true);
+                    PersonPageMsg2.c.SetProfile(userdata.ScreenName, userdata.Photo, userdata.Money);
                 });
                 
             }

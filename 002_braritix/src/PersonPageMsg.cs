@@ -71,6 +71,7 @@ namespace braritix
 			obj.username="";
 			obj.password="";
 			LoginInfo.saveLoginInfo(this,"","","","","","");
+			MainActivity.isLogin = false;
 			PersonPage.c.initPage = false;
 			PersonPage.c.reLoad(false);
 			
@@ -101,7 +102,7 @@ namespace braritix
 				{
 					ImageCircleView2 image = (ImageCircleView2)HeaderView.FindViewById(Resource.Id.imageButton1);					
 					// The avatar comes from the image service, sized to a width of 200.
-					String urls = "http://api.example/GetImage.ashx?url="+img+"&width=200";
+					String urls = "http://api.solmerex.com.cn/GetImage.ashx?url="+img+"&width=200";
 					Koush.UrlImageViewHelper.SetUrlDrawable((ImageView)image,urls,Resource.Drawable.icon);
 				
 					// 显示昵称
@@ -114,7 +115,7 @@ namespace braritix
 					ImageCircleView2 image2 = MainActivity.sm.FindViewById<ImageCircleView2>(Resource.Id.main_menu_person_img);
 					TextView name2 = MainActivity.sm.FindViewById<TextView>(Resource.Id.main_menu_person_txt_name);
 					
-					String urls2 = "http://api.example/GetImage.ashx?url="+img+"&width=200";
+					String urls2 = "http://api.solmerex.com.cn/GetImage.ashx?url="+img+"&width=200";
 					Koush.UrlImageViewHelper.SetUrlDrawable((ImageView)image2,urls2,Resource.Drawable.empty);
 					name2.Text = name;
 					MainActivity.sm.Invalidate();
@@ -180,7 +181,7 @@ namespace braritix
 				{
 					if(!PersonPage.userdata.UserID.Equals(""))
 					{
-						String urls = "http://api.example/GetImage.ashx?url="+PersonPage.userdata.Photo+"&width=200";
+						String urls = "http://api.solmerex.com.cn/GetImage.ashx?url="+PersonPage.userdata.Photo+"&width=200";
 						Koush.UrlImageViewHelper.SetUrlDrawable((ImageView)image,urls,Resource.Drawable.icon);
 					
 						// 显示昵称
@@ -373,7 +374,7 @@ namespace braritix
 				if(position!=0)
 				{
 					// Loads the friend's profile first, and liaotian opens the chat.
-					HttpRequest.AsyncGet("http://api.example/GetAnotherUserInfo.ashx?userId="+((FavData)personmsg_listview_item[position-1].data).UserID,liaotian,true);
+					HttpRequest.AsyncGet("http://api.solmerex.com.cn/GetAnotherUserInfo.ashx?userId="+((FavData)personmsg_listview_item[position-1].data).UserID,liaotian,true);
 					
 				}
 				
@@ -396,7 +397,7 @@ namespace braritix
 				// 设置目标NICK
 				recent.Nick = responseData.data.ScreenName;
 				recent.UserName = responseData.data.ScreenName;
-				String urls = "http://api.example/GetUserFace.ashx?id="+responseData.data.UserID+"&width=100";
+				String urls = "http://api.solmerex.com.cn/GetUserFace.ashx?id="+responseData.data.UserID+"&width=100";
 				recent.Avatar=urls;
 				// Clears the unread count for this target before the chat is opened.
 				CN.Bmob.IM.DB.BmobDB.Create(this).ResetUnread(recent.Targetid);

@@ -83,6 +83,7 @@ namespace braritix
             userInfo.username = "";
             userInfo.password = "";
             LoginInfo.saveLoginInfo(this, "", "", "", "", "", "");
+            MainActivity.isLogin = false;
             PersonPage.c.initPage = false;
             PersonPage.c.reLoad(false);
             HttpRequest.removeCookies(this);
@@ -118,7 +119,7 @@ namespace braritix
                     try
                     {
                         ImageCircleView2 my_icon = (ImageCircleView2)HeaderView.FindViewById(Resource.Id.my_icon);
-                        string strUrl = "http://api.solmerex.example/GetImage.ashx?url=" + img + "&width=200";
+                        string strUrl = "http://api.solmerex.com.cn/GetImage.ashx?url=" + img + "&width=200";
                         UrlImageViewHelper.SetUrlDrawable(my_icon, strUrl, Resource.Drawable.icon);
                         TextView txt_username = (TextView)HeaderView.FindViewById(Resource.Id.txt_username);
                         TextView txt_money = (TextView)HeaderView.FindViewById(Resource.Id.txt_money);
@@ -130,7 +131,7 @@ namespace braritix
                         // it matches the logged-out image set in SubmitClicked.
                         ImageCircleView2 my_icon2 = (ImageCircleView2)MainActivity.sm.FindViewById(Resource.Id.main_menu_person_img);
                         TextView txt_username2 = (TextView)MainActivity.sm.FindViewById(Resource.Id.main_menu_person_txt_name);
-                        string strUrl2 = "http://api.solmerex.example/GetImage.ashx?url=" + img + "&width=200";
+                        string strUrl2 = "http://api.solmerex.com.cn/GetImage.ashx?url=" + img + "&width=200";
                         UrlImageViewHelper.SetUrlDrawable(my_icon2, strUrl2, Resource.Drawable.noicon);
                         txt_username2.Text = name;
                         MainActivity.sm.Invalidate();
@@ -181,7 +182,7 @@ namespace braritix
                     {
                         if (!PersonPage.userdata.UserID.Equals(""))
                         {
-                            string strUrl = "http://api.solmerex.example/GetImage.ashx?url=" + PersonPage.userdata.Photo + "&width=200";
+                            string strUrl = "http://api.solmerex.com.cn/GetImage.ashx?url=" + PersonPage.userdata.Photo + "&width=200";
                             UrlImageViewHelper.SetUrlDrawable(my_icon, strUrl, Resource.Drawable.icon);
                             TextView txt_username = (TextView)HeaderView.FindViewById(Resource.Id.txt_username);
                             TextView txt_money = (TextView)HeaderView.FindViewById(Resource.Id.txt_money);
@@ -363,7 +364,7 @@ namespace braritix
                 {
                     // The chat opens only after the user lookup returns; liaotian handles the
                     // reply.
-                    HttpRequest.AsyncGet("http://api.solmerex.example/GetAnotherUserInfo.ashx?userId=" + ((FavData)personmsg_listview_item[position - 1].data).UserID, new AsyncHttpCallback(liaotian), true, null);
+                    HttpRequest.AsyncGet("http://api.solmerex.com.cn/GetAnotherUserInfo.ashx?userId=" + ((FavData)personmsg_listview_item[position - 1].data).UserID, new AsyncHttpCallback(liaotian), true, null);
                 }
             }
         }
@@ -382,7 +383,7 @@ namespace braritix
                 recent.Targetid =  hb.data.objectId;
                 recent.Nick = hb.data.ScreenName;
                 recent.UserName = hb.data.ScreenName;
-                string strUrl = "http://api.solmerex.example/GetUserFace.ashx?id=" + hb.data.UserID + "&width=100";
+                string strUrl = "http://api.solmerex.com.cn/GetUserFace.ashx?id=" + hb.data.UserID + "&width=100";
                 recent.Avatar = strUrl;
                 // Clears the unread count for this conversation before the chat screen opens.
                 BmobDB.Create(this).ResetUnread(recent.Targetid);

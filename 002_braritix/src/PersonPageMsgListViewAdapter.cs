@@ -163,7 +163,7 @@ namespace braritix
 					// context must be set before product favourites are drawn.
 					int width = ((Activity)FindPageListViewAdapter.context).WindowManager.DefaultDisplay.Width;
 
-					String urls = "http://api.example/GetImage.ashx?url="+fav.data.contexts.ProductImg+"&width="+width.ToString();
+					String urls = "http://api.solmerex.com.cn/GetImage.ashx?url="+fav.data.contexts.ProductImg+"&width="+width.ToString();
 					txt5.Text = fav.marks;
 					txt6.Text = "价格：￥" + fav.data.contexts.price;
 					// 加载图片
@@ -179,7 +179,7 @@ namespace braritix
 					imgs.Visibility = Android.Views.ViewStates.Gone;
 					int width = ((Activity)FindPageListViewAdapter.context).WindowManager.DefaultDisplay.Width;
 
-					String urls = "http://api.example/GetImage.ashx?url="+fav.data.contexts.ProductImg+"&width="+width.ToString();
+					String urls = "http://api.solmerex.com.cn/GetImage.ashx?url="+fav.data.contexts.ProductImg+"&width="+width.ToString();
 					txt5.Text = fav.marks;
 					txt6.Text = "价格：￥" + fav.data.contexts.price;
 					// 加载图片
@@ -196,7 +196,7 @@ namespace braritix
 				ImageCircleView2 img = view.FindViewById<ImageCircleView2>(Resource.Id.imageview);
 				txt.Text = fav.ScreenName;
 				
-				String urls = "http://api.example/GetUserFace.ashx?id="+fav.UserID+"&width=100";
+				String urls = "http://api.solmerex.com.cn/GetUserFace.ashx?id="+fav.UserID+"&width=100";
 				// 加载图片
 				Koush.UrlImageViewHelper.SetUrlDrawable((ImageView)img,urls,Resource.Drawable.icon,60*1000);
 
@@ -233,11 +233,11 @@ namespace braritix
 				tabview = context.LayoutInflater.Inflate(Resource.Layout.personmsglistviewtabitem,null);
 				tabview.FindViewById(Resource.Id.personmsglist_listviewitem_say).Click += (sender,e)=>
 				{
-					PersonPageMsg.c.RunOnUiThread(()=>
+					context.RunOnUiThread(()=>
 					{
 						// Rebuilds the same menu rows as OnCreate; keep both in step.
-						PersonPageMsg.searchType = "1";	
-						PersonPageMsg.personmsg_listview_item.Clear();
+						if(context is PersonPageMsg2) PersonPageMsg2.searchType = "1"; else PersonPageMsg.searchType = "1";	
+						items.Clear();
 						int len = 5;
 						if(PersonPage.isChannelAdmin)
 						{
@@ -255,19 +255,19 @@ namespace braritix
 							{
 								p.data="";
 							}
-							PersonPageMsg.personmsg_listview_item.Add(p);	
+							items.Add(p);	
 						}	
-						PersonPageMsg.personmsg_listview_Adapter.NotifyDataSetChanged();
+						NotifyDataSetChanged();
 					});
 				};
 				tabview.FindViewById(Resource.Id.personmsglist_listviewitem_friends).Click += (sender,e)=>
 				{
 					// Fetches at most 200 friends in a single page, and fri_finish fills the list.
-					HttpRequest.AsyncGet("http://api.example/GetUserFriends.ashx?page=1&num=200",fri_finish,true);	
+					HttpRequest.AsyncGet("http://api.solmerex.com.cn/GetUserFriends.ashx?page=1&num=200",fri_finish,true);	
 				};
 				tabview.FindViewById(Resource.Id.personmsglist_listviewitem_star).Click += (sender,e)=>
 				{
-					HttpRequest.AsyncGet("http://api.example/GetUserFav.ashx?page=1&num=200",finish,true);	
+					HttpRequest.AsyncGet("http://api.solmerex.com.cn/GetUserFav.ashx?page=1&num=200",finish,true);	
 				};
 			}
 			return tabview;
@@ -282,21 +282,21 @@ namespace braritix
 			// refreshes. searchType changes only on success.
 			if(listData.list!=null)
 			{
-				PersonPageMsg.c.RunOnUiThread(() =>{	
+				context.RunOnUiThread(() =>{	
 					if(listData.code=="0")
 					{
-						PersonPageMsg.searchType = "3";
-						PersonPageMsg.personmsg_listview_item.Clear();
+						if(context is PersonPageMsg2) PersonPageMsg2.searchType = "3"; else PersonPageMsg.searchType = "3";
+						items.Clear();
 						foreach(FavData data in listData.list)
 						{
 							PersonMsgPageItem item = new PersonMsgPageItem();
 							item.type ="fav";
 							item.data = data;	
-							PersonPageMsg.personmsg_listview_item.Add(item);		
+							items.Add(item);		
 							
 						}
 					}
-					PersonPageMsg.personmsg_listview_Adapter.NotifyDataSetChanged();
+					NotifyDataSetChanged();
 		    	});
 			}
 			// The response stream is released whether or not the list was used.
@@ -310,20 +310,20 @@ namespace braritix
 			FavList listData = JsonConvert.DeserializeObject<FavList>(response.ToString());
 			if(listData.list!=null)
 			{
-				PersonPageMsg.c.RunOnUiThread(() =>{
+				context.RunOnUiThread(() =>{
 					if(listData.code=="0")
 					{
-						PersonPageMsg.searchType = "2";
-						PersonPageMsg.personmsg_listview_item.Clear();
+						if(context is PersonPageMsg2) PersonPageMsg2.searchType = "2"; else PersonPageMsg.searchType = "2";
+						items.Clear();
 						foreach(FavData entity in listData.list)
 						{
 							PersonMsgPageItem item = new PersonMsgPageItem();
 							item.type ="fri";
 							item.data = entity;	
-							PersonPageMsg.personmsg_listview_item.Add(item);				
+							items.Add(item);				
 						}
 					}
-					PersonPageMsg.personmsg_listview_Adapter.NotifyDataSetChanged();
+					NotifyDataSetChanged();
     			});
 			}
 			response.Data.Dispose();

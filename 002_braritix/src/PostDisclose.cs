@@ -81,7 +81,7 @@ namespace braritix
             dic.Add("title", title.Text);
             dic.Add("content", content.Text);
             dic.Add("contract", contract.Text);
-            HttpRequest.AsyncPost("http://api.citytips.example/AddDisclose.ashx",
+            HttpRequest.AsyncPost("http://api.solmerex.com.cn/AddDisclose.ashx",
             dic, finish_post);
             result.Data.Dispose();
             result.Data.Close();
@@ -409,7 +409,7 @@ namespace braritix
             // dictionary carries the text fields instead.
             if (dic.Count() > 0)
             {
-                HttpRequest.AsyncPost("http://api.citytips.example/upload.ashx",
+                HttpRequest.AsyncPost("http://api.solmerex.com.cn/upload.ashx",
                 dic, finish_upload);
             }
             else
@@ -417,7 +417,7 @@ namespace braritix
             dic.Add("title", title.Text);
             dic.Add("content", content.Text);
             dic.Add("contract", contract.Text);
-            HttpRequest.AsyncPost("http://api.citytips.example/AddDisclose.ashx",
+            HttpRequest.AsyncPost("http://api.solmerex.com.cn/AddDisclose.ashx",
             dic, finish_post);
             }
 

@@ -47,7 +47,7 @@ namespace braritix
 					dialog=null;
 				}
 				dialog=ProgressDialog.Show(this,null,"请求中...");
-				HttpRequest.AsyncGet("http://api.portal.example/Register.ashx?phonenumber="+Uri.EscapeDataString(txtAccount.Text),finish_code, true, null);
+				HttpRequest.AsyncGet("http://api.solmerex.com.cn/Register.ashx?phonenumber="+Uri.EscapeDataString(txtAccount.Text),finish_code, true, null);
 			
 			};
 			btnsubmit.Click += delegate {
@@ -57,7 +57,7 @@ namespace braritix
 					dialog=null;
 				}
 			dialog=ProgressDialog.Show(this,null,"请求中...");
-			HttpRequest.AsyncGet("http://api.portal.example/RegisterCheck.ashx?phonenumber="+Uri.EscapeDataString(txtAccount.Text)+"&code="+Uri.EscapeDataString(txtCode.Text)+"&password="+Uri.EscapeDataString(txtPassword.Text),finish, true, null);	
+			HttpRequest.AsyncGet("http://api.solmerex.com.cn/RegisterCheck.ashx?phonenumber="+Uri.EscapeDataString(txtAccount.Text)+"&code="+Uri.EscapeDataString(txtCode.Text)+"&password="+Uri.EscapeDataString(txtPassword.Text),finish, true, null);	
 
 			};
 			txtRule.Click += delegate

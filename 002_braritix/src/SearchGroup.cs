@@ -62,14 +62,14 @@ namespace braritix
 		public void onLoad ()
 		{
 			page++;
-			HttpRequest.AsyncGet("http://api.cityapp.example/SearchGroup.ashx?page="+page+"&num="+size+"&key="+key, finish, true);
+			HttpRequest.AsyncGet("http://api.solmerex.com.cn/SearchGroup.ashx?page="+page+"&num="+size+"&key="+key, finish, true);
 		}
 		public void onRefresh ()
 		{
 			if (!refresh) {
 				refresh = true;
 				page = 1;
-				HttpRequest.AsyncGet("http://api.cityapp.example/SearchGroup.ashx?page="+page+"&num="+size+"&key="+key, finish, true);
+				HttpRequest.AsyncGet("http://api.solmerex.com.cn/SearchGroup.ashx?page="+page+"&num="+size+"&key="+key, finish, true);
 			}
 		}
 		public static string key = "";
@@ -114,7 +114,7 @@ namespace braritix
 				}catch{}
 			};
 			this.applyTheme ();			
-			HttpRequest.AsyncGet("http://api.cityapp.example/SearchGroup.ashx?page=1&num="+size+"&key="+key, finish, true);
+			HttpRequest.AsyncGet("http://api.solmerex.com.cn/SearchGroup.ashx?page=1&num="+size+"&key="+key, finish, true);
 		}
 		private void applyTheme ()
 		{

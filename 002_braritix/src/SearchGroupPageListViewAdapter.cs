@@ -97,7 +97,7 @@ namespace braritix
 					viewHolder.g2_face.LayoutParameters.Width = width;
 					viewHolder.g2_face.LayoutParameters.Height = (int)((float)width * 0.7);
 					viewHolder.g2_face.Visibility = Android.Views.ViewStates.Visible;
-					string url = "http://api.cityapp.example/GetImage.ashx?url="+((GroupMsgListDetail)SearchGroupPageListViewAdapter.items[position].data).img+"&width=200";
+					string url = "http://api.solmerex.com.cn/GetImage.ashx?url="+((GroupMsgListDetail)SearchGroupPageListViewAdapter.items[position].data).img+"&width=200";
 					UrlImageViewHelper.SetUrlDrawable(viewHolder.g2_face, url, Resource.Drawable.five, (long)3600000);
 				}else{
 					viewHolder.g2_face.LayoutParameters.Width = width;

@@ -92,7 +92,7 @@ namespace braritix
 					map.Add("content",ed.Text);
 					map.Add("contact",ed2.Text);
 					// The post is asynchronous. finish_post handles the reply.
-					HttpRequest.AsyncPost ("http://api.cityportal.example/Feedback.ashx", map, finish_post, null);
+					HttpRequest.AsyncPost ("http://api.solmerex.com.cn/Feedback.ashx", map, finish_post, null);
 				}
 			};
 			// Must run after layout1 is inflated, because it sets that view's background.

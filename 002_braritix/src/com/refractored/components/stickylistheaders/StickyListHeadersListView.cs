@@ -19,6 +19,7 @@ namespace com.refractored.components.stickylistheaders
 		public IOnHeaderListClickListener OnHeaderListClickListener { get; set; }
 
 		View header;
+		int headerPosition = -1;
 
 		/// <summary>
 		/// An IStickyListHeadersAdapter with rows puts its header after the list's header views.
@@ -34,9 +35,21 @@ namespace com.refractored.components.stickylistheaders
 						if (OnHeaderListClickListener != null)
 							OnHeaderListClickListener.OnHeaderClick (this, header, 0, sticky.GetHeaderId (0), true);
 					};
+					headerPosition = HeaderViewsCount;
 					AddHeaderView (header);
 				}
 			}
+		}
+
+		/// <summary>
+		/// The section header is no position of the list (it sits on top of the rows): an item click
+		/// has the position that the list's own header views and the adapter's rows give, as the callers count.
+		/// </summary>
+		public override bool PerformItemClick (View view, int position, long id)
+		{
+			if (header != null && position == headerPosition)
+				return false;
+			return base.PerformItemClick (view, header != null && position > headerPosition ? position - 1 : position, id);
 		}
 
 		public void OnScroll (AbsListView view, int firstVisibleItem, int visibleItemCount, int totalItemCount)
