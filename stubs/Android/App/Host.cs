@@ -538,7 +538,8 @@ namespace Android.App
 			var rest = parts.Length > 1 ? parts [1].Trim () : "";
 			switch (cmd) {
 			case "tap": {
-					var v = FindVisible (rest);
+					var p = rest.Split ((char []) null, StringSplitOptions.RemoveEmptyEntries);
+					var v = FindVisible (p.Length > 0 ? p [0] : "", p.Length > 1 && int.TryParse (p [1], out int n) ? n : 0);
 					if (v == null)
 						return;
 					// A touch that the view doesn't take goes to the clickable view around it.
@@ -700,8 +701,8 @@ namespace Android.App
 			}
 		}
 
-		/// <summary>The first visible view with the id in the top windows; else prints the error and gives null.</summary>
-		static View FindVisible (string idName)
+		/// <summary>The first (or the index-th) visible view with the id in the top windows; else prints the error and gives null.</summary>
+		static View FindVisible (string idName, int index = 0)
 		{
 			int id = ResourceId ("Id", idName);
 			if (id == 0) {
@@ -709,8 +710,8 @@ namespace Android.App
 				return null;
 			}
 			// The windows' views first; then also the rows that their lists' adapters make.
-			var v = Windows ().SelectMany (VisibleViews).FirstOrDefault (x => x.Id == id)
-				?? Windows ().SelectMany (w => VisibleViews (w, true)).FirstOrDefault (x => x.Id == id);
+			var v = Windows ().SelectMany (VisibleViews).Where (x => x.Id == id).ElementAtOrDefault (index)
+				?? Windows ().SelectMany (w => VisibleViews (w, true)).Where (x => x.Id == id).ElementAtOrDefault (index);
 			if (v == null)
 				Print ("error: no visible view " + idName);
 			return v;
