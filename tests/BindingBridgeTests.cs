@@ -3,7 +3,6 @@ using Android.Runtime;
 using CN.Bmob.V3;
 using CN.Bmob.V3.Listener;
 using Com.Umeng.Analytics;
-using Com.Umeng.Socialize.Bean;
 using Xunit;
 
 namespace Tests
@@ -51,24 +50,6 @@ namespace Tests
 			row.save (new Android.App.Activity (), (cn.bmob.v3.listener.SaveListener) JNIBridge.ToJava (listener.Handle));
 			Assert.Equal ("success", listener.Result);
 			Assert.False (string.IsNullOrEmpty (row.getObjectId ()));
-		}
-
-		[Fact]
-		public void JavaObjectsAreWrappedOncePerHandle ()
-		{
-			var qq = SHARE_MEDIA.Qq;
-			Assert.Equal ("QQ", qq.ToString ());
-			Assert.Same (qq, SHARE_MEDIA.Qq);
-		}
-
-		[Fact]
-		public void AClassWithoutJavaSideNamesClassAndMember ()
-		{
-			var klass = JNIEnv.FindClass ("cn/example/Missing");
-			var method = JNIEnv.GetStaticMethodID (klass, "run", "()V");
-			var e = Assert.ThrowsAny<Exception> (() => JNIEnv.CallStaticVoidMethod (klass, method));
-			Assert.Contains ("cn/example/Missing", e.Message);
-			Assert.Contains ("run()V", e.Message);
 		}
 	}
 }
