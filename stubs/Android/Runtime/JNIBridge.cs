@@ -334,11 +334,12 @@ namespace Android.Runtime
 		}
 
 		/// <summary>A Java-side method's result as JNI hands it back: objects as handles.</summary>
-		static object Result (string sig, object value)
-		{
-			var ret = sig.Substring (sig.IndexOf (')') + 1);
-			return ret [0] == 'L' || ret [0] == '[' ? ToHandle (value) : value;
-		}
+		static object Result (string sig, object value) => IsObject (ReturnType (sig)) ? ToHandle (value) : value;
+
+		static string ReturnType (string sig) => sig.Substring (sig.IndexOf (')') + 1);
+
+		/// <summary>Whether a JNI type (a parameter token, a return or field type) is an object or array.</summary>
+		static bool IsObject (string jniType) => jniType [0] == 'L' || jniType [0] == '[';
 
 		static MethodBase Pick (IEnumerable<MethodBase> candidates, string name, string sig, object [] values)
 		{
@@ -423,7 +424,7 @@ namespace Android.Runtime
 			var r = new object [tokens.Count];
 			for (int i = 0; i < r.Length && i < (args?.Length ?? 0); i++) {
 				var v = args [i].Value;
-				if (tokens [i][0] == 'L' || tokens [i][0] == '[')
+				if (IsObject (tokens [i]))
 					r [i] = ToJava (v is IntPtr p ? p : IntPtr.Zero);
 				else
 					r [i] = Primitive (tokens [i][0], v);
@@ -534,7 +535,7 @@ namespace Android.Runtime
 				for (int i = 0; i < ps.Length; i++)
 					managed [i] = ToManaged (values [i], ps [i].ParameterType);
 				var peer = PeerOf (self);
-				return FromManaged (m.Signature, target.Method.Invoke (peer, managed));
+				return Result (m.Signature, target.Method.Invoke (peer, managed));
 			}
 			var dps = d.Method.GetParameters ();
 			var call = new object [dps.Length];
@@ -543,7 +544,7 @@ namespace Android.Runtime
 			var tokens = ParameterTokens (m.Signature);
 			for (int i = 2; i < dps.Length; i++) {
 				var v = args [i - 2].Value;
-				call [i] = tokens [i - 2][0] == 'L' || tokens [i - 2][0] == '[' ? v : Convert.ChangeType (Primitive (tokens [i - 2][0], v), dps [i].ParameterType);
+				call [i] = IsObject (tokens [i - 2]) ? v : Convert.ChangeType (Primitive (tokens [i - 2][0], v), dps [i].ParameterType);
 			}
 			try {
 				return d.DynamicInvoke (call);
@@ -553,13 +554,6 @@ namespace Android.Runtime
 			}
 		}
 
-		static object FromManaged (string sig, object value)
-		{
-			var ret = sig.Substring (sig.IndexOf (')') + 1);
-			if (ret [0] != 'L' && ret [0] != '[')
-				return value;
-			return value is IJavaObject jo ? jo.Handle : ToHandle (value);
-		}
 
 		/// <summary>A Java object as the managed type asks for it.</summary>
 		public static object ToManaged (object java, Type type)
@@ -598,10 +592,10 @@ namespace Android.Runtime
 			var tokens = ParameterTokens (sig);
 			var jargs = new JValue [args.Length];
 			for (int i = 0; i < args.Length; i++)
-				jargs [i] = tokens [i][0] == 'L' || tokens [i][0] == '[' ? new JValue (ToHandle (args [i])) : ToJValue (args [i]);
+				jargs [i] = IsObject (tokens [i]) ? new JValue (ToHandle (args [i])) : ToJValue (args [i]);
 			var r = Call (self, ToHandle (m), jargs, false);
-			var ret = sig.Substring (sig.IndexOf (')') + 1);
-			return ret [0] == 'L' || ret [0] == '[' ? ToJava (r is IntPtr p ? p : IntPtr.Zero) : r;
+			var ret = ReturnType (sig);
+			return IsObject (ret) ? ToJava (r is IntPtr p ? p : IntPtr.Zero) : r;
 		}
 
 		static JValue ToJValue (object v)
@@ -635,7 +629,7 @@ namespace Android.Runtime
 			var type = f.IsStatic ? (f.Class.JavaType ?? throw new MissingFieldException ($"JNI: class {f.Class.Name} has no Java side (field {f.Name})")) : target.GetType ();
 			var mi = Field (type, f.Name);
 			var v = mi is FieldInfo fi ? fi.GetValue (target) : ((PropertyInfo) mi).GetValue (target);
-			return f.Signature [0] == 'L' || f.Signature [0] == '[' ? ToHandle (v) : v;
+			return IsObject (f.Signature) ? ToHandle (v) : v;
 		}
 
 		internal static void SetField (IntPtr self, IntPtr field, object value)
@@ -645,7 +639,7 @@ namespace Android.Runtime
 			var type = f.IsStatic ? (f.Class.JavaType ?? throw new MissingFieldException ($"JNI: class {f.Class.Name} has no Java side (field {f.Name})")) : target.GetType ();
 			var mi = Field (type, f.Name);
 			var ft = mi is FieldInfo fi ? fi.FieldType : ((PropertyInfo) mi).PropertyType;
-			object v = f.Signature [0] == 'L' || f.Signature [0] == '[' ? ToJava ((IntPtr) value) : Primitive (f.Signature [0], value);
+			object v = IsObject (f.Signature) ? ToJava ((IntPtr) value) : Primitive (f.Signature [0], value);
 			v = Fit (new [] { new Param (ft) }, new [] { v }) [0];
 			if (mi is FieldInfo fi2) fi2.SetValue (target, v); else ((PropertyInfo) mi).SetValue (target, v);
 		}
