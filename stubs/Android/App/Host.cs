@@ -445,10 +445,12 @@ namespace Android.App
 		{
 			var type = intent.ComponentType;
 			if (type == null) {
-				// No activity of the app: another app's (a browser, a picker), which the user leaves at once.
+				// No activity of the app: another app's (a browser, a camera, a gallery), which the user leaves at once,
+				// with the photo of a `pick` line when it is a camera or gallery.
 				Print ("intent: " + (intent.Action ?? intent.Component?.ClassName ?? "-") + (intent.Data != null ? " " + intent.Data : ""));
+				var result = PhotoAnswer (intent, out var data);
 				if (caller != null && requestCode >= 0)
-					Guard (() => Call (caller, "OnActivityResult", requestCode, Result.Canceled, (Intent) null));
+					Guard (() => Call (caller, "OnActivityResult", requestCode, result, data));
 				return;
 			}
 			var flags = intent.Flags;
@@ -472,6 +474,40 @@ namespace Android.App
 			activity.PerformResume ();
 			if (top != null && !top.IsFinishing && top.State == Activity.LifeState.Paused && Top == activity)
 				top.PerformStop ();
+		}
+
+		static string picked;
+
+		/// <summary>The file of the last `pick` line, taken once by the next camera or gallery; null when none.</summary>
+		public static string TakePicked ()
+		{
+			var p = picked;
+			picked = null;
+			return p;
+		}
+
+		/// <summary>A camera or gallery intent's answer: Ok with the picked photo (the camera writes it to its output), else Canceled.</summary>
+		static Result PhotoAnswer (Intent intent, out Intent data)
+		{
+			data = null;
+			bool camera = intent.Action == Android.Provider.MediaStore.ActionImageCapture;
+			if (!camera && intent.Action != Intent.ActionPick && intent.Action != Intent.ActionGetContent)
+				return Result.Canceled;
+			var path = TakePicked ();
+			if (path == null)
+				return Result.Canceled;
+			var file = new Java.IO.File (path);
+			if (camera) {
+				var output = (intent.Extras?.Get (Android.Provider.MediaStore.ExtraOutput) as Android.Net.Uri)?.Path;
+				if (output == null)
+					return Result.Canceled;
+				Directory.CreateDirectory (Path.GetDirectoryName (output));
+				File.Copy (path, output, true);
+			} else {
+				data = new Intent ();
+				data.SetDataAndType (Android.Net.Uri.FromFile (file), "image/*");
+			}
+			return Result.Ok;
 		}
 
 		/// <summary>Ends a finishing activity of the stack (posted by Finish, as Android ends it after the current call).</summary>
@@ -595,6 +631,12 @@ namespace Android.App
 					} catch (TargetInvocationException e) when (e.InnerException != null) {
 						System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
 					}
+					break;
+				}
+			case "pick": {
+					var path = Path.GetFullPath (rest);
+					if (rest.Length == 0 || !File.Exists (path)) { Print ("error: pick <file>: no such file " + rest); return; }
+					picked = path;
 					break;
 				}
 			case "screen":
