@@ -633,6 +633,18 @@ namespace Android.App
 					}
 					break;
 				}
+			case "swipe": {
+					var p = rest.Split ((char []) null, StringSplitOptions.RemoveEmptyEntries);
+					if (p.Length != 2 || (p [1] != "left" && p [1] != "right")) { Print ("error: swipe <id> left|right"); return; }
+					var v = FindVisible (p [0]);
+					if (v == null)
+						return;
+					var pager = v as Android.Support.V4.View.ViewPager;
+					if (pager == null) { Print ("error: " + p [0] + " is no pager"); return; }
+					// A finger moving left shows the next page.
+					pager.SetCurrentItem (pager.CurrentItem + (p [1] == "left" ? 1 : -1), true);
+					break;
+				}
 			case "pick": {
 					var path = Path.GetFullPath (rest);
 					if (rest.Length == 0 || !File.Exists (path)) { Print ("error: pick <file>: no such file " + rest); return; }
