@@ -30,9 +30,12 @@ namespace Backend
                 case "getanotheruserinfo.ashx": return GetAnotherUserInfo(store, p);
                 case "getuserfriends.ashx": return GetUserFriends(store, ctx, p);
                 case "getuserfav.ashx": return GetUserFav(store, ctx, p);
+                case "upload.ashx": return Upload(store, p);
                 case "getimage.ashx":
                 case "getuserface.ashx":
-                    return new Reply { Body = BlankPng, ContentType = "image/png" };
+                    return store.Files.TryGetValue(p["url"] ?? "", out var image)
+                        ? new Reply { Body = image, ContentType = "image/jpeg" }
+                        : new Reply { Body = BlankPng, ContentType = "image/png" };
                 default:
                     return Reply.JsonBody(404, Answer("404", "no such page"), "(not served)");
             }
@@ -220,6 +223,31 @@ namespace Backend
             var friends = me.friends.Select(store.ById).Where(f => f != null)
                 .Select(f => (JsonNode)new JsonObject { ["UserID"] = f.UserID, ["ScreenName"] = f.ScreenName, ["Gender"] = f.Gender });
             return List("friends of " + me.UserID, friends, p);
+        }
+
+        // upload.ashx (multipart, one file a field): keeps each file; answers UploadList {code, Msg, data: {count, results: [{url}]}}
+        // with the files' addresses in the order sent, which GetImage.ashx?url= then serves.
+        static Reply Upload(Store store, Params p)
+        {
+            if (p.Files.Count == 0) return Fail("1", "没有文件");
+            var results = new JsonArray();
+            var events = new System.Collections.Generic.List<string>();
+            foreach (var file in p.Files)
+            {
+                var url = "upload/" + store.NewToken() + ".jpg";
+                using (var bytes = new System.IO.MemoryStream())
+                {
+                    file.CopyTo(bytes);
+                    store.Files[url] = bytes.ToArray();
+                }
+                results.Add(new JsonObject { ["url"] = url });
+                events.Add("file " + url + " (" + store.Files[url].Length + " bytes)");
+            }
+            var a = Answer("0", "上传成功");
+            a["data"] = new JsonObject { ["count"] = results.Count, ["results"] = results };
+            var r = Reply.JsonBody(200, a, "code=0 " + results.Count + " files");
+            r.Events.AddRange(events);
+            return r;
         }
 
         // GetUserFav.ashx?page=&num=: the session user's favourites, FavData as seeded.

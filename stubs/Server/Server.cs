@@ -99,10 +99,16 @@ namespace Backend
             try
             {
                 var body = "";
-                if (req.ContentLength > 0 || req.Headers.TransferEncoding.Count > 0)
-                    using (var r = new StreamReader(req.Body, Encoding.UTF8))
-                        body = await r.ReadToEndAsync();
-                var p = new Params(req.Query, req.ContentType, body);
+                Params p;
+                if (req.HasFormContentType)
+                    p = new Params(req.Query, await req.ReadFormAsync());
+                else
+                {
+                    if (req.ContentLength > 0 || req.Headers.TransferEncoding.Count > 0)
+                        using (var r = new StreamReader(req.Body, Encoding.UTF8))
+                            body = await r.ReadToEndAsync();
+                    p = new Params(req.Query, null);
+                }
                 form = p.FormText;
                 var path = req.Path.Value ?? "/";
                 lock (Store.Lock)
@@ -153,30 +159,31 @@ namespace Backend
         }
     }
 
-    /// <summary>Request parameters: the query, then a posted form; names case-insensitive, as ASP.NET reads them.</summary>
+    /// <summary>Request parameters: the query, then a posted form (url-encoded or multipart, with its files); names case-insensitive, as ASP.NET reads them.</summary>
     class Params
     {
         readonly IQueryCollection query;
-        readonly Dictionary<string, string> form = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        readonly IFormCollection form;
+        /// <summary>The form's text fields as a query string (files left out), for the log; null without a form.</summary>
         public readonly string FormText;
 
-        public Params(IQueryCollection query, string contentType, string body)
+        public Params(IQueryCollection query, IFormCollection form)
         {
             this.query = query;
-            if (contentType != null && contentType.StartsWith("application/x-www-form-urlencoded", StringComparison.OrdinalIgnoreCase) && body.Length > 0)
-            {
-                FormText = body;
-                foreach (var pair in Microsoft.AspNetCore.WebUtilities.QueryHelpers.ParseQuery(body))
-                    form[pair.Key] = pair.Value.ToString();
-            }
+            this.form = form;
+            if (form != null && form.Count > 0)
+                FormText = string.Join("&", form.Select(f => f.Key + "=" + Uri.EscapeDataString(f.Value.ToString())));
         }
+
+        /// <summary>The posted files, in the order sent (none without a multipart form).</summary>
+        public IFormFileCollection Files => form?.Files ?? new FormFileCollection();
 
         public string this[string name]
         {
             get
             {
                 if (query.TryGetValue(name, out var v)) return v.ToString();
-                return form.TryGetValue(name, out var f) ? f : null;
+                return form != null && form.TryGetValue(name, out var f) ? f.ToString() : null;
             }
         }
 

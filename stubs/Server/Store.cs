@@ -54,6 +54,7 @@ namespace Backend
         public readonly Dictionary<string, string> ForgetCodes = new Dictionary<string, string>();       // phone -> code
         public readonly Dictionary<string, CloudUser> CloudUsers = new Dictionary<string, CloudUser>();  // username -> user
         public readonly HashSet<string> Installations = new HashSet<string>();
+        public readonly Dictionary<string, byte[]> Files = new Dictionary<string, byte[]>();                  // uploaded file's url -> bytes
         readonly Random random = new Random();
 
         public static Store Load(string path)
