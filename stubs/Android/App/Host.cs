@@ -235,6 +235,27 @@ namespace Android.App
 			}
 		}
 
+		/// <summary>The app's HTTP requests in flight (any HttpClient's, heard through its diagnostic events) count as background work.</summary>
+		sealed class HttpWatch : IObserver<System.Diagnostics.DiagnosticListener>, IObserver<KeyValuePair<string, object>>
+		{
+			public void OnNext (System.Diagnostics.DiagnosticListener listener)
+			{
+				if (listener.Name == "HttpHandlerDiagnosticListener")
+					listener.Subscribe (this);
+			}
+
+			public void OnNext (KeyValuePair<string, object> e)
+			{
+				if (e.Key == "System.Net.Http.HttpRequestOut.Start")
+					BeginBackground ();
+				else if (e.Key == "System.Net.Http.HttpRequestOut.Stop")
+					EndBackground ();
+			}
+
+			public void OnCompleted () { }
+			public void OnError (Exception error) { }
+		}
+
 		sealed class UiSynchronizationContext : SynchronizationContext
 		{
 			public override void Post (SendOrPostCallback d, object state) => Host.Post (() => d (state));
@@ -362,6 +383,7 @@ namespace Android.App
 					Crash (x);
 			};
 			SynchronizationContext.SetSynchronizationContext (new UiSynchronizationContext ());
+			System.Diagnostics.DiagnosticListener.AllListeners.Subscribe (new HttpWatch ());
 			AppAssembly = launcher.Assembly;
 			var r = FindResourceClass (launcher.Assembly);
 			if (r != null)
