@@ -19,6 +19,15 @@ namespace Backend
             {
                 case "/1/users": return Signup(store, args);
                 case "/1/login": return Login(store, args);
+                case "/1/find": return CloudDataApi.Find(store, args);
+                case "/1/get": return CloudDataApi.Get(store, args);
+                case "/1/count": return CloudDataApi.Count(store, args);
+                case "/1/update": return CloudDataApi.Update(store, args);
+                case "/1/push": return CloudDataApi.Push(store, args);
+                case "/1/changes": return CloudDataApi.Changes(store, args);
+                case "/1/functions": return CloudDataApi.Function(store, args);
+                case "/1/files": return CloudDataApi.File(store, args);
+                case "/1/timestamp": return CloudDataApi.Timestamp();
                 case "/1/installations":
                 {
                     var id = store.NewObjectId();
@@ -30,10 +39,10 @@ namespace Backend
             }
         }
 
-        static string Str(JsonObject o, string name) =>
+        internal static string Str(JsonObject o, string name) =>
             o[name] is JsonValue v && v.TryGetValue<string>(out var s) ? s : null;
 
-        static Reply Error(int status, int code, string error) =>
+        internal static Reply Error(int status, int code, string error) =>
             Reply.JsonBody(status, new JsonObject { ["code"] = code, ["error"] = error }, code + " " + error);
 
         static JsonObject UserAnswer(CloudUser u) =>

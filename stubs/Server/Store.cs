@@ -42,10 +42,11 @@ namespace Backend
     class SeedFile
     {
         public List<User> users { get; set; }
+        public Dictionary<string, List<JsonObject>> cloudTables { get; set; }
     }
 
     /// <summary>All state; every member is called under the lock of Store.</summary>
-    public class Store
+    public partial class Store
     {
         public readonly object Lock = new object();
         public readonly List<User> Users = new List<User>();
@@ -71,6 +72,7 @@ namespace Backend
                 store.Users.Add(u);
                 store.CloudUsers[u.UserID] = new CloudUser { objectId = u.objectId, username = u.UserID, password = u.Password ?? u.Type };
             }
+            store.LoadTables(seed.cloudTables);
             return store;
         }
 

@@ -24,8 +24,34 @@ namespace CN.Bmob.V3.Update {
 		}
 
 		/// <summary>
-		/// Wraps a Java object that the SDK hands over; the callers only pass it on or return it.
+		/// Wraps a Java object that the SDK hands over; the callers read its version and change log.
 		/// </summary>
 		protected UpdateResponse (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr version_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='cn.bmob.v3.update']/class[@name='UpdateResponse']/field[@name='version']"
+		[Register ("version")]
+		public string Version {
+			get {
+				if (version_jfieldId == IntPtr.Zero)
+					version_jfieldId = JNIEnv.GetFieldID (class_ref, "version", "Ljava/lang/String;");
+				IntPtr __ret = JNIEnv.GetObjectField (((global::Java.Lang.Object) this).Handle, version_jfieldId);
+				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static IntPtr updateLog_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='cn.bmob.v3.update']/class[@name='UpdateResponse']/field[@name='updateLog']"
+		[Register ("updateLog")]
+		public string UpdateLog {
+			get {
+				if (updateLog_jfieldId == IntPtr.Zero)
+					updateLog_jfieldId = JNIEnv.GetFieldID (class_ref, "updateLog", "Ljava/lang/String;");
+				IntPtr __ret = JNIEnv.GetObjectField (((global::Java.Lang.Object) this).Handle, updateLog_jfieldId);
+				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 }

@@ -5,7 +5,7 @@ using cn.bmob.v3;
 
 namespace cn.bmob.im
 {
-	public class BmobUserManager
+	public partial class BmobUserManager
 	{
 		static BmobUserManager instance;
 		BmobChatUser current;

@@ -1,4 +1,4 @@
-// Stand-in of the cloud SDK's Java class cn.bmob.v3.Bmob: initialize keeps the context and the app key, which starts the SDK; the SDK's calls to its server go through CloudPost
+// Stand-in of the cloud SDK's Java class cn.bmob.v3.Bmob: initialize keeps the context and the app key, which starts the SDK; the SDK's calls to its server go through CloudPost; getServerTime and uploadBatch ask the server (POST /1/timestamp, /1/files)
 using System;
 using System.Net.Http;
 using System.Text;
@@ -45,6 +45,81 @@ namespace cn.bmob.v3
 			JsonObject json;
 			try { json = JsonNode.Parse (text) as JsonObject ?? new JsonObject (); } catch (JsonException) { json = new JsonObject (); }
 			return ((int) response.StatusCode, json);
+		}
+
+		/// <summary>
+		/// Asks the server in the background, as the SDK's calls do: a 2xx answer goes to success;
+		/// an error answer calls listener's failure method (code, error) with the server's code and
+		/// text; a network failure calls it with (-1, message).
+		/// </summary>
+		internal static void Call (string path, JsonObject body, object listener, Action<JsonObject> success, string failure = "onFailure")
+		{
+			Background (() => {
+				int code;
+				string error;
+				try {
+					var (status, answer) = CloudPost (path, body);
+					if (status / 100 == 2) {
+						success (answer);
+						return;
+					}
+					code = answer ["code"] is JsonValue c && c.TryGetValue<int> (out var n) ? n : status;
+					error = answer ["error"] is JsonValue e && e.TryGetValue<string> (out var t) ? t : "HTTP " + status;
+				} catch (HttpRequestException e) {
+					code = -1;
+					error = e.Message;
+				} catch (System.Threading.Tasks.TaskCanceledException e) {
+					code = -1;
+					error = e.Message;
+				}
+				if (listener != null)
+					Android.Runtime.JNIBridge.Invoke (listener, failure, "(ILjava/lang/String;)V", code, error);
+			});
+		}
+
+		/// <summary>A Java value (string, boxed number or boolean) as JSON.</summary>
+		internal static JsonNode Json (object value) => value == null ? null : JsonSerializer.SerializeToNode (value);
+
+		/// <summary>The server's time: listener.onSuccess (seconds since 1970).</summary>
+		public static void getServerTime (Android.Content.Context context, object listener)
+		{
+			Call ("/1/timestamp", new JsonObject (), listener,
+				answer => Android.Runtime.JNIBridge.Invoke (listener, "onSuccess", "(J)V", answer ["timestamp"].GetValue<long> ()));
+		}
+
+		/// <summary>
+		/// Uploads the files one after another (POST /1/files): listener.onProgress (file number,
+		/// 100, count, percent of all) after each, then onSuccess (the BmobFiles, their urls); a
+		/// file that can't be read or sent stops the batch with onError (code, message).
+		/// </summary>
+		public static void uploadBatch (Android.Content.Context context, string [] paths, object listener)
+		{
+			Background (() => {
+				var files = new System.Collections.Generic.List<object> ();
+				var urls = new System.Collections.Generic.List<object> ();
+				for (int i = 0; i < paths.Length; i++) {
+					int status;
+					JsonObject answer;
+					try {
+						(status, answer) = CloudPost ("/1/files", new JsonObject {
+							["filename"] = System.IO.Path.GetFileName (paths [i]),
+							["content"] = Convert.ToBase64String (System.IO.File.ReadAllBytes (paths [i])),
+						});
+					} catch (Exception e) when (e is System.IO.IOException || e is HttpRequestException || e is UnauthorizedAccessException) {
+						Android.Runtime.JNIBridge.Invoke (listener, "onError", "(ILjava/lang/String;)V", -1, e.Message);
+						return;
+					}
+					if (status / 100 != 2) {
+						Android.Runtime.JNIBridge.Invoke (listener, "onError", "(ILjava/lang/String;)V", status, answer ["error"]?.ToString () ?? "HTTP " + status);
+						return;
+					}
+					var url = answer ["url"].ToString ();
+					files.Add (new datatype.BmobFile (answer ["filename"].ToString (), url));
+					urls.Add (url);
+					Android.Runtime.JNIBridge.Invoke (listener, "onProgress", "(IIII)V", i + 1, 100, paths.Length, (i + 1) * 100 / paths.Length);
+				}
+				Android.Runtime.JNIBridge.Invoke (listener, "onSuccess", "(Ljava/util/List;Ljava/util/List;)V", files, urls);
+			});
 		}
 
 		/// <summary>
