@@ -91,6 +91,16 @@ namespace Com.Umeng.Analytics
 			JNIEnv.CallStaticVoidMethod  (class_ref, id_setDebugMode_Z, new JValue (p0));
 		}
 
+		static IntPtr id_setOnlineConfigureListener_Lcom_umeng_analytics_onlineconfig_UmengOnlineConfigureListener_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.umeng.analytics']/class[@name='MobclickAgent']/method[@name='setOnlineConfigureListener' and count(parameter)=1 and parameter[1][@type='com.umeng.analytics.onlineconfig.UmengOnlineConfigureListener']]"
+		[Register ("setOnlineConfigureListener", "(Lcom/umeng/analytics/onlineconfig/UmengOnlineConfigureListener;)V", "")]
+		public static unsafe void SetOnlineConfigureListener (global::Com.Umeng.Analytics.Onlineconfig.IUmengOnlineConfigureListener p0)
+		{
+			if (id_setOnlineConfigureListener_Lcom_umeng_analytics_onlineconfig_UmengOnlineConfigureListener_ == IntPtr.Zero)
+				id_setOnlineConfigureListener_Lcom_umeng_analytics_onlineconfig_UmengOnlineConfigureListener_ = JNIEnv.GetStaticMethodID (class_ref, "setOnlineConfigureListener", "(Lcom/umeng/analytics/onlineconfig/UmengOnlineConfigureListener;)V");
+			JNIEnv.CallStaticVoidMethod  (class_ref, id_setOnlineConfigureListener_Lcom_umeng_analytics_onlineconfig_UmengOnlineConfigureListener_, new JValue (p0));
+		}
+
 		static IntPtr id_updateOnlineConfig_Landroid_content_Context_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.umeng.analytics']/class[@name='MobclickAgent']/method[@name='updateOnlineConfig' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
 		[Register ("updateOnlineConfig", "(Landroid/content/Context;)V", "")]

@@ -1,4 +1,4 @@
-// Stand-in of the analytics SDK's Java class com.umeng.analytics.MobclickAgent: records each call, does nothing else
+// Stand-in of the analytics SDK's Java class com.umeng.analytics.MobclickAgent: records each call; updateOnlineConfig hands the online parameters (none are set on the stand-in) to the online-config listener
 using System.Collections.Generic;
 
 namespace com.umeng.analytics
@@ -25,7 +25,17 @@ namespace com.umeng.analytics
 		public static void onPageStart (string page) => Record ("onPageStart " + page);
 		public static void onPageEnd (string page) => Record ("onPageEnd " + page);
 		public static void onEvent (Android.Content.Context context, string eventId) => Record ("onEvent " + ClassOf (context) + " " + eventId);
-		public static void updateOnlineConfig (Android.Content.Context context) => Record ("updateOnlineConfig " + ClassOf (context));
+		static object onlineConfigListener;
+
+		public static void setOnlineConfigureListener (object listener) => onlineConfigListener = listener;
+
+		/// <summary>Records the call; a listener set gets listener.onDataReceived (the online parameters: none, {}).</summary>
+		public static void updateOnlineConfig (Android.Content.Context context)
+		{
+			Record ("updateOnlineConfig " + ClassOf (context));
+			if (onlineConfigListener != null)
+				Android.Runtime.JNIBridge.Invoke (onlineConfigListener, "onDataReceived", "(Lorg/json/JSONObject;)V", "{}");
+		}
 		public static void setDebugMode (bool debug) => Record ("setDebugMode " + (debug ? "true" : "false"));
 	}
 }
