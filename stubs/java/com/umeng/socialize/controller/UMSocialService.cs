@@ -5,7 +5,7 @@ using com.umeng.socialize.bean;
 
 namespace com.umeng.socialize.controller
 {
-	public class UMSocialService
+	public partial class UMSocialService
 	{
 		/// <summary>
 		/// Set by a test: the next sign-in (doOauthVerify) answers as a user who cancels
