@@ -25,6 +25,7 @@ namespace com.umeng.analytics
 		public static void onPageStart (string page) => Record ("onPageStart " + page);
 		public static void onPageEnd (string page) => Record ("onPageEnd " + page);
 		public static void onEvent (Android.Content.Context context, string eventId) => Record ("onEvent " + ClassOf (context) + " " + eventId);
+
 		static object onlineConfigListener;
 
 		public static void setOnlineConfigureListener (object listener) => onlineConfigListener = listener;
@@ -36,6 +37,7 @@ namespace com.umeng.analytics
 			if (onlineConfigListener != null)
 				Android.Runtime.JNIBridge.Invoke (onlineConfigListener, "onDataReceived", "(Lorg/json/JSONObject;)V", "{}");
 		}
+
 		public static void setDebugMode (bool debug) => Record ("setDebugMode " + (debug ? "true" : "false"));
 	}
 }
