@@ -67,6 +67,7 @@ static class Program
 		var dialog = new SocializeAlertDialog.Builder (context).SetTitle ("分享到")
 			.AddContentItem (new Android.Widget.TextView (context) { Text = "新浪微博" }, new Android.Views.ViewGroup.LayoutParams (-1, -2)).Create ();
 		var alert = new SocializeAlertDialog (context, new Android.Widget.TextView (context) { Text = "确定解除绑定？" });
+		// The event is the dialog's switch listener (SetmSwitchListener), which its Java side keeps for its show and dismiss.
 		alert.Show += (s, e) => Console.WriteLine ("SocializeAlertDialog shown");
 		Console.WriteLine ("SocializeAlertDialog.Builder made a " + dialog.GetType ().Name + "; the dialog keeps its switch listener: " + (alert.GetmSwitchListener () != null));
 
