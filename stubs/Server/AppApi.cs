@@ -31,6 +31,9 @@ namespace Backend
                 case "getuserfriends.ashx": return GetUserFriends(store, ctx, p);
                 case "getuserfav.ashx": return GetUserFav(store, ctx, p);
                 case "upload.ashx": return Upload(store, p);
+                case "getdiscloselist.ashx": return DiscloseApi.GetDiscloseList(store, ctx, p);
+                case "adddisclose.ashx": return DiscloseApi.AddDisclose(store, ctx, p);
+                case "delmydisclose.ashx": return DiscloseApi.DelMyDisclose(store, ctx, p);
                 case "getimage.ashx":
                 case "getuserface.ashx":
                     return store.Files.TryGetValue(p["url"] ?? "", out var image)
@@ -41,7 +44,7 @@ namespace Backend
             }
         }
 
-        static JsonObject Answer(string code, string msg) => new JsonObject { ["code"] = code, ["Msg"] = msg };
+        internal static JsonObject Answer(string code, string msg) => new JsonObject { ["code"] = code, ["Msg"] = msg };
 
         static Reply Fail(string code, string msg) => Reply.JsonBody(200, Answer(code, msg), "code=" + code + " " + msg);
 
@@ -75,7 +78,7 @@ namespace Backend
             return r.Event("login " + user.UserID + " (session " + sid.Substring(0, 8) + ")");
         }
 
-        static User SessionUser(Store store, HttpContext ctx)
+        internal static User SessionUser(Store store, HttpContext ctx)
         {
             var sid = ctx.Request.Cookies[Server.SessionCookie];
             return sid != null && store.Sessions.TryGetValue(sid, out var id) ? store.ById(id) : null;

@@ -42,6 +42,7 @@ namespace Backend
     class SeedFile
     {
         public List<User> users { get; set; }
+        public List<JsonObject> discloses { get; set; }
     }
 
     /// <summary>All state; every member is called under the lock of Store.</summary>
@@ -71,6 +72,7 @@ namespace Backend
                 store.Users.Add(u);
                 store.CloudUsers[u.UserID] = new CloudUser { objectId = u.objectId, username = u.UserID, password = u.Password ?? u.Type };
             }
+            store.Discloses.AddRange(seed.discloses ?? new List<JsonObject>());
             return store;
         }
 
@@ -112,5 +114,8 @@ namespace Backend
             c.password = password;
             return c;
         }
+
+        /// <summary>Tip-offs, as DisclosePageListDetail objects (and their contract).</summary>
+        public readonly List<JsonObject> Discloses = new List<JsonObject>();
     }
 }

@@ -758,8 +758,8 @@ namespace Android.App
 		static IEnumerable<View> Inside (View v, bool withRows)
 		{
 			if (v is ViewGroup g)
-				for (int i = 0; i < g.ChildCount; i++)
-					yield return g.GetChildAt (i);
+				foreach (var c in g.ShownChildren)
+					yield return c;
 			if (v is ListView lv) {
 				foreach (var h in lv.HeaderViews)
 					yield return h;
@@ -847,8 +847,8 @@ namespace Android.App
 			}
 			sb.Append ('\n').Append (' ', depth * 2).Append (Describe (v));
 			if (v is ViewGroup group)
-				for (int i = 0; i < group.ChildCount; i++)
-					PrintTree (sb, group.GetChildAt (i), depth + 1);
+				foreach (var c in group.ShownChildren)
+					PrintTree (sb, c, depth + 1);
 			if (v is AdapterView list) {
 				int count;
 				try { count = list.Count; } catch (Exception e) { sb.Append ('\n').Append (' ', depth * 2 + 2).Append ("rows: " + Failure (e)); return; }

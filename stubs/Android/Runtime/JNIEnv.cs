@@ -189,6 +189,10 @@ namespace Android.Runtime
 		{
 			if (java == null || type.IsInstanceOfType (java))
 				return java;
+			// A list or map made managed-side (a JavaDictionary<K, V> in a JavaList<IDictionary<K, V>>) comes back as itself.
+			var peer = JNIBridge.PeerOf (java);
+			if (peer != null && type.IsInstanceOfType (peer))
+				return peer;
 			if (type.IsPrimitive || type == typeof (string))
 				return Convert.ChangeType (java, type);
 			if (typeof (IJavaObject).IsAssignableFrom (type) || type == typeof (object))
