@@ -43,6 +43,7 @@ namespace Backend
     {
         public List<User> users { get; set; }
         public Dictionary<string, List<JsonObject>> cloudTables { get; set; }
+        public List<JsonObject> discloses { get; set; }
     }
 
     /// <summary>All state; every member is called under the lock of Store.</summary>
@@ -73,6 +74,7 @@ namespace Backend
                 store.CloudUsers[u.UserID] = new CloudUser { objectId = u.objectId, username = u.UserID, password = u.Password ?? u.Type };
             }
             store.LoadTables(seed.cloudTables);
+            store.Discloses.AddRange(seed.discloses ?? new List<JsonObject>());
             return store;
         }
 
@@ -114,5 +116,8 @@ namespace Backend
             c.password = password;
             return c;
         }
+
+        /// <summary>Tip-offs, as DisclosePageListDetail objects (and their contract).</summary>
+        public readonly List<JsonObject> Discloses = new List<JsonObject>();
     }
 }
