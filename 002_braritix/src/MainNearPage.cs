@@ -68,7 +68,7 @@ namespace braritix
 				}
 				return true;
 			}else{
-				return base.OnKeyDown(keyCode, e);
+				return base.OnKeyUp(keyCode, e);
 			}
 		}
 		
@@ -134,15 +134,13 @@ namespace braritix
 			
 			public void onLoad ()
 			{
-				// Only the channel list uses the page counter; the events and keyword requests
-				// always ask for page 1.
 				page++;
 				if (searchCom == "channel") {
 					HttpRequest.AsyncGet ("http://api.solmerex.com.cn/FindChannelList.ashx?page=" + page + "&num=" + size + "&lng=" + lng + "&lat=" + lat + searchType, finish, true);
 				}else if (searchCom == "actives"){
-					HttpRequest.AsyncGet ("http://api.solmerex.com.cn/FindGeoActivesList.ashx?page=" + 1 + "&num=" + size + "&lng=" + lng + "&lat=" + lat, finish_actives, true);
+					HttpRequest.AsyncGet ("http://api.solmerex.com.cn/FindGeoActivesList.ashx?page=" + page + "&num=" + size + "&lng=" + lng + "&lat=" + lat, finish_actives, true);
 				}else{
-					HttpRequest.AsyncGet ("http://api.solmerex.com.cn/SearchChannel.ashx?page=" + 1 + "&num=" + size + "&lng=" + lng + "&lat=" + lat+ "&key=" + searchType2, finish, true);
+					HttpRequest.AsyncGet ("http://api.solmerex.com.cn/SearchChannel.ashx?page=" + page + "&num=" + size + "&lng=" + lng + "&lat=" + lat+ "&key=" + searchType2, finish, true);
 				}
 			}
 			
@@ -419,9 +417,8 @@ namespace braritix
 			
 			
 			/// <summary>
-			/// Positions map to spinner1's list in order; the type codes are not in list order (the
-			/// fourth category sends 6 and the fifth sends 5), and the eighth sends "zb". Position
-			/// 0 clears the filter.
+			/// Positions map to spinner1's list in order: 餐饮 to 汽车 send 2 to 6, 其他 sends 0 and
+			/// 株百 sends "zb". Position 0 clears the filter.
 			/// </summary>
 			public void OnItemSelected(AdapterView parent, View view, int position, long id)
 		    {
@@ -443,11 +440,11 @@ namespace braritix
 		         }
 		         else if(position == 4)
 		         {
-		             searchType = "&type=6";
+		             searchType = "&type=5";
 		         }
 		         else if(position == 5)
 		         {
-		             searchType = "&type=5";
+		             searchType = "&type=6";
 		         }
 		         else if(position == 6)
 		         {

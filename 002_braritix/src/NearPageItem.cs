@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Android.App;
 using Android.Views;
 using Android.Widget;
+using Koush;
 
 namespace braritix
 {
@@ -43,6 +44,23 @@ namespace braritix
 
 		public string channelName
 		{ get; set; }
+
+		/// <summary>An event's title.</summary>
+		public string title
+		{ get; set; }
+
+		public string img
+		{ get; set; }
+
+		public string address
+		{ get; set; }
+
+		public string telphone
+		{ get; set; }
+
+		/// <summary>The distance from the position sent, as the server writes it (e.g. "680m").</summary>
+		public string geo
+		{ get; set; }
 	}
 
 	/// <summary>
@@ -69,10 +87,14 @@ namespace braritix
 			mBusy = busy;
 		}
 
-		public NearPageListViewAdapter (Activity context, List<NearPageItem> items)
+		// The row layout: MainNearItem, or MyChannelPage's MyChannelItem.
+		int layout;
+
+		public NearPageListViewAdapter (Activity context, List<NearPageItem> items, int layout = Resource.Layout.MainNearItem)
 		{
 			this.context = context;
 			this.items = items;
+			this.layout = layout;
 		}
 
 		public override long GetItemId (int position)
@@ -90,8 +112,14 @@ namespace braritix
 
 		public override View GetView (int position, View convertView, ViewGroup parent)
 		{
-			View view = context.LayoutInflater.Inflate (Resource.Layout.MainNearItem, null);
-			view.FindViewById<TextView> (Resource.Id.NearPageListViewItemChannelName).Text = ((NearPageListDetail)items [position].data).channelName;
+			View view = context.LayoutInflater.Inflate (layout, null);
+			var item = (NearPageListDetail)items [position].data;
+			UrlImageViewHelper.SetUrlDrawable (view.FindViewById<ImageView> (Resource.Id.NearPageListViewItemImg), "http://api.solmerex.com.cn/GetImage.ashx?url=" + item.img, Resource.Drawable.defaultimg);
+			// An event shows its title where a shop shows its name.
+			view.FindViewById<TextView> (Resource.Id.NearPageListViewItemChannelName).Text = items [position].c_type == "actives" ? item.title : item.channelName;
+			view.FindViewById<TextView> (Resource.Id.NearPageListViewItemAddress).Text = item.address;
+			view.FindViewById<TextView> (Resource.Id.NearPageListViewItemTelphone).Text = item.telphone;
+			view.FindViewById<TextView> (Resource.Id.NearPageListViewItemGeo).Text = item.geo;
 			return view;
 		}
 	}

@@ -31,6 +31,11 @@ namespace Backend
                 case "getuserfriends.ashx": return GetUserFriends(store, ctx, p);
                 case "getuserfav.ashx": return GetUserFav(store, ctx, p);
                 case "upload.ashx": return Upload(store, p);
+                case "findchannellist.ashx": return NearApi.FindChannelList(store, p);
+                case "findgeoactiveslist.ashx": return NearApi.FindGeoActivesList(store, p);
+                case "searchchannel.ashx": return NearApi.SearchChannel(store, p);
+                case "getofficialactiveslist.ashx": return NearApi.GetOfficialActivesList(store, p);
+                case "getuserchannel.ashx": return NearApi.GetUserChannel(store, ctx, p);
                 case "getimage.ashx":
                 case "getuserface.ashx":
                     return store.Files.TryGetValue(p["url"] ?? "", out var image)
@@ -41,9 +46,9 @@ namespace Backend
             }
         }
 
-        static JsonObject Answer(string code, string msg) => new JsonObject { ["code"] = code, ["Msg"] = msg };
+        internal static JsonObject Answer(string code, string msg) => new JsonObject { ["code"] = code, ["Msg"] = msg };
 
-        static Reply Fail(string code, string msg) => Reply.JsonBody(200, Answer(code, msg), "code=" + code + " " + msg);
+        internal static Reply Fail(string code, string msg) => Reply.JsonBody(200, Answer(code, msg), "code=" + code + " " + msg);
 
         static Reply Ok(string msg, User user)
         {
@@ -75,7 +80,7 @@ namespace Backend
             return r.Event("login " + user.UserID + " (session " + sid.Substring(0, 8) + ")");
         }
 
-        static User SessionUser(Store store, HttpContext ctx)
+        internal static User SessionUser(Store store, HttpContext ctx)
         {
             var sid = ctx.Request.Cookies[Server.SessionCookie];
             return sid != null && store.Sessions.TryGetValue(sid, out var id) ? store.ById(id) : null;

@@ -42,6 +42,10 @@ namespace Backend
     class SeedFile
     {
         public List<User> users { get; set; }
+        public List<JsonObject> merchants { get; set; }
+        public List<JsonObject> geoActives { get; set; }
+        public List<JsonObject> officialActives { get; set; }
+        public Dictionary<string, List<string>> follows { get; set; }
     }
 
     /// <summary>All state; every member is called under the lock of Store.</summary>
@@ -71,6 +75,10 @@ namespace Backend
                 store.Users.Add(u);
                 store.CloudUsers[u.UserID] = new CloudUser { objectId = u.objectId, username = u.UserID, password = u.Password ?? u.Type };
             }
+            store.Merchants = seed.merchants ?? store.Merchants;
+            store.GeoActives = seed.geoActives ?? store.GeoActives;
+            store.OfficialActives = seed.officialActives ?? store.OfficialActives;
+            store.Follows = seed.follows ?? store.Follows;
             return store;
         }
 
@@ -112,5 +120,12 @@ namespace Backend
             c.password = password;
             return c;
         }
+
+        /// <summary>Nearby: merchants {objectId, templateId, channelName, type, img, address, telphone, lat, lng}, their events
+        /// {objectId, channelId, title, img}, official events (FindPageListDetail as seeded), and UserID -> followed merchants.</summary>
+        public List<JsonObject> Merchants = new List<JsonObject>();
+        public List<JsonObject> GeoActives = new List<JsonObject>();
+        public List<JsonObject> OfficialActives = new List<JsonObject>();
+        public Dictionary<string, List<string>> Follows = new Dictionary<string, List<string>>();
     }
 }

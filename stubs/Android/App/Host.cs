@@ -657,14 +657,28 @@ namespace Android.App
 				}
 			case "swipe": {
 					var p = rest.Split ((char []) null, StringSplitOptions.RemoveEmptyEntries);
-					if (p.Length != 2 || (p [1] != "left" && p [1] != "right")) { Print ("error: swipe <id> left|right"); return; }
+					if (p.Length != 2 || !new [] { "left", "right", "up", "down" }.Contains (p [1])) { Print ("error: swipe <id> left|right|up|down"); return; }
 					var v = FindVisible (p [0]);
 					if (v == null)
 						return;
+					if (v is AbsListView list && (p [1] == "up" || p [1] == "down")) {
+						list.Swipe (p [1] == "down");
+						break;
+					}
 					var pager = v as Android.Support.V4.View.ViewPager;
 					if (pager == null) { Print ("error: " + p [0] + " is no pager"); return; }
 					// A finger moving left shows the next page.
 					pager.SetCurrentItem (pager.CurrentItem + (p [1] == "left" ? 1 : -1), true);
+					break;
+				}
+			case "enter": {
+					var v = FindVisible (rest);
+					if (v == null)
+						return;
+					if (v is TextView field)
+						field.PressImeAction ();
+					else
+						Print ("error: " + rest + " is no text view");
 					break;
 				}
 			case "pick": {

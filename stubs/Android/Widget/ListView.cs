@@ -54,6 +54,20 @@ namespace Android.Widget
 			InvokeOnScroll ();
 		}
 
+		/// <summary>Host hook (not Android API): a finger's swipe. Down, at the top, pulls the list (a touch down, moves and up on
+		/// it); up scrolls it to its end, where its last row shows (the scroll listener hears a touch scroll, then idle).</summary>
+		internal void Swipe (bool down)
+		{
+			onScroll?.OnScrollStateChanged (this, ScrollState.TouchScroll);
+			if (!down) {
+				onScroll?.OnScrollStateChanged (this, ScrollState.Idle);
+				return;
+			}
+			long t = Java.Lang.JavaSystem.CurrentTimeMillis ();
+			foreach (var (action, y) in new [] { (MotionEventActions.Down, 0f), (MotionEventActions.Move, 1f), (MotionEventActions.Move, 400f), (MotionEventActions.Up, 400f) })
+				DispatchTouchEvent (MotionEvent.Obtain (t, t, action, 0, y, MetaKeyStates.None));
+		}
+
 		public virtual void SmoothScrollToPosition (int position) { }
 		public virtual void SmoothScrollToPositionFromTop (int position, int offset) { }
 

@@ -17,13 +17,14 @@ namespace Android.Widget
 	{
 		ICharSequence text = new Java.Lang.String ("");
 		IOnEditorActionListener onEditorAction;
+		ImeAction imeAction = ImeAction.Unspecified;
 
 		public TextView (Context context) : base (context) { }
 		public TextView (Context context, IAttributeSet attrs) : base (context, attrs) { ReadTextAttributes (attrs); }
 		public TextView (Context context, IAttributeSet attrs, int defStyle) : base (context, attrs, defStyle) { ReadTextAttributes (attrs); }
 		protected TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		/// <summary>The android: attributes a TextView takes from its layout: text, hint and textColor.</summary>
+		/// <summary>The android: attributes a TextView takes from its layout: text, hint, imeOptions and textColor.</summary>
 		void ReadTextAttributes (IAttributeSet attrs)
 		{
 			if (attrs == null)
@@ -34,6 +35,9 @@ namespace Android.Widget
 			var h = attrs.GetAttributeValue (AndroidNs, "hint");
 			if (h != null)
 				Hint = ResolveString (h);
+			var ime = attrs.GetAttributeValue (AndroidNs, "imeOptions");
+			if (ime != null && System.Enum.TryParse (ime.Replace ("action", ""), true, out ImeAction action))
+				imeAction = action;
 			var c = attrs.GetAttributeValue (AndroidNs, "textColor");
 			if (c != null && c.StartsWith ("#", StringComparison.Ordinal) && Color.TryParse (c, out var color))
 				SetTextColor (color);
@@ -111,6 +115,9 @@ namespace Android.Widget
 		// ---- editor actions ----
 
 		public virtual void SetOnEditorActionListener (IOnEditorActionListener l) { onEditorAction = l; }
+
+		/// <summary>Host hook (not Android API): the keyboard's action key (the layout's imeOptions) pressed in this field.</summary>
+		internal void PressImeAction () => onEditorAction?.OnEditorAction (this, imeAction, null);
 
 		[Register ("android/widget/TextView$OnEditorActionListener", "", "Android.Widget.TextView/IOnEditorActionListenerInvoker")]
 		public interface IOnEditorActionListener : IJavaObject

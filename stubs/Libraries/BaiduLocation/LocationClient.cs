@@ -31,8 +31,9 @@ namespace Com.Baidu.Location
 					listeners.Add (listener);
 		}
 
-		// The fix comes a moment after the start, from the UI queue, as the SDK's does; a Stop
-		// before then cancels it.
+		// The fix comes a moment after the start, from the UI queue, as the SDK's does: after the
+		// work already queued there (a real fix takes longer than the first layout, whose callbacks
+		// are queued); a Stop before then cancels it.
 		public virtual void Start ()
 		{
 			int start;
@@ -40,7 +41,7 @@ namespace Com.Baidu.Location
 				IsStarted = true;
 				start = ++starts;
 			}
-			Android.App.Host.Post (() => {
+			Android.App.Host.Post (() => Android.App.Host.Post (() => {
 				IBDLocationListener[] targets;
 				lock (listeners) {
 					if (!IsStarted || start != starts)
@@ -49,7 +50,7 @@ namespace Com.Baidu.Location
 				}
 				foreach (var l in targets)
 					l.OnReceiveLocation (new BDLocation { Latitude = CityLatitude, Longitude = CityLongitude });
-			});
+			}));
 		}
 
 		public virtual void Stop ()
