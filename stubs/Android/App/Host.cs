@@ -160,9 +160,17 @@ namespace Android.App
 		/// <summary>Work on the thread pool (done or waiting) so far: it changes while the app's background work goes on.</summary>
 		static long PoolActivity () => ThreadPool.CompletedWorkItemCount + ThreadPool.PendingWorkItemCount;
 
+		/// <summary>Whether a thread-pool thread is running work now (e.g. an HTTP answer's callback).</summary>
+		static bool PoolBusy ()
+		{
+			ThreadPool.GetMaxThreads (out int max, out _);
+			ThreadPool.GetAvailableThreads (out int free, out _);
+			return free < max;
+		}
+
 		/// <summary>
 		/// Runs queued work until the app has been idle for idleMillis: no UI work, no thread-pool work
-		/// done, no AsyncTask or async event handler running. After 10 s only the UI queue counts.
+		/// done or running, no AsyncTask or async event handler running. After 10 s only the UI queue counts.
 		/// </summary>
 		public static void RunUntilIdle (int idleMillis = 200)
 		{
@@ -177,7 +185,7 @@ namespace Android.App
 						bool capped = now - start >= maxWait;
 						if (!capped) {
 							var p = PoolActivity ();
-							if (p != pool) {
+							if (p != pool || PoolBusy ()) {
 								pool = p;
 								last = now;
 							}
