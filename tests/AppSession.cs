@@ -17,6 +17,10 @@ namespace Tests
 		public static global::Backend.Server Backend => backend.Value;
 
 		public readonly string DataDir = Path.Combine (Path.GetTempPath (), "braritix-test-" + Guid.NewGuid ().ToString ("N"));
+		readonly global::Backend.Server server;
+
+		/// <summary>A session against the shared backend, or against the test's own.</summary>
+		public AppSession (global::Backend.Server server = null) { this.server = server; }
 
 		static string Launcher ()
 		{
@@ -36,7 +40,7 @@ namespace Tests
 				WorkingDirectory = Path.GetDirectoryName (launcher),
 			};
 			psi.Environment ["ANDROID_DATA"] = DataDir;
-			psi.Environment ["http_proxy"] = psi.Environment ["HTTP_PROXY"] = "http://127.0.0.1:" + Backend.Port;
+			psi.Environment ["http_proxy"] = psi.Environment ["HTTP_PROXY"] = "http://127.0.0.1:" + (server ?? Backend).Port;
 			psi.Environment ["no_proxy"] = psi.Environment ["NO_PROXY"] = "";
 			using var p = Process.Start (psi);
 			var err = p.StandardError.ReadToEndAsync ();
