@@ -34,6 +34,11 @@ namespace Backend
                 case "getdiscloselist.ashx": return DiscloseApi.GetDiscloseList(store, ctx, p);
                 case "adddisclose.ashx": return DiscloseApi.AddDisclose(store, ctx, p);
                 case "delmydisclose.ashx": return DiscloseApi.DelMyDisclose(store, ctx, p);
+                case "findchannellist.ashx": return NearApi.FindChannelList(store, p);
+                case "findgeoactiveslist.ashx": return NearApi.FindGeoActivesList(store, p);
+                case "searchchannel.ashx": return NearApi.SearchChannel(store, p);
+                case "getofficialactiveslist.ashx": return NearApi.GetOfficialActivesList(store, p);
+                case "getuserchannel.ashx": return NearApi.GetUserChannel(store, ctx, p);
                 case "getimage.ashx":
                 case "getuserface.ashx":
                     return store.Files.TryGetValue(p["url"] ?? "", out var image)
@@ -46,7 +51,7 @@ namespace Backend
 
         internal static JsonObject Answer(string code, string msg) => new JsonObject { ["code"] = code, ["Msg"] = msg };
 
-        static Reply Fail(string code, string msg) => Reply.JsonBody(200, Answer(code, msg), "code=" + code + " " + msg);
+        internal static Reply Fail(string code, string msg) => Reply.JsonBody(200, Answer(code, msg), "code=" + code + " " + msg);
 
         static Reply Ok(string msg, User user)
         {

@@ -44,6 +44,10 @@ namespace Backend
         public List<User> users { get; set; }
         public Dictionary<string, List<JsonObject>> cloudTables { get; set; }
         public List<JsonObject> discloses { get; set; }
+        public List<JsonObject> merchants { get; set; }
+        public List<JsonObject> geoActives { get; set; }
+        public List<JsonObject> officialActives { get; set; }
+        public Dictionary<string, List<string>> follows { get; set; }
     }
 
     /// <summary>All state; every member is called under the lock of Store.</summary>
@@ -75,6 +79,10 @@ namespace Backend
             }
             store.LoadTables(seed.cloudTables);
             store.Discloses.AddRange(seed.discloses ?? new List<JsonObject>());
+            store.Merchants = seed.merchants ?? store.Merchants;
+            store.GeoActives = seed.geoActives ?? store.GeoActives;
+            store.OfficialActives = seed.officialActives ?? store.OfficialActives;
+            store.Follows = seed.follows ?? store.Follows;
             return store;
         }
 
@@ -119,5 +127,11 @@ namespace Backend
 
         /// <summary>Tip-offs, as DisclosePageListDetail objects (and their contract).</summary>
         public readonly List<JsonObject> Discloses = new List<JsonObject>();
+        /// <summary>Nearby: merchants {objectId, templateId, channelName, type, img, address, telphone, lat, lng}, their events
+        /// {objectId, channelId, title, img}, official events (FindPageListDetail as seeded), and UserID -> followed merchants.</summary>
+        public List<JsonObject> Merchants = new List<JsonObject>();
+        public List<JsonObject> GeoActives = new List<JsonObject>();
+        public List<JsonObject> OfficialActives = new List<JsonObject>();
+        public Dictionary<string, List<string>> Follows = new Dictionary<string, List<string>>();
     }
 }

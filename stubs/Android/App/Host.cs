@@ -160,9 +160,17 @@ namespace Android.App
 		/// <summary>Work on the thread pool (done or waiting) so far: it changes while the app's background work goes on.</summary>
 		static long PoolActivity () => ThreadPool.CompletedWorkItemCount + ThreadPool.PendingWorkItemCount;
 
+		/// <summary>Whether a thread-pool thread is running work now (e.g. an HTTP answer's callback).</summary>
+		static bool PoolBusy ()
+		{
+			ThreadPool.GetMaxThreads (out int max, out _);
+			ThreadPool.GetAvailableThreads (out int free, out _);
+			return free < max;
+		}
+
 		/// <summary>
 		/// Runs queued work until the app has been idle for idleMillis: no UI work, no thread-pool work
-		/// done, no AsyncTask or async event handler running. After 10 s only the UI queue counts.
+		/// done or running, no AsyncTask or async event handler running. After 10 s only the UI queue counts.
 		/// </summary>
 		public static void RunUntilIdle (int idleMillis = 200)
 		{
@@ -177,7 +185,7 @@ namespace Android.App
 						bool capped = now - start >= maxWait;
 						if (!capped) {
 							var p = PoolActivity ();
-							if (p != pool) {
+							if (p != pool || PoolBusy ()) {
 								pool = p;
 								last = now;
 							}
@@ -657,14 +665,28 @@ namespace Android.App
 				}
 			case "swipe": {
 					var p = rest.Split ((char []) null, StringSplitOptions.RemoveEmptyEntries);
-					if (p.Length != 2 || (p [1] != "left" && p [1] != "right")) { Print ("error: swipe <id> left|right"); return; }
+					if (p.Length != 2 || !new [] { "left", "right", "up", "down" }.Contains (p [1])) { Print ("error: swipe <id> left|right|up|down"); return; }
 					var v = FindVisible (p [0]);
 					if (v == null)
 						return;
+					if (v is AbsListView list && (p [1] == "up" || p [1] == "down")) {
+						list.Swipe (p [1] == "down");
+						break;
+					}
 					var pager = v as Android.Support.V4.View.ViewPager;
 					if (pager == null) { Print ("error: " + p [0] + " is no pager"); return; }
 					// A finger moving left shows the next page.
 					pager.SetCurrentItem (pager.CurrentItem + (p [1] == "left" ? 1 : -1), true);
+					break;
+				}
+			case "enter": {
+					var v = FindVisible (rest);
+					if (v == null)
+						return;
+					if (v is TextView field)
+						field.PressImeAction ();
+					else
+						Print ("error: " + rest + " is no text view");
 					break;
 				}
 			case "pick": {
