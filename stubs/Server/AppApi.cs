@@ -31,6 +31,16 @@ namespace Backend
                 case "getuserfriends.ashx": return GetUserFriends(store, ctx, p);
                 case "getuserfav.ashx": return GetUserFav(store, ctx, p);
                 case "upload.ashx": return Upload(store, p);
+                case "getbannergrouplist.ashx": return GroupApi.Banner(store, p);
+                case "getnewgroupactiveslist.ashx": return GroupApi.Topics(store, p);
+                case "getrecommendgrouplist.ashx": return GroupApi.Recommended(store, p);
+                case "getgrouplist.ashx": return GroupApi.List(store, p);
+                case "searchgroup.ashx": return GroupApi.Search(store, p);
+                case "getusergroup.ashx": return GroupApi.Mine(store, ctx, p);
+                case "followgroup.ashx": return GroupApi.Follow(store, ctx, p);
+                case "grouppraise.ashx": return GroupApi.Praise(store, ctx, p);
+                case "addgrouppost.ashx": return GroupApi.AddPost(store, ctx, p);
+                case "addgroupreply.ashx": return GroupApi.AddReply(store, ctx, p);
                 case "getimage.ashx":
                 case "getuserface.ashx":
                     return store.Files.TryGetValue(p["url"] ?? "", out var image)
@@ -41,9 +51,9 @@ namespace Backend
             }
         }
 
-        static JsonObject Answer(string code, string msg) => new JsonObject { ["code"] = code, ["Msg"] = msg };
+        internal static JsonObject Answer(string code, string msg) => new JsonObject { ["code"] = code, ["Msg"] = msg };
 
-        static Reply Fail(string code, string msg) => Reply.JsonBody(200, Answer(code, msg), "code=" + code + " " + msg);
+        internal static Reply Fail(string code, string msg) => Reply.JsonBody(200, Answer(code, msg), "code=" + code + " " + msg);
 
         static Reply Ok(string msg, User user)
         {
@@ -75,7 +85,7 @@ namespace Backend
             return r.Event("login " + user.UserID + " (session " + sid.Substring(0, 8) + ")");
         }
 
-        static User SessionUser(Store store, HttpContext ctx)
+        internal static User SessionUser(Store store, HttpContext ctx)
         {
             var sid = ctx.Request.Cookies[Server.SessionCookie];
             return sid != null && store.Sessions.TryGetValue(sid, out var id) ? store.ById(id) : null;

@@ -42,6 +42,8 @@ namespace Backend
     class SeedFile
     {
         public List<User> users { get; set; }
+        public List<JsonObject> groups { get; set; }
+        public List<JsonObject> groupPosts { get; set; }
     }
 
     /// <summary>All state; every member is called under the lock of Store.</summary>
@@ -71,6 +73,8 @@ namespace Backend
                 store.Users.Add(u);
                 store.CloudUsers[u.UserID] = new CloudUser { objectId = u.objectId, username = u.UserID, password = u.Password ?? u.Type };
             }
+            store.Groups.AddRange(seed.groups ?? new List<JsonObject>());
+            store.GroupPosts.AddRange(seed.groupPosts ?? new List<JsonObject>());
             return store;
         }
 
@@ -112,5 +116,9 @@ namespace Backend
             c.password = password;
             return c;
         }
+
+        /// <summary>Groups (圈子) and their topics, as seeded and answered (GroupApi).</summary>
+        public readonly List<JsonObject> Groups = new List<JsonObject>();
+        public readonly List<JsonObject> GroupPosts = new List<JsonObject>();
     }
 }
