@@ -48,6 +48,7 @@ namespace braritix
 			public TextView g2_marks;
 			public TextView g2_zan;
 			public Button g2_btn;
+			public int position;
 		}
 
 		public static int dp2px(Android.Content.Context context, int dp){
@@ -124,6 +125,16 @@ namespace braritix
 				viewHolder.g2_channelName = view.FindViewById<TextView>(Resource.Id.g2_channelName);
 				viewHolder.g2_marks = view.FindViewById<TextView>(Resource.Id.g2_marks);
 				viewHolder.g2_zan = view.FindViewById<TextView>(Resource.Id.g2_zan);
+				viewHolder.g2_btn = view.FindViewById<Button>(Resource.Id.g2_btn);
+				viewHolder.g2_btn.Click += (object sender, EventArgs e) => {
+					UserInfo info = LoginInfo.GetLoginInfo(GroupList.c);
+					if(info.username.Equals("") || info.password.Equals("")){
+						Intent i = new Intent(GroupList.c,typeof(LoginPage));
+		    			((Activity)GroupList.c).StartActivityForResult(i, 0);
+						return;
+					}
+					HttpRequest.AsyncGet("http://api.solmerex.com.cn/GroupPraise.ashx?id="+((GroupMsgListDetail)this.items[viewHolder.position].data).objectId, add_finish, true);
+				};
 			}else{
 				viewHolder = (ViewHolder)convertView.Tag;
 			}
@@ -132,17 +143,7 @@ namespace braritix
 			viewHolder.g2_channelName.Text = ((GroupMsgListDetail)this.items[position].data).name;
 			viewHolder.g2_marks.Text = ((GroupMsgListDetail)this.items[position].data).marks;
 			viewHolder.g2_zan.Text = ((GroupMsgListDetail)this.items[position].data).praise;
-			
-			viewHolder.g2_btn = view.FindViewById<Button>(Resource.Id.g2_btn);
-			viewHolder.g2_btn.Click += (object sender, EventArgs e) => {
-				UserInfo info = LoginInfo.GetLoginInfo(GroupList.c);
-				if(info.username.Equals("") || info.password.Equals("")){
-					Intent i = new Intent(GroupList.c,typeof(LoginPage));
-	    			((Activity)GroupList.c).StartActivityForResult(i, 0);
-					return;
-				}
-				HttpRequest.AsyncGet("http://api.solmerex.com.cn/GroupPraise.ashx?id="+((GroupMsgListDetail)this.items[position].data).objectId, add_finish, true);
-			};
+			viewHolder.position = position;
 
 			convertView = view;
 			convertView.Tag = viewHolder;
@@ -166,8 +167,6 @@ namespace braritix
 				viewHolder.g2_face.LayoutParameters.Height = (int)((float)width * 0.7);
 				viewHolder.g2_face.SetImageResource(Resource.Drawable.five);
 			}
-
-			this.NotifyDataSetChanged();
 
 			return view;
 		}

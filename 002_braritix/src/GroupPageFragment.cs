@@ -478,8 +478,6 @@ namespace braritix
                 holder.g2_face.SetImageResource(Resource.Drawable.imagebg);
             }
 
-            this.NotifyDataSetChanged();
-
             return view;
         }
 

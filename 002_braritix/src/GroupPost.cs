@@ -153,7 +153,7 @@ namespace braritix
                 lstImageItem.Insert(0, map);
                 if (lstImageItem.Count() == 7)
                 {
-                    lstImageItem.Remove(6);
+                    lstImageItem.RemoveAt(6);
                 }
 
                 saImageItems.NotifyDataSetChanged();

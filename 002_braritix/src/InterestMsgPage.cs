@@ -782,7 +782,6 @@ public class GroupPageMsgListViewAdapter : BaseAdapter<GroupMsgPageItem>, com.re
         holder.position = position;
         convertView = view;
         convertView.Tag = holder;
-        this.NotifyDataSetChanged();
         return view;
     }
 

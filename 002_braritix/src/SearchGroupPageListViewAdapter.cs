@@ -110,8 +110,6 @@ namespace braritix
 				viewHolder.g2_face.SetImageResource(Resource.Drawable.five);
 			}
 
-			this.NotifyDataSetChanged();
-
 			return view;
 		}
 	}

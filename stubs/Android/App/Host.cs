@@ -620,6 +620,12 @@ namespace Android.App
 					v.Text = p.Length > 1 ? p [1] : "";
 					break;
 				}
+			case "enter": {
+					var v = FindVisible (rest) as TextView;
+					if (v != null)
+						v.OnEditorAction (v.ImeOptions);
+					break;
+				}
 			case "item": {
 					var p = rest.Split ((char []) null, StringSplitOptions.RemoveEmptyEntries);
 					if (p.Length != 2 || !int.TryParse (p [1], out var n)) { Print ("error: item <id> <n>"); return; }

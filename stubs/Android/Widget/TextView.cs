@@ -1,4 +1,4 @@
-// Stand-in of Android's android.widget.TextView: a View that keeps its text, hint and text colour; setting the text fires TextChanged.
+// Stand-in of Android's android.widget.TextView: a View that keeps its text, hint and text colour; setting the text fires TextChanged; the keyboard's action key tells the editor-action listener.
 using System;
 using Android.Content;
 using Android.Graphics;
@@ -34,6 +34,9 @@ namespace Android.Widget
 			var h = attrs.GetAttributeValue (AndroidNs, "hint");
 			if (h != null)
 				Hint = ResolveString (h);
+			var ime = attrs.GetAttributeValue (AndroidNs, "imeOptions");
+			if (ime != null && System.Enum.TryParse<ImeAction> (ime.Replace ("action", ""), true, out var action))
+				ImeOptions = action;
 			var c = attrs.GetAttributeValue (AndroidNs, "textColor");
 			if (c != null && c.StartsWith ("#", StringComparison.Ordinal) && Color.TryParse (c, out var color))
 				SetTextColor (color);
@@ -111,6 +114,12 @@ namespace Android.Widget
 		// ---- editor actions ----
 
 		public virtual void SetOnEditorActionListener (IOnEditorActionListener l) { onEditorAction = l; }
+
+		/// <summary>The keyboard's action key (the layout's android:imeOptions, e.g. actionSearch).</summary>
+		public virtual ImeAction ImeOptions { get; set; }
+
+		/// <summary>The keyboard's action key was pressed: the editor-action listener is told.</summary>
+		public virtual void OnEditorAction (ImeAction actionCode) => onEditorAction?.OnEditorAction (this, actionCode, null);
 
 		[Register ("android/widget/TextView$OnEditorActionListener", "", "Android.Widget.TextView/IOnEditorActionListenerInvoker")]
 		public interface IOnEditorActionListener : IJavaObject

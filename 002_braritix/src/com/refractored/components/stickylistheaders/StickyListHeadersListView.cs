@@ -52,6 +52,12 @@ namespace com.refractored.components.stickylistheaders
 			return base.PerformItemClick (view, header != null && position > headerPosition ? position - 1 : position, id);
 		}
 
+		/// <summary>The item at a position as the callers count it (the section header left out, as in PerformItemClick).</summary>
+		public override Java.Lang.Object GetItemAtPosition (int position)
+		{
+			return base.GetItemAtPosition (header != null && position >= headerPosition ? position + 1 : position);
+		}
+
 		public void OnScroll (AbsListView view, int firstVisibleItem, int visibleItemCount, int totalItemCount)
 		{
 		}
