@@ -10,7 +10,7 @@ namespace Tests
 	public class GroupTests
 	{
 		static readonly string [] Login = {
-			"tap tuijian_show", "tap main_menu_person_txt_name", "text userAccount 13800000001", "text userPassword 123456", "tap login", "wait 1000" };
+			"tap tuijian_show", "tap main_menu_person_txt_name", "text userAccount 13800000001", "text userPassword 123456", "tap login" };
 
 		static readonly string [] OpenGroupLists = Login.Concat (new [] { "tap tabIcon 2", "item service_grid 8" }).ToArray ();
 

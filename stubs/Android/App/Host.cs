@@ -160,6 +160,14 @@ namespace Android.App
 		/// <summary>Work on the thread pool (done or waiting) so far: it changes while the app's background work goes on.</summary>
 		static long PoolActivity () => ThreadPool.CompletedWorkItemCount + ThreadPool.PendingWorkItemCount;
 
+		/// <summary>Whether a thread-pool thread is running a work item now.</summary>
+		static bool PoolBusy ()
+		{
+			ThreadPool.GetAvailableThreads (out int available, out _);
+			ThreadPool.GetMaxThreads (out int max, out _);
+			return available < max;
+		}
+
 		/// <summary>
 		/// Runs queued work until the app has been idle for idleMillis: no UI work, no thread-pool work
 		/// done, no AsyncTask or async event handler running. After 10 s only the UI queue counts.
@@ -177,7 +185,8 @@ namespace Android.App
 						bool capped = now - start >= maxWait;
 						if (!capped) {
 							var p = PoolActivity ();
-							if (p != pool) {
+							// Work still running (background work, a pool thread busy) counts as activity: idle begins once it is done.
+							if (p != pool || Volatile.Read (ref background) != 0 || PoolBusy ()) {
 								pool = p;
 								last = now;
 							}
