@@ -61,9 +61,9 @@ namespace Tests
 		}
 
 		[Fact]
-		public void LikeGroupsAwaitingCreationUntilOneIsCreatedOnceAUser ()
+		public void LikeGroupsAwaitingCreationUntilOneIsCreatedOnceAUserThenCreateOne ()
 		{
-			var output = Run (OpenGroupLists.Concat (new [] { "screen", "tap g2_btn 0", "tap g2_btn 1", "screen", "tap g2_btn 0" }).ToArray ());
+			var output = Run (OpenGroupLists.Concat (new [] { "screen", "tap g2_btn 0", "tap g2_btn 1", "screen", "tap g2_btn 0", "tap Promote" }).ToArray ());
 			var screens = AppSession.Screens (output);
 			Assert.Equal (new [] { "宠物之家 / 猫狗领养与交流 / 3 / 赞", "读书会 / 每月共读一本书 / 9 / 赞" }, Rows (screens [0], "listview", 1));
 			Assert.Contains ("toast: 赞 +1", output);
@@ -72,6 +72,7 @@ namespace Tests
 			Assert.Equal (new [] { "宠物之家 / 猫狗领养与交流 / 4 / 赞" }, Rows (screens [1], "listview", 1));
 			Assert.Contains ("toast: 您已经赞过了", output);
 			Assert.Contains (AppSession.Backend.Log, l => l == "group grp12 created");
+			Assert.Contains ("start: braritix.ReadContextPage", output);
 		}
 
 		[Fact]
