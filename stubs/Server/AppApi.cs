@@ -39,6 +39,16 @@ namespace Backend
                 case "searchchannel.ashx": return NearApi.SearchChannel(store, p);
                 case "getofficialactiveslist.ashx": return NearApi.GetOfficialActivesList(store, p);
                 case "getuserchannel.ashx": return NearApi.GetUserChannel(store, ctx, p);
+                case "getbannergrouplist.ashx": return GroupApi.Banner(store, p);
+                case "getnewgroupactiveslist.ashx": return GroupApi.Topics(store, p);
+                case "getrecommendgrouplist.ashx": return GroupApi.Recommended(store, p);
+                case "getgrouplist.ashx": return GroupApi.List(store, p);
+                case "searchgroup.ashx": return GroupApi.Search(store, p);
+                case "getusergroup.ashx": return GroupApi.Mine(store, ctx, p);
+                case "followgroup.ashx": return GroupApi.Follow(store, ctx, p);
+                case "grouppraise.ashx": return GroupApi.Praise(store, ctx, p);
+                case "addgrouppost.ashx": return GroupApi.AddPost(store, ctx, p);
+                case "addgroupreply.ashx": return GroupApi.AddReply(store, ctx, p);
                 case "getimage.ashx":
                 case "getuserface.ashx":
                     return store.Files.TryGetValue(p["url"] ?? "", out var image)

@@ -48,6 +48,8 @@ namespace Backend
         public List<JsonObject> geoActives { get; set; }
         public List<JsonObject> officialActives { get; set; }
         public Dictionary<string, List<string>> follows { get; set; }
+        public List<JsonObject> groups { get; set; }
+        public List<JsonObject> groupPosts { get; set; }
     }
 
     /// <summary>All state; every member is called under the lock of Store.</summary>
@@ -83,6 +85,8 @@ namespace Backend
             store.GeoActives = seed.geoActives ?? store.GeoActives;
             store.OfficialActives = seed.officialActives ?? store.OfficialActives;
             store.Follows = seed.follows ?? store.Follows;
+            store.Groups.AddRange(seed.groups ?? new List<JsonObject>());
+            store.GroupPosts.AddRange(seed.groupPosts ?? new List<JsonObject>());
             return store;
         }
 
@@ -133,5 +137,8 @@ namespace Backend
         public List<JsonObject> GeoActives = new List<JsonObject>();
         public List<JsonObject> OfficialActives = new List<JsonObject>();
         public Dictionary<string, List<string>> Follows = new Dictionary<string, List<string>>();
+        /// <summary>Groups (圈子) and their topics, as seeded and answered (GroupApi).</summary>
+        public readonly List<JsonObject> Groups = new List<JsonObject>();
+        public readonly List<JsonObject> GroupPosts = new List<JsonObject>();
     }
 }

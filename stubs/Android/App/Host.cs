@@ -185,7 +185,8 @@ namespace Android.App
 						bool capped = now - start >= maxWait;
 						if (!capped) {
 							var p = PoolActivity ();
-							if (p != pool || PoolBusy ()) {
+							// Work still running (background work, a pool thread busy) counts as activity: idle begins once it is done.
+							if (p != pool || Volatile.Read (ref background) != 0 || PoolBusy ()) {
 								pool = p;
 								last = now;
 							}

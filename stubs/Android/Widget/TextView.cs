@@ -1,4 +1,4 @@
-// Stand-in of Android's android.widget.TextView: a View that keeps its text, hint and text colour; setting the text fires TextChanged.
+// Stand-in of Android's android.widget.TextView: a View that keeps its text, hint and text colour; setting the text fires TextChanged; the keyboard's action key tells the editor-action listener.
 using System;
 using Android.Content;
 using Android.Graphics;
