@@ -35,10 +35,11 @@ namespace Tests
 		[Fact]
 		public void InterestTabShowsTheBannerAndTheNewestTopics ()
 		{
-			var output = Run (Login.Concat (new [] { "tap tabIcon 1", "screen", "tap image2" }).ToArray ());
+			var output = Run (Login.Concat (new [] { "tap tabIcon 1", "screen", "swipe theme_pager left", "tap image2" }).ToArray ());
 			var screen = AppSession.Screens (output).Last ();
 			Assert.Contains ("start: braritix.InterestMsg", output);
-			Assert.Equal (2, Regex.Matches (screen, "image2 ImageView").Count);
+			Assert.Single (Regex.Matches (screen, "image2 ImageView"));
+			Assert.DoesNotContain ("error:", output);
 			Assert.Contains ("GetImage.ashx?url=upload/group/grp08_banner.png", output);
 			Assert.Contains (Rows (screen, "msglist"), r => r.StartsWith ("集合地点：江边码头 / 跑步圈 / 小红"));
 			Assert.Contains (Rows (screen, "msglist"), r => r.StartsWith ("昨晚在桥上拍的夜景 / 摄影爱好者 / 老王"));
@@ -63,13 +64,14 @@ namespace Tests
 		[Fact]
 		public void LikeGroupsAwaitingCreationUntilOneIsCreatedOnceAUserThenCreateOne ()
 		{
-			var output = Run (OpenGroupLists.Concat (new [] { "screen", "tap g2_btn 0", "tap g2_btn 1", "screen", "tap g2_btn 0", "tap Promote" }).ToArray ());
+			var output = Run (OpenGroupLists.Concat (new [] { "swipe pager left", "screen", "tap g2_btn 0", "tap g2_btn 1", "screen",
+				"swipe pager right", "screen", "swipe pager left", "tap g2_btn 0", "tap Promote" }).ToArray ());
 			var screens = AppSession.Screens (output);
-			Assert.Equal (new [] { "宠物之家 / 猫狗领养与交流 / 3 / 赞", "读书会 / 每月共读一本书 / 9 / 赞" }, Rows (screens [0], "listview", 1));
+			Assert.Equal (new [] { "宠物之家 / 猫狗领养与交流 / 3 / 赞", "读书会 / 每月共读一本书 / 9 / 赞" }, Rows (screens [0], "listview"));
 			Assert.Contains ("toast: 赞 +1", output);
 			Assert.Contains ("toast: 赞已够，圈子创建成功", output);
-			Assert.Equal ("读书会 / 每月共读一本书", Rows (screens [1], "listview", 0) [0]);
-			Assert.Equal (new [] { "宠物之家 / 猫狗领养与交流 / 4 / 赞" }, Rows (screens [1], "listview", 1));
+			Assert.Equal (new [] { "宠物之家 / 猫狗领养与交流 / 4 / 赞" }, Rows (screens [1], "listview"));
+			Assert.Equal ("读书会 / 每月共读一本书", Rows (screens [2], "listview") [0]);
 			Assert.Contains ("toast: 您已经赞过了", output);
 			Assert.Contains (AppSession.Backend.Log, l => l == "group grp12 created");
 			Assert.Contains ("start: braritix.ReadContextPage", output);

@@ -197,10 +197,6 @@ namespace Android.Runtime
 				return Convert.ChangeType (java, type);
 			if (typeof (IJavaObject).IsAssignableFrom (type) || type == typeof (object))
 				return Java.Lang.Object.GetObject (JNIBridge.ToHandle (java), JniHandleOwnership.DoNotTransfer, type == typeof (object) ? typeof (Java.Lang.Object) : type);
-			// A Java-side map asked for as IDictionary<K, V>: its JavaDictionary<K, V>.
-			if (java is System.Collections.IDictionary && type.IsGenericType && type.GetGenericTypeDefinition () == typeof (IDictionary<,>))
-				return typeof (JavaDictionary<,>).MakeGenericType (type.GetGenericArguments ()).GetMethod ("FromJniHandle")
-					.Invoke (null, new object [] { JNIBridge.ToHandle (java), JniHandleOwnership.DoNotTransfer });
 			return java;
 		}
 	}
