@@ -179,7 +179,7 @@ namespace braritix
                     }
 
                     // The result size is the count of the page just received; on a non-zero code
-                    // it is 0, and an empty list with code "0" leaves the size unchanged.
+                    // it is 0.
                     if (listData.code == "0")
                     {
                         foreach (NewsDetail almethods_item in listData.list)
@@ -188,8 +188,8 @@ namespace braritix
                             W_item.type = "img";
                             W_item.data = almethods_item;
                             main_listview_item.Add(W_item);
-                            lv.setResultSize(listData.list.Count());
                         }
+                        lv.setResultSize(listData.list.Count());
                     }
                     else
                     {

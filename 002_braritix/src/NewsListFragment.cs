@@ -191,8 +191,8 @@ int firstVisibleItem, int visibleItemCount, int totalItemCount)
                         info.data = item;
 
                         main_listview_item.Add(info);
-                        lv.setResultSize(listData.data.results.Count());
                     }
+                    lv.setResultSize(listData.data.results.Count());
                 }
                 else
                 {

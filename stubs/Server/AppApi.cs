@@ -31,6 +31,9 @@ namespace Backend
                 case "getuserfriends.ashx": return GetUserFriends(store, ctx, p);
                 case "getuserfav.ashx": return GetUserFav(store, ctx, p);
                 case "upload.ashx": return Upload(store, p);
+                case "getfindpagelist.ashx": return NewsApi.GetFindPageList(store, p);
+                case "getactiveslistbychannelid.ashx": return NewsApi.GetActivesListByChannelId(store, p);
+                case "getpicnews.ashx": return NewsApi.GetPicNews(store, p);
                 case "getimage.ashx":
                 case "getuserface.ashx":
                     return store.Files.TryGetValue(p["url"] ?? "", out var image)
@@ -41,7 +44,7 @@ namespace Backend
             }
         }
 
-        static JsonObject Answer(string code, string msg) => new JsonObject { ["code"] = code, ["Msg"] = msg };
+        internal static JsonObject Answer(string code, string msg) => new JsonObject { ["code"] = code, ["Msg"] = msg };
 
         static Reply Fail(string code, string msg) => Reply.JsonBody(200, Answer(code, msg), "code=" + code + " " + msg);
 
@@ -206,7 +209,7 @@ namespace Backend
             return user == null ? Fail("1", "用户不存在") : Ok("", user);
         }
 
-        static Reply List(string note, System.Collections.Generic.IEnumerable<JsonNode> items, Params p)
+        internal static Reply List(string note, System.Collections.Generic.IEnumerable<JsonNode> items, Params p)
         {
             int page = p.Int("page", 1), num = p.Int("num", 20);
             var list = new JsonArray(items.Skip((page - 1) * num).Take(num).ToArray());

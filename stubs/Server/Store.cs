@@ -42,6 +42,7 @@ namespace Backend
     class SeedFile
     {
         public List<User> users { get; set; }
+        public NewsSeed news { get; set; }
     }
 
     /// <summary>All state; every member is called under the lock of Store.</summary>
@@ -71,6 +72,7 @@ namespace Backend
                 store.Users.Add(u);
                 store.CloudUsers[u.UserID] = new CloudUser { objectId = u.objectId, username = u.UserID, password = u.Password ?? u.Type };
             }
+            store.News = seed.news ?? new NewsSeed();
             return store;
         }
 
@@ -112,5 +114,7 @@ namespace Backend
             c.password = password;
             return c;
         }
+   
+        public NewsSeed News = new NewsSeed();
     }
 }

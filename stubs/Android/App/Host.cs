@@ -499,6 +499,31 @@ namespace Android.App
 		}
 
 		static string picked;
+		static View held;
+
+		/// <summary>
+		/// A touch at the middle of a view. The view groups around it are laid out first, inside out (Android has laid
+		/// the screen out before a touch), so that their children have their places; the stand-in's touches have one point, on the screen.
+		/// </summary>
+		static MotionEvent Touch (MotionEventActions action, View v)
+		{
+			foreach (var g in TouchParents (v).Reverse ()) {
+				g.Measure (View.MeasureSpec.MakeMeasureSpec (Display.ScreenWidth, MeasureSpecMode.Exactly), View.MeasureSpec.MakeMeasureSpec (0, MeasureSpecMode.Unspecified));
+				g.Layout (g.Left, g.Top, g.Left + g.MeasuredWidth, g.Top + g.MeasuredHeight);
+			}
+			var at = new int [2];
+			v.GetLocationOnScreen (at);
+			return MotionEvent.Obtain (0, 0, action, at [0] + v.Width / 2, at [1] + v.Height / 2, 0);
+		}
+
+		/// <summary>The view groups around a view, outermost first: the order in which they see a touch.</summary>
+		static IEnumerable<ViewGroup> TouchParents (View v)
+		{
+			var all = new List<ViewGroup> ();
+			for (var g = v.Parent as ViewGroup; g != null; g = g.Parent as ViewGroup)
+				all.Insert (0, g);
+			return all;
+		}
 
 		/// <summary>The file of the last `pick` line, taken once by the next camera or gallery; null when none.</summary>
 		public static string TakePicked ()
@@ -657,14 +682,54 @@ namespace Android.App
 				}
 			case "swipe": {
 					var p = rest.Split ((char []) null, StringSplitOptions.RemoveEmptyEntries);
-					if (p.Length != 2 || (p [1] != "left" && p [1] != "right")) { Print ("error: swipe <id> left|right"); return; }
+					if (p.Length != 2 || (p [1] != "left" && p [1] != "right" && p [1] != "up" && p [1] != "down")) { Print ("error: swipe <id> left|right|up|down"); return; }
 					var v = FindVisible (p [0]);
 					if (v == null)
 						return;
+					bool sideways = p [1] == "left" || p [1] == "right";
 					var pager = v as Android.Support.V4.View.ViewPager;
-					if (pager == null) { Print ("error: " + p [0] + " is no pager"); return; }
-					// A finger moving left shows the next page.
-					pager.SetCurrentItem (pager.CurrentItem + (p [1] == "left" ? 1 : -1), true);
+					var list = v as AbsListView;
+					if (sideways && pager == null) { Print ("error: " + p [0] + " is no pager"); return; }
+					if (!sideways && list == null) { Print ("error: " + p [0] + " is no list"); return; }
+					// A finger moving left shows the next page; moving up scrolls a list to its end, moving down pulls it.
+					if (sideways)
+						pager.SetCurrentItem (pager.CurrentItem + (p [1] == "left" ? 1 : -1), true);
+					else
+						list.Swipe (p [1] == "up");
+					break;
+				}
+			case "hold": {
+					var p = rest.Split ((char []) null, StringSplitOptions.RemoveEmptyEntries);
+					var found = FindVisible (p.Length > 0 ? p [0] : "", p.Length > 1 && int.TryParse (p [1], out int n) ? n : 0);
+					if (found == null)
+						return;
+					// A press that the view doesn't take goes to the view around it that takes long presses.
+					var v = found;
+					while (v != null && !v.LongClickable)
+						v = v.Parent as View;
+					if (v == null) { Print ("error: " + rest + " has no long-click listener"); return; }
+					// A finger goes down on the view (the view groups around it see it first), then stays: a long press.
+					var down = Touch (MotionEventActions.Down, v);
+					foreach (var g in TouchParents (v))
+						g.OnInterceptTouchEvent (down);
+					if (!v.PerformLongClick ()) { Print ("error: " + rest + " has no long-click listener"); return; }
+					held = v;
+					break;
+				}
+			case "drop": {
+					var p = rest.Split ((char []) null, StringSplitOptions.RemoveEmptyEntries);
+					if (held == null) { Print ("error: drop <id> [n]: nothing is held"); return; }
+					var v = FindVisible (p.Length > 0 ? p [0] : "", p.Length > 1 && int.TryParse (p [1], out int n) ? n : 0);
+					if (v == null)
+						return;
+					// The held finger moves over the view and lets go: the view group that takes the move gets the gesture.
+					var from = held;
+					held = null;
+					var move = Touch (MotionEventActions.Move, v);
+					var taker = TouchParents (from).FirstOrDefault (g => g.OnInterceptTouchEvent (move));
+					if (taker == null) { Print ("error: nothing takes the drag of " + rest); return; }
+					taker.OnTouchEvent (move);
+					taker.OnTouchEvent (Touch (MotionEventActions.Up, v));
 					break;
 				}
 			case "pick": {
@@ -758,8 +823,8 @@ namespace Android.App
 		static IEnumerable<View> Inside (View v, bool withRows)
 		{
 			if (v is ViewGroup g)
-				for (int i = 0; i < g.ChildCount; i++)
-					yield return g.GetChildAt (i);
+				foreach (var c in g.ShownChildren)
+					yield return c;
 			if (v is ListView lv) {
 				foreach (var h in lv.HeaderViews)
 					yield return h;
@@ -847,8 +912,8 @@ namespace Android.App
 			}
 			sb.Append ('\n').Append (' ', depth * 2).Append (Describe (v));
 			if (v is ViewGroup group)
-				for (int i = 0; i < group.ChildCount; i++)
-					PrintTree (sb, group.GetChildAt (i), depth + 1);
+				foreach (var c in group.ShownChildren)
+					PrintTree (sb, c, depth + 1);
 			if (v is AdapterView list) {
 				int count;
 				try { count = list.Count; } catch (Exception e) { sb.Append ('\n').Append (' ', depth * 2 + 2).Append ("rows: " + Failure (e)); return; }

@@ -143,7 +143,7 @@ namespace Android.Content
 
 		// --- styled attributes ---
 
-		public TypedArray ObtainStyledAttributes (IAttributeSet set, int [] attrs, int defStyleAttr, int defStyleRes) => new TypedArray ();
+		public TypedArray ObtainStyledAttributes (IAttributeSet set, int [] attrs, int defStyleAttr, int defStyleRes) => new TypedArray (set, attrs);
 	}
 
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]

@@ -32,7 +32,7 @@ namespace Android.Views
 		public View (Context context, IAttributeSet attrs, int defStyle) : this (context, attrs) { }
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		/// <summary>The android: attributes a View takes from its layout: visibility, enabled and background (a colour or drawable).</summary>
+		/// <summary>The android: attributes a View takes from its layout: visibility, enabled, background (a colour or drawable), minWidth and minHeight.</summary>
 		void ReadAttributes (IAttributeSet attrs)
 		{
 			if (attrs == null)
@@ -52,6 +52,10 @@ namespace Android.Views
 			var enabled = attrs.GetAttributeValue (AndroidNs, "enabled");
 			if (enabled == "false")
 				Enabled = false;
+			var minWidth = attrs.GetAttributeValue (AndroidNs, "minWidth");
+			var minHeight = attrs.GetAttributeValue (AndroidNs, "minHeight");
+			MinimumWidth = minWidth == null ? 0 : Math.Max (0, ViewGroup.LayoutParams.Dimension (minWidth));
+			MinimumHeight = minHeight == null ? 0 : Math.Max (0, ViewGroup.LayoutParams.Dimension (minHeight));
 		}
 
 		public Context Context { get; }
@@ -110,8 +114,12 @@ namespace Android.Views
 
 		public void Measure (int widthMeasureSpec, int heightMeasureSpec) => OnMeasure (widthMeasureSpec, heightMeasureSpec);
 
+		/// <summary>As Android's: the minimum size (nothing measures content here), or what the spec asks.</summary>
 		protected virtual void OnMeasure (int widthMeasureSpec, int heightMeasureSpec)
-			=> SetMeasuredDimension (GetDefaultSize (0, widthMeasureSpec), GetDefaultSize (0, heightMeasureSpec));
+			=> SetMeasuredDimension (GetDefaultSize (MinimumWidth, widthMeasureSpec), GetDefaultSize (MinimumHeight, heightMeasureSpec));
+
+		public int MinimumWidth { get; private set; }
+		public int MinimumHeight { get; private set; }
 
 		protected void SetMeasuredDimension (int measuredWidth, int measuredHeight) { MeasuredWidth = measuredWidth; MeasuredHeight = measuredHeight; }
 
@@ -251,6 +259,9 @@ namespace Android.Views
 			onClick.OnClick (this);
 			return true;
 		}
+
+		/// <summary>Runs the long-click listener, as a long press on the view does.</summary>
+		public virtual bool PerformLongClick () => onLongClick != null && onLongClick.OnLongClick (this);
 
 		WeakReference weak_implementor_SetOnClickListener;
 		public event EventHandler Click {

@@ -54,6 +54,21 @@ namespace Android.Widget
 			InvokeOnScroll ();
 		}
 
+		/// <summary>
+		/// For the stand-in host (not Android API): a finger moving up scrolls to the end (the scroll listener hears
+		/// TouchScroll, then Idle); moving down at the top pulls the list down (TouchScroll, then touch down, moves, up).
+		/// </summary>
+		internal void Swipe (bool up)
+		{
+			onScroll?.OnScrollStateChanged (this, ScrollState.TouchScroll);
+			if (up) {
+				onScroll?.OnScrollStateChanged (this, ScrollState.Idle);
+				return;
+			}
+			foreach (var (action, y) in new [] { (MotionEventActions.Down, 0), (MotionEventActions.Move, 150), (MotionEventActions.Move, 300), (MotionEventActions.Up, 300) })
+				DispatchTouchEvent (MotionEvent.Obtain (0, 0, action, 0, y, 0));
+		}
+
 		public virtual void SmoothScrollToPosition (int position) { }
 		public virtual void SmoothScrollToPositionFromTop (int position, int offset) { }
 
