@@ -170,6 +170,17 @@ namespace braritix
             
         }
 
+        // A page is known by its channel, so when the channels change each tab gets its own channel's page.
+        public override long GetItemId(int position)
+        {
+            return NewsListPage.mychannelist[position].channelId.GetHashCode();
+        }
+
+        public override int GetItemPosition(Java.Lang.Object @object)
+        {
+            return PositionNone;
+        }
+
         public string GetTitle(int position)
         {
             return NewsListPage.mychannelist[position % NewsListPage.mychannelist.Count].channelName.ToUpper();
