@@ -134,7 +134,24 @@ namespace Android.App
 				Post (action);
 		}
 
-		/// <summary>Background work the host waits for before it counts as idle (AsyncTask).</summary>
+		/// <summary>The app's HTTP requests in flight (.NET's http.client.active_requests): the host waits for them as for background work.</summary>
+		static readonly System.Diagnostics.Metrics.MeterListener httpRequests = new System.Diagnostics.Metrics.MeterListener {
+			InstrumentPublished = (instrument, listener) => {
+				if (instrument.Meter.Name == "System.Net.Http" && instrument.Name == "http.client.active_requests")
+					listener.EnableMeasurementEvents (instrument);
+			},
+		};
+
+		static void WatchHttpRequests ()
+		{
+			httpRequests.SetMeasurementEventCallback<long> ((instrument, change, tags, state) => {
+				for (; change > 0; change--) BeginBackground ();
+				for (; change < 0; change++) EndBackground ();
+			});
+			httpRequests.Start ();
+		}
+
+		/// <summary>Background work the host waits for before it counts as idle (AsyncTask, HTTP requests).</summary>
 		public static void BeginBackground () => Interlocked.Increment (ref background);
 		public static void EndBackground ()
 		{
@@ -160,6 +177,14 @@ namespace Android.App
 		/// <summary>Work on the thread pool (done or waiting) so far: it changes while the app's background work goes on.</summary>
 		static long PoolActivity () => ThreadPool.CompletedWorkItemCount + ThreadPool.PendingWorkItemCount;
 
+		/// <summary>Whether a pool thread is running work now (the app's work may be slow to start a request, as on a busy machine).</summary>
+		static bool PoolBusy ()
+		{
+			ThreadPool.GetAvailableThreads (out int available, out _);
+			ThreadPool.GetMaxThreads (out int max, out _);
+			return available < max;
+		}
+
 		/// <summary>
 		/// Runs queued work until the app has been idle for idleMillis: no UI work, no thread-pool work
 		/// done, no AsyncTask or async event handler running. After 10 s only the UI queue counts.
@@ -177,7 +202,7 @@ namespace Android.App
 						bool capped = now - start >= maxWait;
 						if (!capped) {
 							var p = PoolActivity ();
-							if (p != pool) {
+							if (p != pool || PoolBusy ()) {
 								pool = p;
 								last = now;
 							}
@@ -390,6 +415,7 @@ namespace Android.App
 				LoadResources (r);
 			Directory.CreateDirectory (DataDir);
 			Guard (Android.Runtime.ResourceIdManager.UpdateIdValues);
+			WatchHttpRequests ();
 
 			var reader = new Thread (() => {
 				var stdin = new StreamReader (Console.OpenStandardInput (), utf8);
