@@ -134,24 +134,7 @@ namespace Android.App
 				Post (action);
 		}
 
-		/// <summary>The app's HTTP requests in flight (.NET's http.client.active_requests): the host waits for them as for background work.</summary>
-		static readonly System.Diagnostics.Metrics.MeterListener httpRequests = new System.Diagnostics.Metrics.MeterListener {
-			InstrumentPublished = (instrument, listener) => {
-				if (instrument.Meter.Name == "System.Net.Http" && instrument.Name == "http.client.active_requests")
-					listener.EnableMeasurementEvents (instrument);
-			},
-		};
-
-		static void WatchHttpRequests ()
-		{
-			httpRequests.SetMeasurementEventCallback<long> ((instrument, change, tags, state) => {
-				for (; change > 0; change--) BeginBackground ();
-				for (; change < 0; change++) EndBackground ();
-			});
-			httpRequests.Start ();
-		}
-
-		/// <summary>Background work the host waits for before it counts as idle (AsyncTask, HTTP requests).</summary>
+		/// <summary>Background work the host waits for before it counts as idle (AsyncTask).</summary>
 		public static void BeginBackground () => Interlocked.Increment (ref background);
 		public static void EndBackground ()
 		{
@@ -186,7 +169,7 @@ namespace Android.App
 		}
 
 		/// <summary>
-		/// Runs queued work until the app has been idle for idleMillis: no UI work, no thread-pool work
+		/// Runs queued work until the app has been idle for idleMillis: no UI work, no thread-pool work running or
 		/// done, no AsyncTask or async event handler running. After 10 s only the UI queue counts.
 		/// </summary>
 		public static void RunUntilIdle (int idleMillis = 200)
@@ -415,7 +398,6 @@ namespace Android.App
 				LoadResources (r);
 			Directory.CreateDirectory (DataDir);
 			Guard (Android.Runtime.ResourceIdManager.UpdateIdValues);
-			WatchHttpRequests ();
 
 			var reader = new Thread (() => {
 				var stdin = new StreamReader (Console.OpenStandardInput (), utf8);
