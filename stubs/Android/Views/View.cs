@@ -118,8 +118,8 @@ namespace Android.Views
 		protected virtual void OnMeasure (int widthMeasureSpec, int heightMeasureSpec)
 			=> SetMeasuredDimension (GetDefaultSize (MinimumWidth, widthMeasureSpec), GetDefaultSize (MinimumHeight, heightMeasureSpec));
 
-		public int MinimumWidth { get; private set; }
-		public int MinimumHeight { get; private set; }
+		internal int MinimumWidth { get; private set; }
+		internal int MinimumHeight { get; private set; }
 
 		protected void SetMeasuredDimension (int measuredWidth, int measuredHeight) { MeasuredWidth = measuredWidth; MeasuredHeight = measuredHeight; }
 
