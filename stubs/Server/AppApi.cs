@@ -49,6 +49,9 @@ namespace Backend
                 case "grouppraise.ashx": return GroupApi.Praise(store, ctx, p);
                 case "addgrouppost.ashx": return GroupApi.AddPost(store, ctx, p);
                 case "addgroupreply.ashx": return GroupApi.AddReply(store, ctx, p);
+                case "getfindpagelist.ashx": return NewsApi.GetFindPageList(store, p);
+                case "getactiveslistbychannelid.ashx": return NewsApi.GetActivesListByChannelId(store, p);
+                case "getpicnews.ashx": return NewsApi.GetPicNews(store, p);
                 case "getimage.ashx":
                 case "getuserface.ashx":
                     return store.Files.TryGetValue(p["url"] ?? "", out var image)
@@ -224,7 +227,7 @@ namespace Backend
             return user == null ? Fail("1", "用户不存在") : Ok("", user);
         }
 
-        static Reply List(string note, System.Collections.Generic.IEnumerable<JsonNode> items, Params p)
+        internal static Reply List(string note, System.Collections.Generic.IEnumerable<JsonNode> items, Params p)
         {
             int page = p.Int("page", 1), num = p.Int("num", 20);
             var list = new JsonArray(items.Skip((page - 1) * num).Take(num).ToArray());

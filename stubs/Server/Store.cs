@@ -50,6 +50,7 @@ namespace Backend
         public Dictionary<string, List<string>> follows { get; set; }
         public List<JsonObject> groups { get; set; }
         public List<JsonObject> groupPosts { get; set; }
+        public NewsSeed news { get; set; }
     }
 
     /// <summary>All state; every member is called under the lock of Store.</summary>
@@ -87,6 +88,7 @@ namespace Backend
             store.Follows = seed.follows ?? store.Follows;
             store.Groups.AddRange(seed.groups ?? new List<JsonObject>());
             store.GroupPosts.AddRange(seed.groupPosts ?? new List<JsonObject>());
+            store.News = seed.news ?? new NewsSeed();
             return store;
         }
 
@@ -140,5 +142,7 @@ namespace Backend
         /// <summary>Groups (圈子) and their topics, as seeded and answered (GroupApi).</summary>
         public readonly List<JsonObject> Groups = new List<JsonObject>();
         public readonly List<JsonObject> GroupPosts = new List<JsonObject>();
+   
+        public NewsSeed News = new NewsSeed();
     }
 }
