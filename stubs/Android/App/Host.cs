@@ -864,6 +864,8 @@ namespace Android.App
 				if (text.Length > 0)
 					sb.Append (" \"").Append (text).Append ('"');
 			}
+			if (v is Android.Webkit.WebView web && web.Url != null)
+				sb.Append (" url=").Append (web.Url);
 			var bg = Prop (v, "BackgroundColorSet");
 			if (bg != null)
 				sb.Append (" bg=").Append (Rgb (bg));

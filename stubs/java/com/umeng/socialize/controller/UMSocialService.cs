@@ -1,5 +1,6 @@
-// Stand-in of the social SDK's Java interface com.umeng.socialize.controller.UMSocialService and of the service object behind it: sign-in answers at once as a user who completes (or cancels, after NextUserCancels), with a fixed stand-in user per platform; share records what is set and answers as a user who completes
+// Stand-in of the social SDK's Java interface com.umeng.socialize.controller.UMSocialService and of the service object behind it: sign-in answers at once as a user who completes (or cancels, after NextUserCancels), with a fixed stand-in user per platform; the share board prints what each platform on it would share (nothing is sent)
 using System.Collections.Generic;
+using System.Linq;
 using Android.Runtime;
 using com.umeng.socialize.bean;
 
@@ -22,9 +23,16 @@ namespace com.umeng.socialize.controller
 		/// <summary>The descriptor the service was made for ("com.umeng.login", "com.umeng.share").</summary>
 		public string Descriptor { get; }
 
-		/// <summary>What the app set to share, in order (text, media objects, the web site), and the shares opened.</summary>
-		public List<object> Shared { get; } = new List<object> ();
+		/// <summary>What the app set to share: the text, the share contents by platform, the web site; and the shares opened.</summary>
+		string shareText, appWebSite;
+		readonly Dictionary<string, com.umeng.socialize.media.BaseShareContent> shareMedia = new Dictionary<string, media.BaseShareContent> ();
 		public int SharesOpened { get; private set; }
+
+		/// <summary>The platform of each share content type; SINA is on the board without a handler, as the SDK has it built in.</summary>
+		static readonly Dictionary<string, string> mediaPlatform = new Dictionary<string, string> {
+			["QQShareContent"] = "QQ", ["QZoneShareContent"] = "QZONE", ["SinaShareContent"] = "SINA",
+			["WeiXinShareContent"] = "WEIXIN", ["CircleShareContent"] = "WEIXIN_CIRCLE",
+		};
 
 		public UMSocialService (string descriptor)
 		{
@@ -75,28 +83,43 @@ namespace com.umeng.socialize.controller
 
 		public void setShareContent (string text)
 		{
-			lock (Shared)
-				Shared.Add (text);
+			lock (shareMedia)
+				shareText = text;
 		}
 
 		public bool setShareMedia (object media)
 		{
-			lock (Shared)
-				Shared.Add (media);
+			if (!(media is com.umeng.socialize.media.BaseShareContent content) || !mediaPlatform.TryGetValue (media.GetType ().Name, out var platform))
+				return false;
+			lock (shareMedia)
+				shareMedia [platform] = content;
 			return true;
 		}
 
 		public void setAppWebSite (string url)
 		{
-			lock (Shared)
-				Shared.Add (url);
+			lock (shareMedia)
+				appWebSite = url;
 		}
 
-		/// <summary>Opens the share board; the stand-in user picks a platform and the share completes. Nothing is shown.</summary>
+		/// <summary>
+		/// Opens the share board: prints its platforms (SINA and those whose handlers were added, less the removed
+		/// ones) and, a line each, what it would share: the platform's share content, else the share text.
+		/// The stand-in user picks none; nothing is sent.
+		/// </summary>
 		public void openShare (Android.App.Activity activity, bool forceLogin)
 		{
-			lock (Shared)
+			var config = getConfig ();
+			var platforms = new [] { "SINA" }.Concat (config.Handlers.Select (h => h.Platform)).Distinct ()
+				.Where (p => !config.Removed.Any (r => r.name () == p)).ToList ();
+			lock (shareMedia) {
 				SharesOpened++;
+				Android.App.Host.Print ("share: board " + string.Join (", ", platforms) + " (site " + appWebSite + ")");
+				foreach (var p in platforms)
+					Android.App.Host.Print ("share " + p + ": " + (shareMedia.TryGetValue (p, out var c)
+						? "\"" + c.getShareContent () + "\" title \"" + c.getTitle () + "\" link " + c.getTargetUrl () + (c.getShareImage () != null ? " image" : "")
+						: "\"" + shareText + "\""));
+			}
 		}
 
 		static StandInUser UserOf (SHARE_MEDIA platform)
