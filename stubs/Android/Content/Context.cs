@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using Android.Content.PM;
 using Android.Content.Res;
 using Android.OS;
@@ -137,8 +138,19 @@ namespace Android.Content
 			});
 		}
 
-		/// <summary>No other app's service can be bound here: binding fails.</summary>
-		public virtual bool BindService (Intent service, IServiceConnection conn, Bind flags) => false;
+		/// <summary>Binds the [Service] whose [IntentFilter] takes the intent's action: the binder of its OnBind reaches
+		/// conn on the UI thread. With no such service, binding fails.</summary>
+		public virtual bool BindService (Intent service, IServiceConnection conn, Bind flags)
+		{
+			var type = Android.App.Service.ForAction (service?.Action);
+			if (type == null)
+				return false;
+			var binder = ((Android.App.Service) Activator.CreateInstance (type)).OnBind (service);
+			var name = type.GetCustomAttribute<Android.App.ServiceAttribute> ().Name;
+			var component = new ComponentName (name.Substring (0, Math.Max (0, name.LastIndexOf ('.'))), name);
+			Android.App.Host.Post (() => conn.OnServiceConnected (component, binder));
+			return true;
+		}
 		public virtual void UnbindService (IServiceConnection conn) { }
 
 		// --- styled attributes ---

@@ -3,6 +3,7 @@ using System;
 using Android.App;
 using Android.Content;
 using Android.OS;
+using Android.Util;
 
 namespace Com.Unionpay
 {
@@ -11,6 +12,7 @@ namespace Com.Unionpay
 		protected override void OnCreate (Bundle savedInstanceState)
 		{
 			base.OnCreate (savedInstanceState);
+			Log.Info ("UPPay", "order " + Intent.GetStringExtra ("tn") + ": unpaid (cancel)");
 			var data = new Intent ();
 			data.PutExtra ("pay_result", "cancel");
 			SetResult (Result.Canceled, data);

@@ -1,5 +1,5 @@
-// Stand-in of Android's android.content.pm.PackageManager, ApplicationInfo and PackageInfo: no other app
-// is installed on the stand-in device; an archive's info is read from nothing but its file name.
+// Stand-in of Android's android.content.pm.PackageManager, ApplicationInfo and PackageInfo: the other apps
+// installed on the stand-in device are those whose [Service] stand-ins are loaded; an archive's info is read from nothing but its file name.
 using System;
 using Android.Runtime;
 
@@ -13,10 +13,10 @@ namespace Android.Content.PM
 		protected PackageManager () { }
 		protected PackageManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		/// <summary>Only the app itself is installed: any other package throws NameNotFoundException.</summary>
+		/// <summary>The app itself and the apps of the [Service] stand-ins are installed: any other package throws NameNotFoundException.</summary>
 		public virtual ApplicationInfo GetApplicationInfo (string packageName, PackageInfoFlags flags)
 		{
-			if (packageName == Android.App.Host.App?.PackageName)
+			if (packageName == Android.App.Host.App?.PackageName || Android.App.Service.IsInstalled (packageName))
 				return new ApplicationInfo { PackageName = packageName };
 			throw new NameNotFoundException (packageName);
 		}
