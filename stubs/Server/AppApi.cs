@@ -30,6 +30,7 @@ namespace Backend
                 case "getanotheruserinfo.ashx": return GetAnotherUserInfo(store, p);
                 case "getuserfriends.ashx": return GetUserFriends(store, ctx, p);
                 case "getuserfav.ashx": return GetUserFav(store, ctx, p);
+                case "addcomment.ashx": return DetailApi.AddComment(store, ctx, p);
                 case "upload.ashx": return Upload(store, p);
                 case "getimage.ashx":
                 case "getuserface.ashx":
@@ -43,9 +44,9 @@ namespace Backend
 
         static JsonObject Answer(string code, string msg) => new JsonObject { ["code"] = code, ["Msg"] = msg };
 
-        static Reply Fail(string code, string msg) => Reply.JsonBody(200, Answer(code, msg), "code=" + code + " " + msg);
+        internal static Reply Fail(string code, string msg) => Reply.JsonBody(200, Answer(code, msg), "code=" + code + " " + msg);
 
-        static Reply Ok(string msg, User user)
+        internal static Reply Ok(string msg, User user)
         {
             var a = Answer("0", msg);
             if (user != null) a["data"] = Data(user);
@@ -75,7 +76,7 @@ namespace Backend
             return r.Event("login " + user.UserID + " (session " + sid.Substring(0, 8) + ")");
         }
 
-        static User SessionUser(Store store, HttpContext ctx)
+        internal static User SessionUser(Store store, HttpContext ctx)
         {
             var sid = ctx.Request.Cookies[Server.SessionCookie];
             return sid != null && store.Sessions.TryGetValue(sid, out var id) ? store.ById(id) : null;

@@ -112,5 +112,7 @@ namespace Backend
             c.password = password;
             return c;
         }
+
+        public readonly List<JsonObject> Comments = new List<JsonObject>();                           // AddComment.ashx, in order
     }
 }
