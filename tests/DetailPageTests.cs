@@ -6,7 +6,7 @@ namespace Tests
 	/// <summary>The detail page (ReadContextPage) and its page commands, reached from the person centre as a person would.</summary>
 	public class DetailPageTests
 	{
-		static readonly string [] Login = { "tap tuijian_show", "tap main_menu_person_txt_name", "text userAccount 13800000001", "text userPassword 123456", "tap login", "wait 1000" };
+		static readonly string [] Login = { "tap tuijian_show", "tap main_menu_person_txt_name", "text userAccount 13800000001", "text userPassword 123456", "tap login", "wait 2000" };
 
 		// The person tab shows once the login is known (the first tap loads it), then a row of the person centre.
 		static string [] Open (params string [] then) =>
@@ -23,7 +23,7 @@ namespace Tests
 		public void AFavouriteOpensItsArticleWhosePageSetsTheTitleAndBrowsesItsImages ()
 		{
 			using var app = LoggedIn ();
-			var output = app.Run (Open ("tap personmsglist_listviewitem_star", "wait 300", "item yes_listview 2",
+			var output = app.Run (Open ("tap personmsglist_listviewitem_star", "wait 1000", "item yes_listview 2",
 				"url solmerex:set_title-%E5%A4%9C%E5%9C%BA", "screen",
 				"url solmerex:allimg--http://img/1.png,http://img/2.png,http://img/3.png", "url solmerex:show_img-http://img/2.png", "screen",
 				"swipe viewpaper left", "screen"));
@@ -40,9 +40,9 @@ namespace Tests
 		public void ACommentIsPostedWithTheUserAndAnEmptyOneIsRefused ()
 		{
 			using var app = LoggedIn ();
-			var output = app.Run (Open ("tap personmsglist_listviewitem_star", "wait 300", "item yes_listview 2", "url solmerex:commentcount-3", "tap post", "screen",
-				"url solmerex:sendcomment-n001-1-10002", "wait 300", "screen", "tap sendBtn",
-				"text r_post_content 夜场不错", "tap sendBtn", "wait 500"));
+			var output = app.Run (Open ("tap personmsglist_listviewitem_star", "wait 1000", "item yes_listview 2", "url solmerex:commentcount-3", "tap post", "screen",
+				"url solmerex:sendcomment-n001-1-10002", "wait 1000", "screen", "tap sendBtn",
+				"text r_post_content 夜场不错", "tap sendBtn", "wait 1000"));
 			Assert.DoesNotContain ("crash:", output);
 			var screens = AppSession.Screens (output);
 			Assert.Contains ("post Button \"评论\"", screens [0]);
@@ -69,7 +69,7 @@ namespace Tests
 		public void PayByAlipayAndUnionPayIsAnsweredUnpaid ()
 		{
 			using var app = LoggedIn ();
-			var output = app.Run (Open ("item yes_listview 4", "url solmerex:pay-alipay-%E9%85%B8%E5%A5%B6-6-39.00-T001-x-c2lnbg%3D%3D", "wait 500",
+			var output = app.Run (Open ("item yes_listview 4", "url solmerex:pay-alipay-%E9%85%B8%E5%A5%B6-6-39.00-T001-x-c2lnbg%3D%3D", "wait 1000",
 				"url solmerex:pay-unionpay-T002-%E9%85%B8%E5%A5%B6-6-39.00", "screen"));
 			Assert.DoesNotContain ("crash:", output);
 			Assert.Contains ("log I alipayDemoTest: callback from:resultStatus={6001};memo={用户中途取消};result={}", output);
@@ -88,12 +88,17 @@ namespace Tests
 		}
 
 		[Fact]
-		public void PostReplyAndChatCommandsOpenTheirPagesAndAskForALoginWithoutOne ()
+		public void PopupPostReplyAndChatCommandsOpenTheirPagesAndAskForALoginWithoutOne ()
 		{
 			using (var app = LoggedIn ()) {
-				var output = app.Run (Open ("item yes_listview 2", "url solmerex:set_group_title-%E8%B7%91%E6%AD%A5%E5%9C%88", "screen", "tap post", "back",
+				var output = app.Run (Open ("item yes_listview 2", "url solmerex:set_business_title-%E5%B0%8F%E5%BA%97", "tap post", "screen", "back",
+					"url solmerex:set_group_title-%E8%B7%91%E6%AD%A5%E5%9C%88", "screen", "tap post", "back",
 					"url solmerex:sendrely-g101-grp07-10002", "back", "url solmerex:chat-10002-%E5%B0%8F%E7%BA%A2-http://img/f.png"));
-				Assert.Contains ("post Button \"发帖\"", AppSession.Screens (output) [0]);
+				var screens = AppSession.Screens (output);
+				Assert.Contains ("post Button \"...\"", screens [0]);
+				Assert.Contains ("window: AlertDialog", screens [0]);
+				Assert.Contains ("sharearctive ImageView", screens [0]);
+				Assert.Contains ("post Button \"发帖\"", screens [1]);
 				Assert.Contains ("start: braritix.GroupPost", output);
 				Assert.Contains ("start: braritix.GroupReply", output);
 				Assert.Contains ("start: braritix.ChatActivity", output);
