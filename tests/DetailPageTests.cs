@@ -3,7 +3,12 @@ using Xunit;
 
 namespace Tests
 {
+	/// <summary>The detail pages' tests run on their own, after the others: each runs the app several times.</summary>
+	[CollectionDefinition ("DetailPages", DisableParallelization = true)]
+	public class DetailPagesCollection { }
+
 	/// <summary>The detail page (ReadContextPage) and its page commands, reached from the person centre as a person would.</summary>
+	[Collection ("DetailPages")]
 	public class DetailPageTests
 	{
 		static readonly string [] Login = { "tap tuijian_show", "tap main_menu_person_txt_name", "text userAccount 13800000001", "text userPassword 123456", "tap login", "wait 2000" };
