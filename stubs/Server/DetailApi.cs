@@ -14,7 +14,6 @@ namespace Backend
             if (me == null) return AppApi.Fail("-1", "请先登录");
             var text = (p["context"] ?? "").Trim();
             if (text.Length == 0) return AppApi.Fail("1", "请填写评论内容");
-            if (string.IsNullOrEmpty(p["id"])) return AppApi.Fail("2", "评论的内容不存在");
             var comment = new JsonObject
             {
                 ["id"] = store.Comments.Count + 1,
