@@ -30,6 +30,7 @@ namespace Backend
                 case "getanotheruserinfo.ashx": return GetAnotherUserInfo(store, p);
                 case "getuserfriends.ashx": return GetUserFriends(store, ctx, p);
                 case "getuserfav.ashx": return GetUserFav(store, ctx, p);
+                case "addcomment.ashx": return DetailApi.AddComment(store, ctx, p);
                 case "upload.ashx": return Upload(store, p);
                 case "getdiscloselist.ashx": return DiscloseApi.GetDiscloseList(store, ctx, p);
                 case "adddisclose.ashx": return DiscloseApi.AddDisclose(store, ctx, p);
@@ -66,7 +67,7 @@ namespace Backend
 
         internal static Reply Fail(string code, string msg) => Reply.JsonBody(200, Answer(code, msg), "code=" + code + " " + msg);
 
-        static Reply Ok(string msg, User user)
+        internal static Reply Ok(string msg, User user)
         {
             var a = Answer("0", msg);
             if (user != null) a["data"] = Data(user);

@@ -144,5 +144,6 @@ namespace Backend
         public readonly List<JsonObject> GroupPosts = new List<JsonObject>();
    
         public NewsSeed News = new NewsSeed();
+        public readonly List<JsonObject> Comments = new List<JsonObject>();                           // AddComment.ashx, in order
     }
 }
