@@ -372,9 +372,6 @@ namespace braritix
                     layout_add.Visibility = ViewStates.Gone;
                     btn_chat_voice.Visibility = ViewStates.Gone;
                     btn_chat_keyboard.Visibility = ViewStates.Gone;
-                    // Touching the message list hides the keyboard and the extra panels, and it
-                    // hides the action buttons too.
-                    btn_chat_send.Visibility = ViewStates.Gone;
                 };
             mListView.SetOnTouchListener(mOnTouchListener);
             NNonInternalClickListener mNonInternalClickListener = new NNonInternalClickListener();

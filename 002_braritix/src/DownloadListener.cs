@@ -211,11 +211,11 @@ namespace braritix
         {
             if (message.BelongId.Equals(currentObjectId))
             {// 发送页面的播放界面
-                iv_voice.SetImageResource(Resource.Drawable.icon_voice_left3);
+                iv_voice.SetImageResource(Resource.Drawable.icon_voice_right3);
             }
             else
             {
-                iv_voice.SetImageResource(Resource.Drawable.icon_voice_right3);
+                iv_voice.SetImageResource(Resource.Drawable.icon_voice_left3);
             }
             if (anim != null)
             {

@@ -41,6 +41,7 @@ namespace braritix
 
         public override Java.Lang.Object InstantiateItem(ViewGroup container, int position)
         {
+            container.AddView(views[position]);
             return views[position];
         }
 

@@ -178,8 +178,8 @@ namespace braritix
                 }
 
                 ImageView iv_user_head = (ImageView)ViewHolder.Get(convertView, Resource.Id.iv_userhead);
-                ImageView iv_fail_resend = (ImageView)ViewHolder.Get(convertView, Resource.Id.msg_status);
-                TextView tv_send_status = (TextView)ViewHolder.Get(convertView, Resource.Id.tv_sendstatus);
+                ImageView iv_fail_resend = (ImageView)ViewHolder.Get(convertView, Resource.Id.iv_fail_resend);
+                TextView tv_send_status = (TextView)ViewHolder.Get(convertView, Resource.Id.tv_send_status);
                 TextView tv_time = (TextView)ViewHolder.Get(convertView, Resource.Id.tv_sendtime);
                 TextView tv_message = (TextView)ViewHolder.Get(convertView, Resource.Id.tv_message);
                 ImageView iv_picture = (ImageView)ViewHolder.Get(convertView, Resource.Id.iv_picture);

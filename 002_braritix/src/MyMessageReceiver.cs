@@ -23,6 +23,8 @@ using Newtonsoft.Json.Linq;
 
 namespace braritix
 {
+	[BroadcastReceiver]
+	[IntentFilter (new [] { "cn.bmob.push.action.MESSAGE" })]
 	public class MyMessageReceiver : BroadcastReceiver , CN.Bmob.IM.Inteface.IOnReceiveListener
 	{
 

@@ -19,6 +19,9 @@ namespace Backend
             {
                 case "/1/users": return Signup(store, args);
                 case "/1/login": return Login(store, args);
+                case "/1/chat/send": return CloudChatApi.Send(store, args);
+                case "/1/chat/poll": return CloudChatApi.Poll(store, args);
+                case "/1/files": return CloudChatApi.Upload(store, args);
                 case "/1/installations":
                 {
                     var id = store.NewObjectId();
@@ -30,10 +33,10 @@ namespace Backend
             }
         }
 
-        static string Str(JsonObject o, string name) =>
+        internal static string Str(JsonObject o, string name) =>
             o[name] is JsonValue v && v.TryGetValue<string>(out var s) ? s : null;
 
-        static Reply Error(int status, int code, string error) =>
+        internal static Reply Error(int status, int code, string error) =>
             Reply.JsonBody(status, new JsonObject { ["code"] = code, ["error"] = error }, code + " " + error);
 
         static JsonObject UserAnswer(CloudUser u) =>

@@ -45,7 +45,7 @@ namespace Backend
     }
 
     /// <summary>All state; every member is called under the lock of Store.</summary>
-    public class Store
+    public partial class Store
     {
         public readonly object Lock = new object();
         public readonly List<User> Users = new List<User>();

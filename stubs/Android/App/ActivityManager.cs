@@ -1,5 +1,5 @@
-// Stand-in of Android's android.app.ActivityManager: the one task is the host's activity stack, the one
-// process the app's, in the foreground while it has an activity.
+// Stand-in of Android's android.app.ActivityManager: the top task is the host's activity stack (the home
+// screen's when it is empty), the one process the app's, in the foreground while it has an activity.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -19,8 +19,9 @@ namespace Android.App
 		{
 			var top = Host.Top;
 			var tasks = new List<RunningTaskInfo> ();
-			if (top != null && maxNum > 0)
-				tasks.Add (new RunningTaskInfo { TopActivity = new ComponentName (Package, top.GetType ().FullName) });
+			// Without an activity of the app on the screen, the home screen's task is on top.
+			if (maxNum > 0)
+				tasks.Add (new RunningTaskInfo { TopActivity = top != null ? new ComponentName (Package, top.GetType ().FullName) : new ComponentName ("com.android.launcher", "com.android.launcher.Launcher") });
 			return tasks;
 		}
 

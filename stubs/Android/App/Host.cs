@@ -500,6 +500,26 @@ namespace Android.App
 
 		static string picked;
 
+		/// <summary>False after a `network off` line: the device has no network until `network on`.</summary>
+		public static bool NetworkOn { get; private set; } = true;
+
+		static readonly List<Intent> notifications = new List<Intent> ();
+
+		/// <summary>Shows a notification in the status bar (prints it); `notification` opens the newest, starting its intent.</summary>
+		public static void Notify (string title, string text, Intent intent)
+		{
+			lock (notifications)
+				notifications.Add (intent);
+			Print ("notification: " + OneLine (title) + ": " + OneLine (text));
+		}
+
+		/// <summary>Clears the app's notifications from the status bar.</summary>
+		public static void CancelNotifications ()
+		{
+			lock (notifications)
+				notifications.Clear ();
+		}
+
 		/// <summary>The file of the last `pick` line, taken once by the next camera or gallery; null when none.</summary>
 		public static string TakePicked ()
 		{
@@ -667,6 +687,30 @@ namespace Android.App
 					pager.SetCurrentItem (pager.CurrentItem + (p [1] == "left" ? 1 : -1), true);
 					break;
 				}
+			case "press":
+			case "release": {
+					var v = FindVisible (rest);
+					if (v == null)
+						return;
+					// A finger down on the view, or lifted from it (on the view, not in the zone above it).
+					var action = cmd == "press" ? MotionEventActions.Down : MotionEventActions.Up;
+					v.DispatchTouchEvent (MotionEvent.Obtain (0, 0, action, 0, 0, MetaKeyStates.None));
+					break;
+				}
+			case "notification": {
+					Intent intent;
+					lock (notifications) {
+						intent = notifications.LastOrDefault ();
+						notifications.Remove (intent);
+					}
+					if (intent == null) { Print ("error: no notification"); return; }
+					StartActivity (null, intent, -1);
+					break;
+				}
+			case "network":
+				if (rest != "on" && rest != "off") { Print ("error: network on|off"); return; }
+				NetworkOn = rest == "on";
+				break;
 			case "pick": {
 					var path = Path.GetFullPath (rest);
 					if (rest.Length == 0 || !File.Exists (path)) { Print ("error: pick <file>: no such file " + rest); return; }

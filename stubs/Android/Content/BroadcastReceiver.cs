@@ -1,7 +1,10 @@
 // Stand-in of Android's android.content.BroadcastReceiver and android.content.IntentFilter: a receiver
-// registered with Context.RegisterReceiver gets the broadcasts whose action its filter names.
+// registered with Context.RegisterReceiver, or declared in the manifest ([BroadcastReceiver] and [IntentFilter]),
+// gets the broadcasts whose action its filter names.
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using Android.Runtime;
 
 namespace Android.Content
@@ -27,6 +30,23 @@ namespace Android.Content
 		public BroadcastReceiverInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public override void OnReceive (Context context, Intent intent)
 			=> JNIBridge.Invoke (JNIBridge.ToJava (Handle), "onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V", context, intent);
+	}
+
+	/// <summary>The manifest entry of a receiver: with an [IntentFilter], it gets the broadcasts of the filter's actions.</summary>
+	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+	public sealed class BroadcastReceiverAttribute : Attribute
+	{
+		public bool Enabled { get; set; } = true;
+
+		/// <summary>The app's manifest receivers of an action.</summary>
+		internal static IEnumerable<Type> Receivers (string action)
+		{
+			var app = Android.App.Host.AppAssembly;
+			if (app == null || action == null)
+				return Enumerable.Empty<Type> ();
+			return app.GetTypes ().Where (t => t.GetCustomAttribute<BroadcastReceiverAttribute> ()?.Enabled == true
+				&& t.GetCustomAttributes<Android.App.IntentFilterAttribute> ().Any (f => f.Actions.Contains (action)));
+		}
 	}
 
 	[Register ("android/content/IntentFilter", DoNotGenerateAcw = true)]

@@ -120,7 +120,11 @@ namespace Android.Content
 				receivers.RemoveAll (p => p.Key == receiver);
 		}
 
-		/// <summary>Delivers the intent, on the UI thread, to the registered receivers whose filter has its action, highest priority first, until one aborts it.</summary>
+		/// <summary>
+		/// Delivers the intent, on the UI thread, to the registered receivers whose filter has its action and to
+		/// the app's manifest receivers ([BroadcastReceiver] with an [IntentFilter] of the action, a new one each
+		/// time), highest priority first, until one aborts it.
+		/// </summary>
 		public virtual void SendBroadcast (Intent intent)
 		{
 			List<KeyValuePair<BroadcastReceiver, IntentFilter>> to;
@@ -128,6 +132,8 @@ namespace Android.Content
 				to = receivers.FindAll (p => p.Value != null && p.Value.Matches (intent));
 			to.Sort ((a, b) => b.Value.Priority.CompareTo (a.Value.Priority));
 			Android.App.Host.Post (() => {
+				foreach (var t in BroadcastReceiverAttribute.Receivers (intent.Action))
+					to.Add (new KeyValuePair<BroadcastReceiver, IntentFilter> ((BroadcastReceiver) Activator.CreateInstance (t), new IntentFilter (intent.Action)));
 				foreach (var p in to) {
 					p.Key.Aborted = false;
 					p.Key.OnReceive (this, intent);

@@ -10,7 +10,8 @@ namespace Android.Net
 		ConnectivityManager () { }
 		protected ConnectivityManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public virtual NetworkInfo ActiveNetworkInfo { get; } = new NetworkInfo (ConnectivityType.Wifi);
+		/// <summary>The wifi, or null while the host's `network off` has the device without a network.</summary>
+		public virtual NetworkInfo ActiveNetworkInfo => Android.App.Host.NetworkOn ? new NetworkInfo (ConnectivityType.Wifi) : null;
 	}
 
 	[Register ("android/net/NetworkInfo", DoNotGenerateAcw = true)]

@@ -156,6 +156,9 @@ namespace Android.Runtime
 			return javaSide?.GetType (full);
 		}
 
+		/// <summary>Whether an object is one of a Java-side class of stubs/java.</summary>
+		internal static bool IsJavaSide (object java) => java != null && java.GetType ().Assembly == javaSide;
+
 		/// <summary>The JNI name of a Java-side object's class.</summary>
 		internal static string JniNameOf (object java)
 		{

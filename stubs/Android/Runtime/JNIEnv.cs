@@ -187,7 +187,8 @@ namespace Android.Runtime
 
 		public static object FromJava (object java, Type type)
 		{
-			if (java == null || type.IsInstanceOfType (java))
+			// An object of the Java side asked for as any object is its bound managed type, as Java.Lang.Object.
+			if (java == null || type.IsInstanceOfType (java) && !(type == typeof (object) && JNIBridge.IsJavaSide (java)))
 				return java;
 			if (type.IsPrimitive || type == typeof (string))
 				return Convert.ChangeType (java, type);

@@ -1,4 +1,4 @@
-// Stand-in of the chat SDK's Java class cn.bmob.im.BmobUserManager: one instance; login asks the cloud server (POST /1/login) in the background and keeps the user who logged in; logout forgets them
+// Stand-in of the chat SDK's Java class cn.bmob.im.BmobUserManager: one instance; login asks the cloud server (POST /1/login) in the background and keeps the user who logged in, then starts the chat's poll service (BmobChat); logout forgets them
 using System.Text.Json.Nodes;
 using cn.bmob.im.bean;
 using cn.bmob.v3;
@@ -45,6 +45,9 @@ namespace cn.bmob.im
 						user.setSessionToken (Text (body, "sessionToken"));
 						lock (this)
 							current = user;
+						// The device learns where the chat server's pushes stand, then the poll service starts.
+						BmobChat.Poll (Context, false);
+						BmobChat.StartPolling (Context);
 						if (listener != null)
 							Android.Runtime.JNIBridge.Invoke (listener, "onSuccess", "()V");
 						return;
