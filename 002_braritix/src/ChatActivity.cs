@@ -495,6 +495,8 @@ namespace braritix
             {
                 mAdapter = new MessageChatAdapter(this, initMsgData());
                 mListView.Adapter = mAdapter;
+                // The new adapter holds every stored message, those counted in mNewNum too.
+                MyMessageReceiver.mNewNum = 0;
             }
         }
         /**

@@ -388,7 +388,7 @@ namespace braritix
                                     }
                                     else
                                     {
-                                        String answer = content1.Split('&')[2];
+                                        String answer = content1.Split('&')[1];
                                         tv_voice_length.SetText(answer + "''", TextView.BufferType.Normal);
                                     }
                                 }

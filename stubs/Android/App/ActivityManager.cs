@@ -1,5 +1,5 @@
 // Stand-in of Android's android.app.ActivityManager: the top task is the host's activity stack (the home
-// screen's when it is empty), the one process the app's, in the foreground while it has an activity.
+// screen's when it is empty or after `home`), the one process the app's, in the foreground while it shows an activity.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -17,7 +17,7 @@ namespace Android.App
 
 		public virtual IList<RunningTaskInfo> GetRunningTasks (int maxNum)
 		{
-			var top = Host.Top;
+			var top = Host.AtHome ? null : Host.Top;
 			var tasks = new List<RunningTaskInfo> ();
 			// Without an activity of the app on the screen, the home screen's task is on top.
 			if (maxNum > 0)
@@ -26,7 +26,7 @@ namespace Android.App
 		}
 
 		public virtual IList<RunningAppProcessInfo> RunningAppProcesses
-			=> new List<RunningAppProcessInfo> { new RunningAppProcessInfo { ProcessName = Package, Importance = Host.Top != null ? Importance.Foreground : Importance.Background } };
+			=> new List<RunningAppProcessInfo> { new RunningAppProcessInfo { ProcessName = Package, Importance = Host.Top != null && !Host.AtHome ? Importance.Foreground : Importance.Background } };
 
 		[Register ("android/app/ActivityManager$RunningTaskInfo", DoNotGenerateAcw = true)]
 		public class RunningTaskInfo : Java.Lang.Object

@@ -475,6 +475,7 @@ namespace Android.App
 					Guard (() => Call (caller, "OnActivityResult", requestCode, result, data));
 				return;
 			}
+			AtHome = false;
 			var flags = intent.Flags;
 			var top = Top;
 			if (top != null && top.GetType () == type && (flags & ActivityFlags.SingleTop) != 0) {
@@ -499,6 +500,9 @@ namespace Android.App
 		}
 
 		static string picked;
+
+		/// <summary>True after a `home` line: the home screen is shown, the app's activities are stopped, until one starts.</summary>
+		public static bool AtHome { get; private set; }
 
 		/// <summary>False after a `network off` line: the device has no network until `network on`.</summary>
 		public static bool NetworkOn { get; private set; } = true;
@@ -707,6 +711,15 @@ namespace Android.App
 					StartActivity (null, intent, -1);
 					break;
 				}
+			case "home": {
+					var top = Top;
+					if (top == null || AtHome) { Print ("error: no activity"); return; }
+					AtHome = true;
+					if (top.State == Activity.LifeState.Resumed)
+						top.PerformPause ();
+					top.PerformStop ();
+					break;
+				}
 			case "network":
 				if (rest != "on" && rest != "off") { Print ("error: network on|off"); return; }
 				NetworkOn = rest == "on";
@@ -775,7 +788,7 @@ namespace Android.App
 				yield break;
 			}
 			var top = Top;
-			if (top == null)
+			if (top == null || AtHome)
 				yield break;
 			foreach (var p in ShownPopups ())
 				yield return p.ContentView;
@@ -852,7 +865,7 @@ namespace Android.App
 		static void Screen ()
 		{
 			var top = Top;
-			if (top == null) { Print ("screen: (none)"); return; }
+			if (top == null || AtHome) { Print (top == null ? "screen: (none)" : "screen: (home screen)"); return; }
 			var sb = new StringBuilder ();
 			sb.Append ("screen: ").Append (top.GetType ().FullName);
 			PrintTree (sb, top.Window.DecorView, 0);

@@ -85,7 +85,7 @@ namespace cn.bmob.im
 					continue;
 				}
 				var intent = new Android.Content.Intent (PushAction);
-				intent.PutExtra ("msg", push.ToJsonString ());
+				intent.PutExtra ("msg", push.ToJsonString (new System.Text.Json.JsonSerializerOptions { Encoder = System.Text.Encodings.Web.JavaScriptEncoder.UnsafeRelaxedJsonEscaping }));
 				context.SendBroadcast (intent);
 			}
 			db.Cursor = last.GetValue<long> ();
