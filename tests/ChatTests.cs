@@ -37,6 +37,22 @@ namespace Tests
 		}
 
 		[Fact]
+		public void AReopenedChatShowsTheNewestTenAndAPullTheOlderUntilAllAreLoaded ()
+		{
+			using var app = new AppSession ();
+			var sends = Enumerable.Range (1, 11).SelectMany (i => new [] { "text edit_user_comment 消息" + i, "tap btn_chat_send" }).ToArray ();
+			var output = app.Run (Lines (Login ("13800000002", "abc123"), OpenChat, sends,
+				new [] { "back", "item yes_listview 2", "wait 1500", "screen", "swipe list_msg down", "wait 1500", "screen", "swipe list_msg down", "wait 1500" }));
+			Assert.DoesNotContain ("crash:", output);
+			var screens = AppSession.Screens (output);
+			Assert.Matches ("row 0: [^\n]* / 消息2 / ", screens [0]);
+			Assert.DoesNotContain ("row 10:", screens [0]);
+			Assert.Matches ("row 0: [^\n]* / 消息1 / ", screens [1]);
+			Assert.Matches ("row 10: [^\n]* / 消息11 / ", screens [1]);
+			Assert.Contains ("toast: 聊天记录加载完了哦!", output);
+		}
+
+		[Fact]
 		public void AMessageFromTheFriendReachesTheOpenChatAndWhileAwayANotificationThatOpensIt ()
 		{
 			using var app = new AppSession ();

@@ -1,6 +1,7 @@
 // The chat's message list (ChatActivity), written from its callers: a ListView whose pull-down loads older messages
 using Android.Content;
 using Android.Util;
+using Android.Views;
 using Android.Widget;
 
 namespace braritix
@@ -53,5 +54,21 @@ namespace braritix
 		{
 			mPullRefreshing = false;
 		}
+
+		float mDownY;
+
+		/// <summary>A finger pulling the list down by more than PullDistance, then lifted, refreshes it (onRefresh).</summary>
+		public override bool OnTouchEvent (MotionEvent ev)
+		{
+			if (ev.Action == MotionEventActions.Down)
+				mDownY = ev.GetY ();
+			else if (ev.Action == MotionEventActions.Up && mEnablePullRefresh && ev.GetY () - mDownY > PullDistance) {
+				mPullRefreshing = true;
+				mListViewListener?.onRefresh ();
+			}
+			return base.OnTouchEvent (ev);
+		}
+
+		const int PullDistance = 100;
 	}
 }

@@ -681,10 +681,17 @@ namespace Android.App
 				}
 			case "swipe": {
 					var p = rest.Split ((char []) null, StringSplitOptions.RemoveEmptyEntries);
-					if (p.Length != 2 || (p [1] != "left" && p [1] != "right")) { Print ("error: swipe <id> left|right"); return; }
+					if (p.Length != 2 || (p [1] != "left" && p [1] != "right" && p [1] != "up" && p [1] != "down")) { Print ("error: swipe <id> left|right|up|down"); return; }
 					var v = FindVisible (p [0]);
 					if (v == null)
 						return;
+					if (p [1] == "up" || p [1] == "down") {
+						// A finger dragged 400 px down the view (a list's pull) or up it.
+						float dy = p [1] == "down" ? 400 : -400;
+						foreach (var (action, y) in new [] { (MotionEventActions.Down, 0f), (MotionEventActions.Move, dy), (MotionEventActions.Up, dy) })
+							v.DispatchTouchEvent (MotionEvent.Obtain (0, 0, action, 0, y, MetaKeyStates.None));
+						break;
+					}
 					var pager = v as Android.Support.V4.View.ViewPager;
 					if (pager == null) { Print ("error: " + p [0] + " is no pager"); return; }
 					// A finger moving left shows the next page.
