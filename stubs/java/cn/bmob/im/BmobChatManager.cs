@@ -133,8 +133,8 @@ namespace cn.bmob.im
 				var push = JsonNode.Parse (json).AsObject ();
 				string Get (string key) => push [key]?.ToString ();
 				msg = new BmobMsg {
-					conversationId = Get ("fId") + "&" + Get ("tId"), belongId = Get ("fId"), belongAccount = Get ("fu"),
-					belongNick = Get ("fn"), belongAvatar = Get ("fa"), toId = Get ("tId"), msgType = int.Parse (Get ("mt")),
+					conversationId = Get ("fId") + "&" + Get ("tId"), belongId = Get ("fId"), belongAvatar = Get ("fa"),
+					toId = Get ("tId"), msgType = int.Parse (Get ("mt")),
 					content = Get ("mc"), extra = Get ("ex"), msgTime = Get ("ft"), status = 1, isReaded = 0,
 				};
 			} catch (Exception e) when (e is System.Text.Json.JsonException || e is FormatException || e is ArgumentNullException || e is InvalidOperationException) {

@@ -10,8 +10,6 @@ namespace cn.bmob.im.bean
 		public string conversationId { get; set; }
 		public string content { get; set; }
 		public string belongId { get; set; }
-		public string belongAccount { get; set; }
-		public string belongNick { get; set; }
 		public string belongAvatar { get; set; }
 		public string toId { get; set; }
 		/// <summary>Milliseconds since 1970, as text.</summary>
@@ -48,8 +46,6 @@ namespace cn.bmob.im.bean
 			return new BmobMsg {
 				conversationId = me?.getObjectId () + "&" + targetId,
 				belongId = me?.getObjectId (),
-				belongAccount = me?.getUsername (),
-				belongNick = me?.getNick (),
 				belongAvatar = me?.getAvatar (),
 				toId = targetId,
 				msgType = type,
