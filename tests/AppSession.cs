@@ -4,6 +4,9 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 
+// The apps under test run one at a time: the host's idle detection is timing-based, and a loaded machine slows it.
+[assembly: Xunit.CollectionBehavior (DisableTestParallelization = true)]
+
 namespace Tests
 {
 	/// <summary>

@@ -28,6 +28,8 @@ namespace Backend
                 case "/1/functions": return CloudDataApi.Function(store, args);
                 case "/1/files": return CloudDataApi.File(store, args);
                 case "/1/timestamp": return CloudDataApi.Timestamp();
+                case "/1/chat/send": return CloudChatApi.Send(store, args);
+                case "/1/chat/poll": return CloudChatApi.Poll(store, args);
                 case "/1/installations":
                 {
                     var id = store.NewObjectId();

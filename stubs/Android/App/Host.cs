@@ -484,6 +484,7 @@ namespace Android.App
 					Guard (() => Call (caller, "OnActivityResult", requestCode, result, data));
 				return;
 			}
+			AtHome = false;
 			var flags = intent.Flags;
 			var top = Top;
 			if (top != null && top.GetType () == type && (flags & ActivityFlags.SingleTop) != 0) {
@@ -532,6 +533,29 @@ namespace Android.App
 			for (var g = v.Parent as ViewGroup; g != null; g = g.Parent as ViewGroup)
 				all.Insert (0, g);
 			return all;
+		}
+
+		/// <summary>True after a `home` line: the home screen is shown, the app's activities are stopped, until one starts.</summary>
+		public static bool AtHome { get; private set; }
+
+		/// <summary>False after a `network off` line: the device has no network until `network on`.</summary>
+		public static bool NetworkOn { get; private set; } = true;
+
+		static readonly List<Intent> notifications = new List<Intent> ();
+
+		/// <summary>Shows a notification in the status bar (prints it); `notification` opens the newest, starting its intent.</summary>
+		public static void Notify (string title, string text, Intent intent)
+		{
+			lock (notifications)
+				notifications.Add (intent);
+			Print ("notification: " + OneLine (title) + ": " + OneLine (text));
+		}
+
+		/// <summary>Clears the app's notifications from the status bar.</summary>
+		public static void CancelNotifications ()
+		{
+			lock (notifications)
+				notifications.Clear ();
 		}
 
 		/// <summary>The file of the last `pick` line, taken once by the next camera or gallery; null when none.</summary>
@@ -751,6 +775,39 @@ namespace Android.App
 						Print ("error: " + rest + " is no text view");
 					break;
 				}
+			case "press":
+			case "release": {
+					var v = FindVisible (rest);
+					if (v == null)
+						return;
+					// A finger down on the view, or lifted from it (on the view, not in the zone above it).
+					var action = cmd == "press" ? MotionEventActions.Down : MotionEventActions.Up;
+					v.DispatchTouchEvent (MotionEvent.Obtain (0, 0, action, 0, 0, MetaKeyStates.None));
+					break;
+				}
+			case "notification": {
+					Intent intent;
+					lock (notifications) {
+						intent = notifications.LastOrDefault ();
+						notifications.Remove (intent);
+					}
+					if (intent == null) { Print ("error: no notification"); return; }
+					StartActivity (null, intent, -1);
+					break;
+				}
+			case "home": {
+					var top = Top;
+					if (top == null || AtHome) { Print ("error: no activity"); return; }
+					AtHome = true;
+					if (top.State == Activity.LifeState.Resumed)
+						top.PerformPause ();
+					top.PerformStop ();
+					break;
+				}
+			case "network":
+				if (rest != "on" && rest != "off") { Print ("error: network on|off"); return; }
+				NetworkOn = rest == "on";
+				break;
 			case "pick": {
 					var path = Path.GetFullPath (rest);
 					if (rest.Length == 0 || !File.Exists (path)) { Print ("error: pick <file>: no such file " + rest); return; }
@@ -815,7 +872,7 @@ namespace Android.App
 				yield break;
 			}
 			var top = Top;
-			if (top == null)
+			if (top == null || AtHome)
 				yield break;
 			foreach (var p in ShownPopups ())
 				yield return p.ContentView;
@@ -892,7 +949,7 @@ namespace Android.App
 		static void Screen ()
 		{
 			var top = Top;
-			if (top == null) { Print ("screen: (none)"); return; }
+			if (top == null || AtHome) { Print (top == null ? "screen: (none)" : "screen: (home screen)"); return; }
 			var sb = new StringBuilder ();
 			sb.Append ("screen: ").Append (top.GetType ().FullName);
 			PrintTree (sb, top.Window.DecorView, 0);

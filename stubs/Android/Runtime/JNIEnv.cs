@@ -187,7 +187,8 @@ namespace Android.Runtime
 
 		public static object FromJava (object java, Type type)
 		{
-			if (java == null || type.IsInstanceOfType (java))
+			// An object of the Java side asked for as any object is its bound managed type, as Java.Lang.Object.
+			if (java == null || type.IsInstanceOfType (java) && !(type == typeof (object) && JNIBridge.IsJavaSide (java)))
 				return java;
 			// A list or map made managed-side (a JavaDictionary<K, V> in a JavaList<IDictionary<K, V>>) comes back as itself.
 			var peer = JNIBridge.PeerOf (java);
