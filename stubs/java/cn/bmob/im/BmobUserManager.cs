@@ -23,46 +23,25 @@ namespace cn.bmob.im
 		}
 
 		/// <summary>
-		/// Logs in on the SDK's own thread: POST /1/login {"username","password"}. A 200 answer
+		/// Logs in on the SDK's own thread: POST /1/login {"username","password"}. A 2xx answer
 		/// makes its user the current one and calls listener.onSuccess (); an error answer calls
 		/// listener.onFailure (code, error) with the server's code and text; a network failure
 		/// calls onFailure (-1, message).
 		/// </summary>
 		public void login (string username, string password, cn.bmob.v3.listener.SaveListener listener)
 		{
-			Bmob.Background (() => {
-				int code;
-				string error;
-				try {
-					var (status, body) = Bmob.CloudPost ("/1/login", new JsonObject {
-						["username"] = username,
-						["password"] = password,
-					});
-					if (status == 200) {
-						var user = new BmobChatUser ();
-						user.setObjectId (Text (body, "objectId"));
-						user.setUsername (Text (body, "username") ?? username);
-						user.setSessionToken (Text (body, "sessionToken"));
-						lock (this)
-							current = user;
-						// The device learns where the chat server's pushes stand, then the poll service starts.
-						BmobChat.Poll (Context, false);
-						BmobChat.StartPolling (Context);
-						if (listener != null)
-							Android.Runtime.JNIBridge.Invoke (listener, "onSuccess", "()V");
-						return;
-					}
-					code = body ["code"] is JsonValue c && c.TryGetValue<int> (out var n) ? n : status;
-					error = Text (body, "error") ?? ("HTTP " + status);
-				} catch (System.Net.Http.HttpRequestException e) {
-					code = -1;
-					error = e.Message;
-				} catch (System.Threading.Tasks.TaskCanceledException e) {
-					code = -1;
-					error = e.Message;
-				}
+			Bmob.Call ("/1/login", new JsonObject { ["username"] = username, ["password"] = password }, listener, body => {
+				var user = new BmobChatUser ();
+				user.setObjectId (Text (body, "objectId"));
+				user.setUsername (Text (body, "username") ?? username);
+				user.setSessionToken (Text (body, "sessionToken"));
+				lock (this)
+					current = user;
+				// The device learns where the chat server's pushes stand, then the poll service starts.
+				BmobChat.Poll (Context, false);
+				BmobChat.StartPolling (Context);
 				if (listener != null)
-					Android.Runtime.JNIBridge.Invoke (listener, "onFailure", "(ILjava/lang/String;)V", code, error);
+					Android.Runtime.JNIBridge.Invoke (listener, "onSuccess", "()V");
 			});
 		}
 
