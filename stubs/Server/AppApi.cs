@@ -32,6 +32,7 @@ namespace Backend
                 case "getuserfav.ashx": return GetUserFav(store, ctx, p);
                 case "addcomment.ashx": return DetailApi.AddComment(store, ctx, p);
                 case "upload.ashx": return Upload(store, p);
+                case "feedback.ashx": return FeedbackApi.Feedback(store, p);
                 case "getdiscloselist.ashx": return DiscloseApi.GetDiscloseList(store, ctx, p);
                 case "adddisclose.ashx": return DiscloseApi.AddDisclose(store, ctx, p);
                 case "delmydisclose.ashx": return DiscloseApi.DelMyDisclose(store, ctx, p);

@@ -9,7 +9,7 @@ namespace Backend
 {
     public partial class Store
     {
-        /// <summary>The chat pushes in the order sent: number (from 1), receiver's cloud objectId, push.</summary>
+        /// <summary>The chat pushes in the order sent: number (from 1), receiver's cloud objectId (null: every user, a push sent to all installations), push.</summary>
         public readonly List<(long Seq, string To, JsonObject Push)> ChatLog = new List<(long, string, JsonObject)>();
     }
 
@@ -56,7 +56,7 @@ namespace Backend
             return seq;
         }
 
-        // POST /1/chat/poll {"sessionToken","after"} -> 200 {"results":[push...],"last"}: the pushes to the session's user
+        // POST /1/chat/poll {"sessionToken","after"} -> 200 {"results":[push...],"last"}: the pushes to the session's user (and to all)
         // numbered after "after"; without "after" (a device's first poll) none, and "last" to go on from.
         internal static Reply Poll(Store store, JsonObject args)
         {
@@ -64,7 +64,7 @@ namespace Backend
             if (me == null) return CloudApi.Error(400, 1003, "user is not logged in.");
             var results = new JsonArray();
             if (args["after"] is JsonValue a && a.TryGetValue<long>(out var after))
-                foreach (var m in store.ChatLog.Where(m => m.Seq > after && m.To == me.objectId))
+                foreach (var m in store.ChatLog.Where(m => m.Seq > after && (m.To == me.objectId || m.To == null)))
                     results.Add(m.Push.DeepClone());
             var last = store.ChatLog.Count;
             return Reply.JsonBody(200, new JsonObject { ["results"] = results, ["last"] = last }, results.Count + " for " + me.username);

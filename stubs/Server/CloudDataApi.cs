@@ -138,10 +138,12 @@ namespace Backend
             return Reply.JsonBody(200, new JsonObject { ["updatedAt"] = now }, table + " " + id).Event("cloud " + table + " " + id + " updated");
         }
 
-        // POST /1/push {"data":{"alert"}} -> {"result":true}; sent to every installation
+        // POST /1/push {"data":{"alert",...}} -> {"result":true}; sent to every installation: each device's chat poll hands data on to the app's receiver
         internal static Reply Push(Store store, JsonObject args)
         {
             var data = args["data"]?.DeepClone() ?? new JsonObject();
+            if (data is JsonObject push)
+                store.ChatLog.Add((store.ChatLog.Count + 1L, null, (JsonObject)push.DeepClone()));
             store.Pushes.Add(new JsonObject { ["data"] = data, ["installations"] = store.Installations.Count });
             return Reply.JsonBody(200, new JsonObject { ["result"] = true }, "push")
                 .Event("push to " + store.Installations.Count + " installations: " + data.ToJsonString(Server.Json));
