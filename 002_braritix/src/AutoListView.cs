@@ -130,8 +130,12 @@ namespace braritix
 		public void setLoadEnable(bool loadEnable)
 		{
 			this.loadEnable = loadEnable;
-			// Turning loading off or on always removes the footer, and nothing here adds it back.
+			// The footer is removed, then added back once when loading is turned on.
 			RemoveFooterView(footer); 
+			if (loadEnable)
+			{
+				AddFooterView(footer);
+			}
 		}
 
 		public int getPageSize()
