@@ -121,13 +121,21 @@ namespace braritix
 		public override Java.Lang.Object InstantiateItem(View container, int position)
 		{
 			ImageFragment fragment = null;
+			View v = null;
 			try
 			{
 				fragment = new ImageFragment(urls[position]);
+				v = fragment.OnCreateView(LayoutInflater.From(container.Context), (ViewGroup)container, null);
+				((ViewGroup)container).AddView(v);
 			}
 			catch (Exception e) { }
 
-			return fragment;
+			return v;
+		}
+
+		public override void DestroyItem(View container, int position, Java.Lang.Object @object)
+		{
+			((ViewGroup)container).RemoveView((View)@object);
 		}
 
 		public override bool IsViewFromObject(View view, Java.Lang.Object @object)
