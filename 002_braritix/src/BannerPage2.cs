@@ -116,7 +116,19 @@ namespace braritix
 
         public override Java.Lang.Object InstantiateItem(View container, int position)
         {
-            return  new ImageFragment2(urls[position]);
+            ImageView iv = new ImageView(container.Context);
+            ((ViewGroup)container).AddView(iv);
+            try
+            {
+                UrlImageViewHelper.SetUrlDrawable(iv, urls[position], Resource.Drawable.image_loader, 3600000L);
+            }
+            catch { }
+            return iv;
+        }
+
+        public override void DestroyItem(View container, int position, Java.Lang.Object @object)
+        {
+            ((ViewGroup)container).RemoveView(@object as View);
         }
 
         public override bool IsViewFromObject(View view, Java.Lang.Object @object)
