@@ -38,7 +38,7 @@ namespace braritix
 				}
 			}
 
-			return true;
+			return false;
 		}
 
 		public override bool OnTouchEvent(MotionEvent ev)
