@@ -251,7 +251,7 @@ namespace braritix
             // Window.Attributes must be assigned back, or the size changes are not applied.
             Window.Attributes = (lp);
 
-            this.SetOnDismissListener(GetOnDismissListener());
+            base.SetOnDismissListener(GetOnDismissListener());
 
             // The window resizes when the soft keyboard opens, so the buttons stay reachable.
             Window.SetSoftInputMode(SoftInput.AdjustResize);
@@ -267,15 +267,16 @@ namespace braritix
             OnDismissListener listener = new OnDismissListener();
             listener.doSomething+= (object sender , EventArgs e)=> {
                 onDismiss();
+                IDialogInterfaceOnDismissListener callerListener = onDismissListener;
                 SetOnDismissListener(null);
                 view = null;
                 mainContext = null;
                 positiveButton = null;
                 negativeButton = null;
                 //可以添加的东西
-                if (onDismissListener != null)
+                if (callerListener != null)
                 {
-                    onDismissListener.OnDismiss(null);
+                    callerListener.OnDismiss(null);
                 }
             };
             return listener;
