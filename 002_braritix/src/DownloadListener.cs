@@ -100,10 +100,13 @@ namespace braritix
             iv_voice = voice;
             message = msg;
             this.context = context;
-            // Every construction, including each row bind, makes this the current message and
-            // listener before anything plays.
-            NewRecordPlayClickListener.currentMsg = msg;
-            currentPlayListener = this;
+            // While nothing plays, each construction, including each row bind, makes this the
+            // current message and listener.
+            if (!isPlaying)
+            {
+                NewRecordPlayClickListener.currentMsg = msg;
+                currentPlayListener = this;
+            }
             currentObjectId = BmobUserManager.GetInstance(context).CurrentUserObjectId;
             userManager = BmobUserManager.GetInstance(context);
         }
