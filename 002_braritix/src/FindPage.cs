@@ -215,7 +215,7 @@ namespace braritix
                         }
                         try
                         {
-                            if (mAdapter == null)
+                            if (mAdapter == null || mPager == null)
                             {
                                 mAdapter = new ImageFragementAdapter(context.SupportFragmentManager, imageUrls);
 
