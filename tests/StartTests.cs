@@ -49,6 +49,18 @@ namespace Tests
 		}
 
 		[Fact]
+		public void WithTheBackendUnreachableTheTabsAndMenuPagesOpenWithoutACrash ()
+		{
+			var server = global::Backend.Server.Start ();
+			server.Stop ();
+			using var app = new AppSession (server);
+			var output = app.Run ("tap tuijian_show", "wait 1000", "tap tabIcon 1", "wait 1000", "tap tabIcon 0",
+				"item sldermenu_list 1", "wait 1000", "item sldermenu_list 2", "wait 1000", "item sldermenu_list 4", "wait 1000");
+			Assert.DoesNotContain ("crash:", output);
+			Assert.Contains ("start: braritix.MainHD", output);
+		}
+
+		[Fact]
 		public void SettingsOpenFromTheMenu ()
 		{
 			using var app = new AppSession ();

@@ -101,7 +101,7 @@ namespace braritix
 					refresh = false;
 					lv.onRefreshComplete ();
 				}
-				if (listData.code == "0") {
+				if (listData != null && listData.code == "0") {
 					List<FindPageListDetail> banners = new List<FindPageListDetail> ();
 					List<FindPageListDetail> news = new List<FindPageListDetail> ();
 					foreach (FindPageListDetail item in listData.data.results) {

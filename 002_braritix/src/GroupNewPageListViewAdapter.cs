@@ -62,6 +62,8 @@ namespace braritix
 			GroupResults listData = Newtonsoft.Json.JsonConvert.DeserializeObject<GroupResults>(
 			 	response.ToString());
 			System.Action obj = delegate {
+				if(listData == null)
+					return;
 				if(listData.Msg.Equals("赞已够，圈子创建成功"))
 				{
 					foreach(GroupMsgPageItem item3 in items)

@@ -134,7 +134,15 @@ namespace braritix
         public void finish(PEngine.Network.HttpResponse asynResult)
         {
             PEngine.Network.HttpResponse http_Response = asynResult;
-            GroupMsgPageList listData = JsonConvert.DeserializeObject<GroupMsgPageList>(http_Response.ToString());
+            GroupMsgPageList listData = null;
+            try
+            {
+                listData = JsonConvert.DeserializeObject<GroupMsgPageList>(http_Response.ToString());
+            }
+            catch
+            {
+                listData = null;
+            }
             Activity target_Activity = (Activity)GroupList.c; target_Activity.RunOnUiThread(
                 () =>
                 {
@@ -153,15 +161,15 @@ namespace braritix
 
                     // The result size is the size of the last page, so a page shorter than 20 lets
                     // AutoListView treat the list as complete; a non-zero code reports 0.
-                    if (listData.code == "0")
+                    if (listData != null && listData.code == "0" && listData.data != null && listData.data.results != null)
                     {
                         foreach (GroupMsgListDetail almethods_item in listData.data.results)
                         {
                             GroupMsgPageItem W_item = new GroupMsgPageItem();
                             W_item.data = almethods_item;
                             main_listview_item.Add(W_item);
-                            lv.setResultSize(listData.data.results.Count());
                         }
+                        lv.setResultSize(listData.data.results.Count());
                     }
                     else
                     {
@@ -170,7 +178,10 @@ namespace braritix
                     main_listview_Adapter.NotifyDataSetChanged();
 
                 });
-            http_Response.Data.Dispose(); http_Response.Data.Close();
+            if (http_Response != null && http_Response.Data != null)
+            {
+                http_Response.Data.Dispose(); http_Response.Data.Close();
+            }
         }
 
         public void onLoad()
@@ -300,15 +311,15 @@ namespace braritix
 
                     // Only code "0" adds rows; any other code leaves the rows as they are and
                     // reports a result size of 0.
-                    if (listData.code == "0")
+                    if (listData != null && listData.code == "0")
                     {
                         foreach (GroupMsgListDetail almethods_item in listData.data.results)
                         {
                             GroupMsgPageItem W_item = new GroupMsgPageItem();
                             W_item.data = almethods_item;
                             main_listview_item.Add(W_item);
-                            lv.setResultSize(listData.data.results.Count());
                         }
+                        lv.setResultSize(listData.data.results.Count());
                     }
                     else
                     {

@@ -37,7 +37,7 @@ namespace braritix
 		{
 			FindPageList listData = JsonConvert.DeserializeObject<FindPageList> (result.ToString ());
 			RunOnUiThread (delegate {
-				if (listData.code == "0") {
+				if (listData != null && listData.code == "0") {
 					items.AddRange (listData.data.results);
 					adapter.NotifyDataSetChanged ();
 				}

@@ -188,7 +188,7 @@ namespace braritix
 				
 				// Any code other than "0" reports zero results to the list, which AutoListView
 				// compares against the page size set in OnCreate.
-				if (listData.code == "0") {
+				if (listData != null && listData.code == "0") {
 								
 					foreach (NearPageListDetail item in listData.data.results) {
 						NearPageItem dictionary = new NearPageItem();
@@ -232,7 +232,7 @@ namespace braritix
 					lv.onRefreshComplete();
 				}
 				
-				if (listData.code == "0") {
+				if (listData != null && listData.code == "0") {
 								
 					foreach (NearPageListDetail item in listData.data.results) {
 						NearPageItem dictionary = new NearPageItem();

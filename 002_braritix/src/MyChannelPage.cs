@@ -38,7 +38,7 @@ namespace braritix
 		{
 			NearPageList listData = JsonConvert.DeserializeObject<NearPageList> (result.ToString ());
 			RunOnUiThread (delegate {
-				if (listData.code == "0") {
+				if (listData != null && listData.code == "0") {
 					foreach (NearPageListDetail item in listData.data.results)
 						items.Add (new NearPageItem { c_type = "channel", data = item });
 					adapter.NotifyDataSetChanged ();
