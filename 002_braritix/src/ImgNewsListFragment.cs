@@ -33,13 +33,13 @@ namespace braritix
     public class ImgNewsListFragment : Android.Support.V4.App.Fragment, Android.Widget.AbsListView.IOnScrollListener, AutoListView.OnRefreshListener, AutoListView.OnLoadListener
     {
         private const string KEY_CONTENT = "NewsListFragment:Content";
+        private const string KEY_CHANNEL = "NewsListFragment:ChannelId";
         private AutoListView lv;
         private List<NewsItem> main_listview_item;
         /// <summary>
-        /// Static, so the adapter of the most recently created view is the one every instance
-        /// reaches through this field.
+        /// This fragment's own adapter, so each response and scroll reaches its own list.
         /// </summary>
-        public static ImgNewsListViewAdapter main_listview_Adapter;
+        public ImgNewsListViewAdapter main_listview_Adapter;
         private String mContent = "???";
         private bool refresh = false;
         private int page = 1;
@@ -103,12 +103,13 @@ namespace braritix
         public override Android.Views.View OnCreateView(LayoutInflater inflater,
                 ViewGroup container, Bundle savedInstanceState)
         {
-            // A saved state overrides the text built in the constructor, so the content survives
+            // A saved state overrides the text and channel built in the constructor, so both survive
             // recreation through the parameterless constructor.
             if ((savedInstanceState != null)
                     && savedInstanceState.ContainsKey(KEY_CONTENT))
             {
                 mContent = savedInstanceState.GetString(KEY_CONTENT);
+                channelId = savedInstanceState.GetString(KEY_CHANNEL);
             }
 
             Android.Views.View view = inflater.Inflate(Resource.Layout.news_datalist, null);
@@ -150,6 +151,7 @@ namespace braritix
         {
             base.OnSaveInstanceState(outState);
             outState.PutString(KEY_CONTENT, mContent);
+            outState.PutString(KEY_CHANNEL, channelId);
         }
 
         /// <summary>
@@ -180,7 +182,7 @@ namespace braritix
 
                     // The result size is the count of the page just received; on a non-zero code
                     // it is 0.
-                    if (listData.code == "0")
+                    if (listData != null && listData.code == "0")
                     {
                         foreach (NewsDetail almethods_item in listData.list)
                         {
