@@ -144,12 +144,22 @@ namespace braritix
                 Android.Util.Log.Debug("banner2图片", url);
             }
 
-            mAdapter.urls = urls;
-            mAdapter.NotifyDataSetChanged();
-            if (HeaderView.FindViewById<ViewPager>(Resource.Id.theme_pager) != null)
+            RunOnUiThread(() =>
             {
-                mIndicator.NotifyDataSetChanged();
-            }
+                try
+                {
+                    mAdapter.urls = urls;
+                    mAdapter.NotifyDataSetChanged();
+                    if (HeaderView.FindViewById<ViewPager>(Resource.Id.theme_pager) != null)
+                    {
+                        mIndicator.NotifyDataSetChanged();
+                    }
+                }
+                catch (Exception ex)
+                {
+                    Android.Util.Log.Debug("banner2图片", "出错" + ex.Message);
+                }
+            });
         }
         catch (Exception e)
         {
@@ -172,7 +182,7 @@ namespace braritix
                 personmsg_listview_item.Clear();
                 refresh = false;
             }
-            if (listData.code == "0")
+            if (listData != null && listData.code == "0")
             {
                 foreach (GroupMsgListDetail vo in listData.data.results)
                 {
@@ -211,7 +221,7 @@ namespace braritix
                 refresh = false;
 
             }
-            if (listData.code == "0")
+            if (listData != null && listData.code == "0")
             {
                 foreach (GroupMsgListDetail vo in listData.data.results)
                 {
@@ -253,7 +263,7 @@ namespace braritix
                 refresh = false;
 
             }
-            if (listData.code == "0")
+            if (listData != null && listData.code == "0")
             {
                 foreach (GroupMsgListDetail vo in listData.data.results)
                 {
