@@ -83,9 +83,14 @@ namespace braritix
 			{
 
 				// Binding is asynchronous; the interface arrives later through OnServiceConnected.
-				mActivity.ApplicationContext.BindService(new Android.Content.Intent(
+				bool bound = mActivity.ApplicationContext.BindService(new Android.Content.Intent(
 						"com.alipay.android.app.IAlixPay"), mAlixPayConnection,
 						Bind.AutoCreate);
+				if (!bound)
+				{
+					mbPaying = false;
+					return false;
+				}
 			}
 
 
@@ -117,6 +122,7 @@ namespace braritix
 
 
 				mActivity.ApplicationContext.UnbindService(mAlixPayConnection);
+				mAlixPayConnection.MAlixPay = null;
 
 				// The result string goes to the caller's handler with the caller's What code.
 				Message msg = new Message();
