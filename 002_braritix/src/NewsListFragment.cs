@@ -25,6 +25,8 @@ namespace braritix
     public class NewsListFragment : Android.Support.V4.App.Fragment, AbsListView.IOnScrollListener, AutoListView.OnRefreshListener,AutoListView.OnLoadListener
     {
         private const string KEY_CONTENT = "NewsListFragment:Content";
+        private const string KEY_CHANNEL = "NewsListFragment:ChannelId";
+        private NewsListViewAdapter listAdapter;
         private AutoListView lv;
         private List<NewsItem> main_listview_item;
         public static NewsListViewAdapter main_listview_Adapter;
@@ -43,16 +45,16 @@ ScrollState  scrollState)
              switch (scrollState) {
              // 当不滚动时
                 case ScrollState.Idle: // 是当屏幕停止滚动时
-                    main_listview_Adapter.setFlagBusy(false);
-                    main_listview_Adapter.NotifyDataSetChanged();
+                    listAdapter.setFlagBusy(false);
+                    listAdapter.NotifyDataSetChanged();
                     break;
                 case ScrollState.TouchScroll:
-                    main_listview_Adapter.setFlagBusy(false);
-                    main_listview_Adapter.NotifyDataSetChanged();
+                    listAdapter.setFlagBusy(false);
+                    listAdapter.NotifyDataSetChanged();
                     break; // 滚动时
                 case ScrollState.Fling: // 是当用户由于之前划动屏幕并抬起手指，屏幕产生惯性滑动时
              // 由于用户的操作，屏幕产生惯性滑动时，停止加载图片
-                    main_listview_Adapter.setFlagBusy(true);
+                    listAdapter.setFlagBusy(true);
                     break;
              }
              lv.OnScrollStateChanged(view,scrollState);
@@ -124,6 +126,7 @@ int firstVisibleItem, int visibleItemCount, int totalItemCount)
             if (savedInstanceState != null && savedInstanceState.ContainsKey(KEY_CONTENT))
             {
                 mContent = savedInstanceState.GetString(KEY_CONTENT);
+                channelId = savedInstanceState.GetString(KEY_CHANNEL);
             }
             View view = inflater.Inflate(Resource.Layout.SearchContentPage, null);
             lv = (AutoListView)view.FindViewById(Resource.Id.main_xlistview);
@@ -134,8 +137,9 @@ int firstVisibleItem, int visibleItemCount, int totalItemCount)
             lv.setPageSize(size);
 
             main_listview_item = new List<NewsItem>();
-            main_listview_Adapter = new NewsListViewAdapter(inflater, main_listview_item);
-            lv.Adapter = main_listview_Adapter;
+            listAdapter = new NewsListViewAdapter(inflater, main_listview_item);
+            main_listview_Adapter = listAdapter;
+            lv.Adapter = listAdapter;
             lv.VerticalScrollBarEnabled = false;
             
          
@@ -163,6 +167,7 @@ int firstVisibleItem, int visibleItemCount, int totalItemCount)
         {
             base.OnSaveInstanceState(outState);
             outState.PutString(KEY_CONTENT, mContent);
+            outState.PutString(KEY_CHANNEL, channelId);
         }
         public void finish(HttpResponse asynResult)
         {
@@ -182,7 +187,7 @@ int firstVisibleItem, int visibleItemCount, int totalItemCount)
                    
                     lv.onRefreshComplete();
                 }
-                if (listData.code == "0")
+                if (listData != null && listData.code == "0")
                 {
                     foreach (NewsDetail item in listData.data.results)
                     {
@@ -199,7 +204,7 @@ int firstVisibleItem, int visibleItemCount, int totalItemCount)
                     lv.setResultSize(0);
                 }
              
-                main_listview_Adapter.NotifyDataSetChanged();
+                listAdapter.NotifyDataSetChanged();
 
             });
             resultDataSet.Data.Dispose();
