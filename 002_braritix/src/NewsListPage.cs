@@ -63,7 +63,7 @@ namespace braritix
                     }
                     break;
             }
-            return base.OnKeyDown(keyCode, e);
+            return base.OnKeyUp(keyCode, e);
         }
         protected override void OnCreate(Bundle bundle)
         {

@@ -43,7 +43,7 @@ namespace braritix
 				}
 				return true;
 			}
-			return base.OnKeyDown (keyCode, e);
+			return base.OnKeyUp (keyCode, e);
 		}
 
 		public void deleteFile(Java.IO.File file) {
