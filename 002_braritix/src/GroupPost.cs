@@ -312,6 +312,7 @@ namespace braritix
                     newOpts.InSampleSize = 2;
                     Bitmap bitmap = BitmapFactory.DecodeFile(url, newOpts);
                     b.Stream = Bitmap2InputStream(bitmap);
+                    bitmap.Recycle();
                     args.Add(i.ToString(), b);
                 }
             }

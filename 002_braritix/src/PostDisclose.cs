@@ -401,6 +401,7 @@ namespace braritix
                         options.InSampleSize = 2;
                        var bm = BitmapFactory.DecodeFile(path,options);
                         photo.Stream = Bitmap2InputStream(bm);
+                        bm.Recycle();
                         dic.Add(i + "",photo); 
                 }
             }
