@@ -169,7 +169,7 @@ namespace braritix
                 mUploadMessage.OnReceiveValue(avaUri);
                 mUploadMessage = null;
             }
-            else if (result == null && intent == null && (int)resultCode == -1)
+            else if (result == null && (int)resultCode == -1)
             {//使用相机拍照
                 Java.IO.File cameraFile = new Java.IO.File(mCameraFilePath);
                 
@@ -609,10 +609,10 @@ namespace braritix
             else if (postType.Equals("activesComment"))
             {
                 String dir = Environment.GetExternalStoragePublicDirectory("solmerex").AbsolutePath+"/html/";
-                String[] urlParts = Regex.Split(context_web.Url, "id=")[1].Split('&');
                 string url = "";
                 try
                 {
+                    String[] urlParts = Regex.Split(context_web.Url, "id=")[1].Split('&');
                     url = "file:///" + dir + "/" + ReadContextPage.pageItem.templateId + "/comment.html?channelId=" + ReadContextPage.pageItem.channelId + "&id=" + urlParts[0];
                 }
                 catch
@@ -1413,7 +1413,11 @@ namespace braritix
             public override void OnGeolocationPermissionsShowPrompt(string origin, GeolocationPermissions.ICallback callback)
             {
 
-                callback.Invoke(origin, true, false);
+                new AlertDialog.Builder(thisActivity)
+                    .SetMessage(origin + " 请求获取您的位置")
+                    .SetPositiveButton("允许", (s, e) => callback.Invoke(origin, true, false))
+                    .SetNegativeButton("拒绝", (s, e) => callback.Invoke(origin, false, false))
+                    .Show();
                 base.OnGeolocationPermissionsShowPrompt(origin, callback);
             }
             [Export]
