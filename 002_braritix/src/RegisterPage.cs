@@ -28,7 +28,7 @@ namespace braritix
 		{
 			base.OnPause();
 			Com.Umeng.Analytics.MobclickAgent.OnPageEnd("RegisterPage");
-			Com.Umeng.Analytics.MobclickAgent.OnResume(this);
+			Com.Umeng.Analytics.MobclickAgent.OnPause(this);
 		}
 		protected override void OnCreate (Bundle bundle)
 		{
