@@ -69,7 +69,7 @@ namespace braritix
 			
 			// A later layout pass can put the view back in place, so the pinned bounds are
 			// reapplied on every scroll step once pinning has started.
-			if (mPinnedViewOriginalTop != -1) {
+			if (mPinnedViewOriginalTop != -1 && mPinnedView != null) {
 		        mPinnedView.Layout(left, top, right, bottom);
 			}
 		}
