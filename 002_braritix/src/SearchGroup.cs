@@ -56,7 +56,7 @@ namespace braritix
 				Finish();
 				return true;
 			}
-			return base.OnKeyDown (keyCode, e);
+			return base.OnKeyUp (keyCode, e);
 		}
 
 		public void onLoad ()
@@ -141,7 +141,7 @@ namespace braritix
 					lv.onRefreshComplete();
 				}
 				
-				if(listData.code=="0"){
+				if(listData != null && listData.code=="0"){
 				   foreach(GroupMsgListDetail msg in listData.data.results)
 				   {
 					   GroupMsgPageItem item = new GroupMsgPageItem();
@@ -149,9 +149,8 @@ namespace braritix
 					   item.data = msg;
 					
 					   main_listview_item.Add(item);
-					
-					   lv.setResultSize(listData.data.results.Length);
 				   }
+				   lv.setResultSize(listData.data.results.Length);
 				    
 				}else{
 					lv.setResultSize(0);
