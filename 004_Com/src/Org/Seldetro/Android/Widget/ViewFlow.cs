@@ -1233,11 +1233,11 @@ namespace Org.Seldetro.Android.Widget {
 		/// <summary>
 		/// The base AdapterView reaches the adapter through this untyped property, so it is routed
 		/// through the typed Adapter property. The getter accepts any IAdapter. The setter converts
-		/// the incoming object to IListAdapter before assigning it.
+		/// the incoming object to IAdapter before assigning it.
 		/// </summary>
 		protected override global::Java.Lang.Object RawAdapter {
 			get { return Adapter.JavaCast<global::Java.Lang.Object> (); }
-			set { Adapter = value.JavaCast<global::Android.Widget.IListAdapter> (); }
+			set { Adapter = value.JavaCast<global::Android.Widget.IAdapter> (); }
 		}
 	}
 }
