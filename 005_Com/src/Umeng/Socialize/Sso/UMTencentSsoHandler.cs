@@ -1032,7 +1032,7 @@ namespace Com.Umeng.Socialize.Sso {
 		/// method below.
 		/// </summary>
 		[global::Android.Runtime.Register ("mono/com/umeng/socialize/sso/UMTencentSsoHandler_ObtainAppIdListenerImplementor")]
-		public class IObtainAppIdListenerImplementor : global::Java.Lang.Object, IObtainAppIdListener2 {
+		public class IObtainAppIdListenerImplementor : global::Java.Lang.Object, IObtainAppIdListener {
 
 		/// <summary>
 		/// The sender is passed as the first argument to every Handler invocation.
