@@ -315,7 +315,7 @@ namespace braritix
 
 				//处理这个页2个控件
 				Android.Content.Res.Resources r = Resources;
-				System.IO.Stream isTime = r.OpenRawResource(2130837831);
+				System.IO.Stream isTime = r.OpenRawResource(Resource.Drawable.startpage_1);
 				BitmapDrawable fd = new BitmapDrawable(isTime);
 				f1.SetBackgroundDrawable(fd);
 
@@ -387,7 +387,7 @@ namespace braritix
 				BitmapDrawable fd = new BitmapDrawable(isTime);
 				f2.SetBackgroundDrawable(fd);
 
-				isTime = r.OpenRawResource(2130837834);
+				isTime = r.OpenRawResource(Resource.Drawable.startpage_4);
 				fd = new BitmapDrawable(isTime);
 				f4.SetBackgroundDrawable(fd);
 				System.GC.Collect();
@@ -512,7 +512,7 @@ namespace braritix
 				//释放图片内存end
 
 				Android.Content.Res.Resources r = Resources;
-				System.IO.Stream isTime = r.OpenRawResource(2130837834);
+				System.IO.Stream isTime = r.OpenRawResource(Resource.Drawable.startpage_4);
 				BitmapDrawable fd = new BitmapDrawable(isTime);
 				f4.SetBackgroundDrawable(fd);
 				System.GC.Collect();
@@ -746,13 +746,13 @@ namespace braritix
 			//我
 			CreateTab(typeof(PersonPage), "person", "", Resource.Drawable._tabBarMsgImage, true);
 			//附近商家
-			CreateTab(typeof(MainNearPage), "near", "", 2130837755, false);
+			CreateTab(typeof(MainNearPage), "near", "", Resource.Drawable.meicon, false);
 			//官方活动
-			CreateTab(typeof(MainHD), "hd", "", 2130837755, false);
+			CreateTab(typeof(MainHD), "hd", "", Resource.Drawable.meicon, false);
 			//新闻
-			CreateTab(typeof(NewsListPage), "news", "", 2130837755, false);
+			CreateTab(typeof(NewsListPage), "news", "", Resource.Drawable.meicon, false);
 			//我的关注
-			CreateTab(typeof(MyChannelPage), "mychannel", "", 2130837755, false);
+			CreateTab(typeof(MyChannelPage), "mychannel", "", Resource.Drawable.meicon, false);
 			
 			// The listener is attached after all tabs exist so that adding them does not run the
 			// login and menu logic.

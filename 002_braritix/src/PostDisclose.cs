@@ -340,8 +340,7 @@ namespace braritix
                     }
 
                 };
-                // The second argument is a raw theme constant passed to the dialog builder.
-                AlertDialog.Builder builder = new AlertDialog.Builder(this, 3);
+                AlertDialog.Builder builder = new AlertDialog.Builder(this, AlertDialog.ThemeHoloLight);
                 builder.SetView(view1);
                 builder.SetNegativeButton("取消", CancelClicked);
                 builder.Create();

@@ -151,9 +151,9 @@ namespace braritix
                 }
                 return;
             }
-            Java.Lang.Object result = (intent == null || (int)resultCode != -1) ? null : intent.Data;
+            Java.Lang.Object result = (intent == null || resultCode != Result.Ok) ? null : intent.Data;
 
-            if (result != null&&intent!=null&&(int)resultCode == -1)
+            if (result != null&&intent!=null&&resultCode == Result.Ok)
             {
 
                 Android.Net.Uri uri = intent.Data;
@@ -169,7 +169,7 @@ namespace braritix
                 mUploadMessage.OnReceiveValue(avaUri);
                 mUploadMessage = null;
             }
-            else if (result == null && (int)resultCode == -1)
+            else if (result == null && resultCode == Result.Ok)
             {//使用相机拍照
                 Java.IO.File cameraFile = new Java.IO.File(mCameraFilePath);
                 
