@@ -87,8 +87,7 @@ namespace braritix
 		/// Shows the success toast whenever this callback runs. The response body is only released,
 		/// never read.
 		/// </summary>
-		public void del_finish(HttpResponse asynResult) {
-			HttpResponse response = asynResult;
+		public void del_finish(HttpResponse response) {
 			Disclose.c.RunOnUiThread(new Action(delegate {
 				Toast.MakeText(Disclose.c,"删除爆料成功",ToastLength.Short).Show();
 			}));

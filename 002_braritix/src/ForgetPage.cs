@@ -67,9 +67,8 @@ namespace braritix
 			};
 		}
 
-		public void finish_code(HttpResponse asynResult){
+		public void finish_code(HttpResponse response){
 			
-			HttpResponse response = asynResult;
 			ForgetPage.dialog.Dismiss();
 			LoginData listData = Newtonsoft.Json.JsonConvert.DeserializeObject<LoginData>(
 			 	response.ToString());
@@ -83,9 +82,8 @@ namespace braritix
 			response.Data.Close();
 		}
 
-		public void finish(HttpResponse asynResult){
+		public void finish(HttpResponse response){
 			
-			HttpResponse response = asynResult;
 			ForgetPage.dialog.Dismiss();
 			LoginData listData = Newtonsoft.Json.JsonConvert.DeserializeObject<LoginData>(
 			 	response.ToString());

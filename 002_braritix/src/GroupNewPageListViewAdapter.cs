@@ -56,9 +56,8 @@ namespace braritix
 			return (int)(dp * density + 0.5f);
 		}
 
-		public void add_finish(HttpResponse asynResult)
+		public void add_finish(HttpResponse response)
 		{
-			HttpResponse response = asynResult;
 			GroupResults listData = Newtonsoft.Json.JsonConvert.DeserializeObject<GroupResults>(
 			 	response.ToString());
 			System.Action obj = delegate {
@@ -94,7 +93,7 @@ namespace braritix
 				}
 				Toast.MakeText(GroupList.c, listData.Msg, ToastLength.Short).Show();
 			};
-			((Android.App.Activity)GroupList.c).RunOnUiThread(obj);
+			GroupList.c.RunOnUiThread(obj);
 			response.Data.Dispose();
 			response.Data.Close();
 		}
@@ -132,7 +131,7 @@ namespace braritix
 					UserInfo info = LoginInfo.GetLoginInfo(GroupList.c);
 					if(info.username.Equals("") || info.password.Equals("")){
 						Intent i = new Intent(GroupList.c,typeof(LoginPage));
-		    			((Activity)GroupList.c).StartActivityForResult(i, 0);
+		    			GroupList.c.StartActivityForResult(i, 0);
 						return;
 					}
 					HttpRequest.AsyncGet("http://api.solmerex.com.cn/GroupPraise.ashx?id="+((GroupMsgListDetail)this.items[viewHolder.position].data).objectId, add_finish, true);
@@ -150,7 +149,7 @@ namespace braritix
 			convertView = view;
 			convertView.Tag = viewHolder;
 
-			int width = (((Android.App.Activity)GroupList.c).WindowManager.DefaultDisplay.Width - dp2px(GroupList.c,20))/3-5;
+			int width = (GroupList.c.WindowManager.DefaultDisplay.Width - dp2px(GroupList.c,20))/3-5;
 			
 			if(((GroupMsgListDetail)this.items[position].data).img!=null){
 				if(!((GroupMsgListDetail)this.items[position].data).img.Equals("")){

@@ -131,9 +131,8 @@ namespace braritix
         /// Parses the response off the UI thread and then disposes the stream; only the parsed
         /// listData is used inside the posted UI code.
         /// </summary>
-        public void finish(PEngine.Network.HttpResponse asynResult)
+        public void finish(PEngine.Network.HttpResponse http_Response)
         {
-            PEngine.Network.HttpResponse http_Response = asynResult;
             GroupMsgPageList listData = null;
             try
             {
@@ -143,7 +142,7 @@ namespace braritix
             {
                 listData = null;
             }
-            Activity target_Activity = (Activity)GroupList.c; target_Activity.RunOnUiThread(
+            GroupList.c.RunOnUiThread(
                 () =>
                 {
                     // The order matters: end load-more, then clear on refresh before adding, so a
@@ -291,11 +290,10 @@ namespace braritix
         /// Same flow as AllGroupFragment.finish: parse, post the list update to the UI thread, then
         /// release the stream.
         /// </summary>
-        public void finish(PEngine.Network.HttpResponse asynResult)
+        public void finish(PEngine.Network.HttpResponse http_Response)
         {
-            PEngine.Network.HttpResponse http_Response = asynResult;
             GroupMsgPageList listData = JsonConvert.DeserializeObject<GroupMsgPageList>(http_Response.ToString());
-            Activity target_Activity = (Activity)GroupList.c; target_Activity.RunOnUiThread(
+            GroupList.c.RunOnUiThread(
                 () =>
                 {
                     if (lv.isLoadEnable())
@@ -460,7 +458,7 @@ namespace braritix
 
             // The thumbnail is a third of the screen width minus a 20 dp margin, less 5 px; on a
             // 1080 px screen at density 3.0 that is (1080-60)/3-5 = 335 px wide and 234 px high.
-            int gv_imgWidth = (((Activity)GroupList.c).WindowManager.DefaultDisplay.Width - dp2px(GroupList.c, 20)) / 3 - 5;
+            int gv_imgWidth = (GroupList.c.WindowManager.DefaultDisplay.Width - dp2px(GroupList.c, 20)) / 3 - 5;
 
             // A null or empty img shows the placeholder image at the same size, so rows stay the
             // same height; real images are requested 200 px wide and cached for one hour.

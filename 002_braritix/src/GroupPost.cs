@@ -49,9 +49,8 @@ namespace braritix
             Com.Umeng.Analytics.MobclickAgent.OnPageEnd("GroupPost");
             Com.Umeng.Analytics.MobclickAgent.OnPause(this);
         }
-        public void finish_upload(HttpResponse asynResult)
+        public void finish_upload(HttpResponse response)
         {
-            HttpResponse response = asynResult;
             UploadList upload = JsonConvert.DeserializeObject<UploadList>(response.ToString());
             Dictionary<string, object> args = new Dictionary<string, object>();
             int index = 1;
@@ -70,9 +69,8 @@ namespace braritix
             response.Data.Dispose();
             response.Data.Close();
         }
-        public void finish_post(HttpResponse asynResult)
+        public void finish_post(HttpResponse response)
         {
-            HttpResponse response = asynResult;
 
             response.Data.Dispose();
             response.Data.Close();

@@ -52,9 +52,8 @@ namespace braritix
             Com.Umeng.Analytics.MobclickAgent.OnPageEnd("GroupReply");
             Com.Umeng.Analytics.MobclickAgent.OnPause(this);
         }
-        public void finish_upload(HttpResponse asynResult)
+        public void finish_upload(HttpResponse response)
         {
-            HttpResponse response = asynResult;
             UploadList upload = JsonConvert.DeserializeObject<UploadList>(response.ToString());
             Dictionary<string, object> args = new Dictionary<string, object>();
             int index = 1;
@@ -73,9 +72,8 @@ namespace braritix
             response.Data.Dispose();
             response.Data.Close();
         }
-        public void finish_post(HttpResponse asynResult)
+        public void finish_post(HttpResponse response)
         {
-            HttpResponse response = asynResult;
 
             response.Data.Dispose();
             response.Data.Close();

@@ -158,13 +158,12 @@ namespace braritix
         /// Runs on the network callback thread; only list and view changes are posted to the UI
         /// thread, through the activity held in NewsListPage.c.
         /// </summary>
-        public void img_finish(PEngine.Network.HttpResponse asynResult)
+        public void img_finish(PEngine.Network.HttpResponse http_Response)
         {
-            PEngine.Network.HttpResponse http_Response = asynResult;
             NewsList listData = JsonConvert.DeserializeObject<NewsList>(http_Response.ToString());
             // The response stream is disposed right after posting, before the UI code runs, so the
             // UI lambda must only use listData, which is already parsed.
-            Activity target_Activity = (Activity)NewsListPage.c; target_Activity.RunOnUiThread(
+            NewsListPage.c.RunOnUiThread(
                 () =>
                 {
                     // End any load-more first, then a refresh clears the old rows before the new
@@ -349,7 +348,7 @@ namespace braritix
 
             // The image height is 45% of the screen width; on a 1080-pixel-wide screen it is 486
             // pixels, and the image is requested at the full width.
-            int imgsearchdivwidth = ((Activity)NewsListPage.c).WindowManager.DefaultDisplay.Width;
+            int imgsearchdivwidth = NewsListPage.c.WindowManager.DefaultDisplay.Width;
             holder.imgnewsimg.LayoutParameters.Height = (int)(imgsearchdivwidth * 0.45);
 
             // With no img1 the row keeps the layout's image as it was inflated; 3600000 ms keeps a

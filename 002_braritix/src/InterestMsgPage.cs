@@ -124,9 +124,8 @@ namespace braritix
 
     public static GroupMsgListDetail[] bannerList;
 
-    public void banner_finish(HttpResponse asynResult)
+    public void banner_finish(HttpResponse response)
     {
-        HttpResponse response = asynResult;
         GroupMsgPageList listData = JsonConvert.DeserializeObject<GroupMsgPageList>(response.ToString());
 
         try
@@ -170,9 +169,8 @@ namespace braritix
         response.Data.Close();
     }
 
-    public void quan_finish(HttpResponse asynResult)
+    public void quan_finish(HttpResponse response)
     {
-        HttpResponse response = asynResult;
         GroupMsgPageList listData = JsonConvert.DeserializeObject<GroupMsgPageList>(response.ToString());
 
         RunOnUiThread(() =>
@@ -208,9 +206,8 @@ namespace braritix
     }
 
 
-    public void quan_finish_my(HttpResponse asynResult)
+    public void quan_finish_my(HttpResponse response)
     {
-        HttpResponse response = asynResult;
         GroupMsgPageList listData = JsonConvert.DeserializeObject<GroupMsgPageList>(response.ToString());
 
         RunOnUiThread(() =>
@@ -247,10 +244,9 @@ namespace braritix
     }
 
 
-    public void finish(HttpResponse asynResult)
+    public void finish(HttpResponse response)
     {
       
-        HttpResponse response = asynResult;
 
         GroupMsgPageList listData = JsonConvert.DeserializeObject<GroupMsgPageList>(response.ToString());
 
@@ -566,9 +562,8 @@ public class GroupPageMsgListViewAdapter : BaseAdapter<GroupMsgPageItem>, com.re
     }
     
 
-    public void add_finish(HttpResponse asynResult)
+    public void add_finish(HttpResponse response)
     {
-        HttpResponse response = asynResult;
 
         context.RunOnUiThread(() =>
         {
@@ -580,9 +575,8 @@ public class GroupPageMsgListViewAdapter : BaseAdapter<GroupMsgPageItem>, com.re
         response.Data.Close();
     }
 
-    public void del_finish(HttpResponse asynResult)
+    public void del_finish(HttpResponse response)
     {
-        HttpResponse response = asynResult;
 
         context.RunOnUiThread(() =>
         {

@@ -207,9 +207,8 @@ namespace braritix
 		void kw(){
 			Toast.MakeText(this,"帐号或密码错误，请重新输入",ToastLength.Short).Show();
 		}
-		public void finish(HttpResponse  asynResult){
+		public void finish(HttpResponse ret){
 			{
-				HttpResponse ret = asynResult;
 				dialog.Dismiss ();
 				var listData = JsonConvert.DeserializeObject<LoginData> (ret.ToString ());
 			

@@ -167,9 +167,8 @@ namespace braritix
 				}
 			}
 			
-			public void finish_actives(HttpResponse asynResult)
+			public void finish_actives(HttpResponse result)
 			{
-				HttpResponse result = asynResult;
 				
 				NearPageList listData = JsonConvert.DeserializeObject<NearPageList>(result.ToString());
 			
@@ -215,9 +214,8 @@ namespace braritix
 				
 			}
 			
-			public void finish(HttpResponse asynResult)
+			public void finish(HttpResponse result)
 			{
-				HttpResponse result = asynResult;
 				
 				NearPageList listData = JsonConvert.DeserializeObject<NearPageList>(result.ToString());
 			

@@ -169,9 +169,8 @@ int firstVisibleItem, int visibleItemCount, int totalItemCount)
             outState.PutString(KEY_CONTENT, mContent);
             outState.PutString(KEY_CHANNEL, channelId);
         }
-        public void finish(HttpResponse asynResult)
+        public void finish(HttpResponse resultDataSet)
         {
-            HttpResponse resultDataSet = asynResult;
             NewsList listData = JsonConvert.DeserializeObject<NewsList>(resultDataSet.ToString());
             
             NewsListPage.c.RunOnUiThread(() =>

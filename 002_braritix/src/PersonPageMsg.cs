@@ -382,12 +382,11 @@ namespace braritix
 		}
 
 		// 获取好友数据 回调
-		public void liaotian(HttpResponse asynResult)
+		public void liaotian(HttpResponse response)
 		{
 			
 			// Runs on the network callback; a code other than "0" opens nothing. The response
 			// stream is still released either way.
-			HttpResponse response = asynResult;
 			LoginData responseData = JsonConvert.DeserializeObject<LoginData>(response.ToString());
 			if(responseData.code.Equals("0"))
 			{

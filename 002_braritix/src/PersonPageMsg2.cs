@@ -373,9 +373,8 @@ namespace braritix
         /// Handles the GetAnotherUserInfo reply. On code "0" it opens a chat with that user; any
         /// other code is ignored.
         /// </summary>
-        public void liaotian(PEngine.Network.HttpResponse asynResult)
+        public void liaotian(PEngine.Network.HttpResponse result)
         {
-            HttpResponse result = asynResult;
             LoginData hb = JsonConvert.DeserializeObject<LoginData>(result.ToString());
             if (hb.code.Equals("0"))
             {

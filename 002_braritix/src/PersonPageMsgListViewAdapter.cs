@@ -274,9 +274,8 @@ namespace braritix
 		}
 		
 		// 获取收藏数据 回调
-		public void finish(HttpResponse asynResult)
+		public void finish(HttpResponse response)
 		{
-			HttpResponse response = asynResult;
 			FavList listData = JsonConvert.DeserializeObject<FavList>(response.ToString());
 			// A null list leaves the page unchanged. A list with a code other than "0" only
 			// refreshes. searchType changes only on success.
@@ -304,9 +303,8 @@ namespace braritix
 			response.Data.Close();
 		}
 
-		public void fri_finish(HttpResponse asynResult)
+		public void fri_finish(HttpResponse response)
 		{
-			HttpResponse response = asynResult;
 			FavList listData = JsonConvert.DeserializeObject<FavList>(response.ToString());
 			if(listData.list!=null)
 			{

@@ -545,9 +545,8 @@ namespace braritix
         }
         private string APP_CACAHE_DIRNAME= "/webcache";
         /** 处理获取的数据 */
-        public void http_finish(HttpResponse asynResult)
+        public void http_finish(HttpResponse result)
         {
-            HttpResponse result = asynResult;
             ReadPageList rpl = JsonConvert.DeserializeObject<ReadPageList>(result.ToString());
             TemplateData templateDataObj = JsonConvert.DeserializeObject<TemplateData>(rpl.list[0].templateContext);
             foreach (string key in templateDataObj.key)

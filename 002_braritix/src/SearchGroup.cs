@@ -126,8 +126,7 @@ namespace braritix
 		}
 
 
-		public void finish(HttpResponse asynResult){
-			HttpResponse response = asynResult;
+		public void finish(HttpResponse response){
 			GroupMsgPageList listData = Newtonsoft.Json.JsonConvert.DeserializeObject<GroupMsgPageList>(
 			 	response.ToString());
 			System.Action obj = delegate {

@@ -90,7 +90,7 @@ namespace braritix
 			convertView = view;
 			convertView.Tag = viewHolder;
 
-			int width = (((Android.App.Activity)GroupList.c).WindowManager.DefaultDisplay.Width - dp2px(GroupList.c,20))/3-5;
+			int width = (GroupList.c.WindowManager.DefaultDisplay.Width - dp2px(GroupList.c,20))/3-5;
 			
 			if(((GroupMsgListDetail)SearchGroupPageListViewAdapter.items[position].data).img!=null){
 				if(!((GroupMsgListDetail)SearchGroupPageListViewAdapter.items[position].data).img.Equals("")){
