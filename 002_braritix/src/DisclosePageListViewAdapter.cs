@@ -167,16 +167,16 @@ namespace braritix
             // Thumbnail width is the screen width less 20 dp, split three ways, less 5 px. For
             // example, 1080 px at density 3 gives (1080 - 60) / 3 - 5 = 335, and a height of 0.7 ×
             // 335 = 234.
-            int ww = ((Disclose.c.WindowManager.DefaultDisplay.Width) - dp2px(Disclose.c, 20))/3-5;
+            int thumbWidth = ((Disclose.c.WindowManager.DefaultDisplay.Width) - dp2px(Disclose.c, 20))/3-5;
             if (((DisclosePageListDetail)items[position].data).img != null) {
                 if (!((DisclosePageListDetail)items[position].data).img.Equals("")) {
-                    holder.img1.LayoutParameters.Width = ww;
-                    holder.img1.LayoutParameters.Height = (int)(ww*0.7);
+                    holder.img1.LayoutParameters.Width = thumbWidth;
+                    holder.img1.LayoutParameters.Height = (int)(thumbWidth*0.7);
                     holder.img1.Visibility = ViewStates.Visible;
-                    String qqq = "http://api.solmerex.com.cn/GetImage.ashx?url=" + ((DisclosePageListDetail)items[position].data).img + "&width=200";
+                    String url = "http://api.solmerex.com.cn/GetImage.ashx?url=" + ((DisclosePageListDetail)items[position].data).img + "&width=200";
                     // pic_no shows until the image arrives or if it fails. 3600000 ms keeps the
                     // cached image for one hour.
-                    Koush.UrlImageViewHelper.SetUrlDrawable(holder.img1, qqq, Resource.Drawable.pic_no, 3600000);
+                    Koush.UrlImageViewHelper.SetUrlDrawable(holder.img1, url, Resource.Drawable.pic_no, 3600000);
                 }else {
                     holder.img1.Visibility = ViewStates.Gone;
                 }
@@ -186,11 +186,11 @@ namespace braritix
             if (((DisclosePageListDetail)items[position].data).img2 != null) {
                 if (!((DisclosePageListDetail)items[position].data).img2.Equals(""))
                 {
-                    holder.img2.LayoutParameters.Width = ww;
-                    holder.img2.LayoutParameters.Height = (int)(ww*0.7);
+                    holder.img2.LayoutParameters.Width = thumbWidth;
+                    holder.img2.LayoutParameters.Height = (int)(thumbWidth*0.7);
                     holder.img2.Visibility = ViewStates.Visible;
-                    String qqq = "http://api.solmerex.com.cn/GetImage.ashx?url=" + ((DisclosePageListDetail)items[position].data).img2 + "&width=200";
-                    Koush.UrlImageViewHelper.SetUrlDrawable(holder.img2, qqq, Resource.Drawable.pic_no, 3600000);
+                    String url = "http://api.solmerex.com.cn/GetImage.ashx?url=" + ((DisclosePageListDetail)items[position].data).img2 + "&width=200";
+                    Koush.UrlImageViewHelper.SetUrlDrawable(holder.img2, url, Resource.Drawable.pic_no, 3600000);
                 }else {
                     holder.img2.Visibility = ViewStates.Gone;
                 }
@@ -199,11 +199,11 @@ namespace braritix
             }
             if (((DisclosePageListDetail)items[position].data).img3 != null) {
                 if (!((DisclosePageListDetail)items[position].data).img3.Equals("")) {
-                    holder.img3.LayoutParameters.Width = ww;
-                    holder.img3.LayoutParameters.Height = (int)(ww*0.7);
+                    holder.img3.LayoutParameters.Width = thumbWidth;
+                    holder.img3.LayoutParameters.Height = (int)(thumbWidth*0.7);
                     holder.img3.Visibility = ViewStates.Visible;
-                    String qqq = "http://api.solmerex.com.cn/GetImage.ashx?url=" + ((DisclosePageListDetail)items[position].data).img3 + "&width=200";
-                    Koush.UrlImageViewHelper.SetUrlDrawable(holder.img3, qqq, Resource.Drawable.pic_no, 3600000);
+                    String url = "http://api.solmerex.com.cn/GetImage.ashx?url=" + ((DisclosePageListDetail)items[position].data).img3 + "&width=200";
+                    Koush.UrlImageViewHelper.SetUrlDrawable(holder.img3, url, Resource.Drawable.pic_no, 3600000);
                 }else {
                     holder.img3.Visibility = ViewStates.Gone;
                 }

@@ -53,25 +53,24 @@ namespace braritix
         /// Called after the photo upload; turns the returned URLs into img, img2, img3... fields
         /// and then posts the report with the form text.
         /// </summary>
-        public void finish_upload(HttpResponse asynResult)
+        public void finish_upload(HttpResponse result)
         {
-            var result = asynResult;
-            UploadList resultx = Newtonsoft.Json.JsonConvert.DeserializeObject<UploadList>(result.ToString());
+            UploadList upload = Newtonsoft.Json.JsonConvert.DeserializeObject<UploadList>(result.ToString());
             Dictionary<string, object> dic = new Dictionary<string, object>();
             // The first URL goes under "img" with no number, later ones under "img2" onward, so
             // four uploads give img, img2, img3, img4 in server result order.
-            int xx = 1;
-            foreach (var user in resultx.data.results)
+            int index = 1;
+            foreach (var image in upload.data.results)
             {
-                if (xx == 1)
+                if (index == 1)
                 {
-                    dic.Add("img", user.url);
+                    dic.Add("img", image.url);
                 }
                 else
                 {
-                    dic.Add("img" + xx, user.url);
+                    dic.Add("img" + index, image.url);
                 }
-                xx += 1;
+                index += 1;
             }
             // The fields are read again here, so edits made while the upload runs are what gets
             // posted.
@@ -93,9 +92,8 @@ namespace braritix
         /// Runs when the report post returns; the dialog is static and must have been shown by
         /// PostClicked before this is reached.
         /// </summary>
-        public void finish_post(HttpResponse asynResult)
+        public void finish_post(HttpResponse result)
         {
-            var result = asynResult;
             result.Data.Dispose();
             result.Data.Close();
             dialog.Dismiss();

@@ -99,8 +99,7 @@ namespace braritix
 			applyTheme ();
 		}
 
-		public void finish_post(HttpResponse asynResult){
-			var ret = asynResult;
+		public void finish_post(HttpResponse ret){
 			// The response stream is released before the progress dialog closes. The toast and
 			// Finish run on the UI thread.
 			ret.Data.Dispose ();
