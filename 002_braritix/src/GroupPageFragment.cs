@@ -113,8 +113,8 @@ namespace braritix
 
             // The first request is always page 1; page starts at 1, so the first onLoad asks for
             // page 2.
-            String wangkaUrl = "http://api.solmerex.com.cn/GetGroupList.ashx?type=AllNoPublic" + "&page=" + 1 + "&num=" + size;
-            PEngine.Network.HttpRequest.AsyncGet(wangkaUrl, new PEngine.Network.AsyncHttpCallback(finish));
+            String listUrl = "http://api.solmerex.com.cn/GetGroupList.ashx?type=AllNoPublic" + "&page=" + 1 + "&num=" + size;
+            PEngine.Network.HttpRequest.AsyncGet(listUrl, new PEngine.Network.AsyncHttpCallback(finish));
 
 
             return view;
@@ -162,11 +162,11 @@ namespace braritix
                     // AutoListView treat the list as complete; a non-zero code reports 0.
                     if (listData != null && listData.code == "0" && listData.data != null && listData.data.results != null)
                     {
-                        foreach (GroupMsgListDetail almethods_item in listData.data.results)
+                        foreach (GroupMsgListDetail detail in listData.data.results)
                         {
-                            GroupMsgPageItem W_item = new GroupMsgPageItem();
-                            W_item.data = almethods_item;
-                            main_listview_item.Add(W_item);
+                            GroupMsgPageItem row = new GroupMsgPageItem();
+                            row.data = detail;
+                            main_listview_item.Add(row);
                         }
                         lv.setResultSize(listData.data.results.Count());
                     }
@@ -186,8 +186,8 @@ namespace braritix
         public void onLoad()
         {
             page += 1;
-            String wangkaUrl = "http://api.solmerex.com.cn/GetGroupList.ashx?type=AllNoPublic" + "&page=" + page + "&num=" + size;
-            PEngine.Network.HttpRequest.AsyncGet(wangkaUrl, new PEngine.Network.AsyncHttpCallback(finish));
+            String listUrl = "http://api.solmerex.com.cn/GetGroupList.ashx?type=AllNoPublic" + "&page=" + page + "&num=" + size;
+            PEngine.Network.HttpRequest.AsyncGet(listUrl, new PEngine.Network.AsyncHttpCallback(finish));
         }
 
 
@@ -200,8 +200,8 @@ namespace braritix
             {
                 refresh = true;
                 page = 1;
-                String wangkaUrl = "http://api.solmerex.com.cn/GetGroupList.ashx?type=AllNoPublic" + "&page=" + page + "&num=" + size;
-                PEngine.Network.HttpRequest.AsyncGet(wangkaUrl, new PEngine.Network.AsyncHttpCallback(finish));
+                String listUrl = "http://api.solmerex.com.cn/GetGroupList.ashx?type=AllNoPublic" + "&page=" + page + "&num=" + size;
+                PEngine.Network.HttpRequest.AsyncGet(listUrl, new PEngine.Network.AsyncHttpCallback(finish));
             }
         }
 
@@ -272,8 +272,8 @@ namespace braritix
             {
             };
 
-            String wangkaUrl = "http://api.solmerex.com.cn/GetGroupList.ashx?type=noPublic" + "&page=" + 1 + "&num=" + size;
-            PEngine.Network.HttpRequest.AsyncGet(wangkaUrl, new PEngine.Network.AsyncHttpCallback(finish));
+            String listUrl = "http://api.solmerex.com.cn/GetGroupList.ashx?type=noPublic" + "&page=" + 1 + "&num=" + size;
+            PEngine.Network.HttpRequest.AsyncGet(listUrl, new PEngine.Network.AsyncHttpCallback(finish));
 
 
             return view;
@@ -311,11 +311,11 @@ namespace braritix
                     // reports a result size of 0.
                     if (listData != null && listData.code == "0")
                     {
-                        foreach (GroupMsgListDetail almethods_item in listData.data.results)
+                        foreach (GroupMsgListDetail detail in listData.data.results)
                         {
-                            GroupMsgPageItem W_item = new GroupMsgPageItem();
-                            W_item.data = almethods_item;
-                            main_listview_item.Add(W_item);
+                            GroupMsgPageItem row = new GroupMsgPageItem();
+                            row.data = detail;
+                            main_listview_item.Add(row);
                         }
                         lv.setResultSize(listData.data.results.Count());
                     }
@@ -332,8 +332,8 @@ namespace braritix
         public void onLoad()
         {
             page += 1;
-            String wangkaUrl = "http://api.solmerex.com.cn/GetGroupList.ashx?type=noPublic" + "&page=" + page + "&num=" + size;
-            PEngine.Network.HttpRequest.AsyncGet(wangkaUrl, new PEngine.Network.AsyncHttpCallback(finish));
+            String listUrl = "http://api.solmerex.com.cn/GetGroupList.ashx?type=noPublic" + "&page=" + page + "&num=" + size;
+            PEngine.Network.HttpRequest.AsyncGet(listUrl, new PEngine.Network.AsyncHttpCallback(finish));
         }
 
 
@@ -343,8 +343,8 @@ namespace braritix
             {
                 refresh = true;
                 page = 1;
-                String wangkaUrl = "http://api.solmerex.com.cn/GetGroupList.ashx?type=noPublic" + "&page=" + page + "&num=" + size;
-                PEngine.Network.HttpRequest.AsyncGet(wangkaUrl, new PEngine.Network.AsyncHttpCallback(finish));
+                String listUrl = "http://api.solmerex.com.cn/GetGroupList.ashx?type=noPublic" + "&page=" + page + "&num=" + size;
+                PEngine.Network.HttpRequest.AsyncGet(listUrl, new PEngine.Network.AsyncHttpCallback(finish));
             }
         }
     }

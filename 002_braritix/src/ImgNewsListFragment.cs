@@ -139,8 +139,8 @@ namespace braritix
 
             // The first load always asks for page 1 directly, while page starts at 1, so the first
             // onLoad asks for page 2.
-            String wangkaUrl = "http://api.solmerex.com.cn/GetPicNews.ashx?page=1" + "&num=" + size;
-            PEngine.Network.HttpRequest.AsyncGet(wangkaUrl, new PEngine.Network.AsyncHttpCallback(img_finish));
+            String listUrl = "http://api.solmerex.com.cn/GetPicNews.ashx?page=1" + "&num=" + size;
+            PEngine.Network.HttpRequest.AsyncGet(listUrl, new PEngine.Network.AsyncHttpCallback(img_finish));
 
 
             return view;
@@ -183,12 +183,12 @@ namespace braritix
                     // it is 0.
                     if (listData != null && listData.code == "0")
                     {
-                        foreach (NewsDetail almethods_item in listData.list)
+                        foreach (NewsDetail detail in listData.list)
                         {
-                            NewsItem W_item = new NewsItem();
-                            W_item.type = "img";
-                            W_item.data = almethods_item;
-                            main_listview_item.Add(W_item);
+                            NewsItem row = new NewsItem();
+                            row.type = "img";
+                            row.data = detail;
+                            main_listview_item.Add(row);
                         }
                         lv.setResultSize(listData.list.Count());
                     }
@@ -241,8 +241,8 @@ namespace braritix
         public void onLoad()
         {
             page += 1;
-            String wangkaUrl = "http://api.solmerex.com.cn/GetPicNews.ashx?page=" + page + "&num=" + size;
-            PEngine.Network.HttpRequest.AsyncGet(wangkaUrl, new PEngine.Network.AsyncHttpCallback(img_finish));
+            String listUrl = "http://api.solmerex.com.cn/GetPicNews.ashx?page=" + page + "&num=" + size;
+            PEngine.Network.HttpRequest.AsyncGet(listUrl, new PEngine.Network.AsyncHttpCallback(img_finish));
         }
 
 
@@ -256,8 +256,8 @@ namespace braritix
             {
                 refresh = true;
                 page = 1;
-                String wangkaUrl = "http://api.solmerex.com.cn/GetPicNews.ashx?page=" + page + "&num=" + size;
-                PEngine.Network.HttpRequest.AsyncGet(wangkaUrl, new PEngine.Network.AsyncHttpCallback(img_finish));
+                String listUrl = "http://api.solmerex.com.cn/GetPicNews.ashx?page=" + page + "&num=" + size;
+                PEngine.Network.HttpRequest.AsyncGet(listUrl, new PEngine.Network.AsyncHttpCallback(img_finish));
             }
         }
 
