@@ -113,8 +113,8 @@ namespace braritix
 
             // The first request is always page 1; page starts at 1, so the first onLoad asks for
             // page 2.
-            String wangkaUrl = "http://api.solmerex.com.cn/GetGroupList.ashx?type=AllNoPublic" + "&page=" + 1 + "&num=" + size;
-            PEngine.Network.HttpRequest.AsyncGet(wangkaUrl, new PEngine.Network.AsyncHttpCallback(finish));
+            String listUrl = "http://api.solmerex.com.cn/GetGroupList.ashx?type=AllNoPublic" + "&page=" + 1 + "&num=" + size;
+            PEngine.Network.HttpRequest.AsyncGet(listUrl, new PEngine.Network.AsyncHttpCallback(finish));
 
 
             return view;
@@ -131,11 +131,18 @@ namespace braritix
         /// Parses the response off the UI thread and then disposes the stream; only the parsed
         /// listData is used inside the posted UI code.
         /// </summary>
-        public void finish(PEngine.Network.HttpResponse asynResult)
+        public void finish(PEngine.Network.HttpResponse http_Response)
         {
-            PEngine.Network.HttpResponse http_Response = asynResult;
-            GroupMsgPageList listData = JsonConvert.DeserializeObject<GroupMsgPageList>(http_Response.ToString());
-            Activity target_Activity = (Activity)GroupList.c; target_Activity.RunOnUiThread(
+            GroupMsgPageList listData = null;
+            try
+            {
+                listData = JsonConvert.DeserializeObject<GroupMsgPageList>(http_Response.ToString());
+            }
+            catch
+            {
+                listData = null;
+            }
+            GroupList.c.RunOnUiThread(
                 () =>
                 {
                     // The order matters: end load-more, then clear on refresh before adding, so a
@@ -153,15 +160,15 @@ namespace braritix
 
                     // The result size is the size of the last page, so a page shorter than 20 lets
                     // AutoListView treat the list as complete; a non-zero code reports 0.
-                    if (listData.code == "0")
+                    if (listData != null && listData.code == "0" && listData.data != null && listData.data.results != null)
                     {
-                        foreach (GroupMsgListDetail almethods_item in listData.data.results)
+                        foreach (GroupMsgListDetail detail in listData.data.results)
                         {
-                            GroupMsgPageItem W_item = new GroupMsgPageItem();
-                            W_item.data = almethods_item;
-                            main_listview_item.Add(W_item);
-                            lv.setResultSize(listData.data.results.Count());
+                            GroupMsgPageItem row = new GroupMsgPageItem();
+                            row.data = detail;
+                            main_listview_item.Add(row);
                         }
+                        lv.setResultSize(listData.data.results.Count());
                     }
                     else
                     {
@@ -170,14 +177,17 @@ namespace braritix
                     main_listview_Adapter.NotifyDataSetChanged();
 
                 });
-            http_Response.Data.Dispose(); http_Response.Data.Close();
+            if (http_Response != null && http_Response.Data != null)
+            {
+                http_Response.Data.Dispose(); http_Response.Data.Close();
+            }
         }
 
         public void onLoad()
         {
             page += 1;
-            String wangkaUrl = "http://api.solmerex.com.cn/GetGroupList.ashx?type=AllNoPublic" + "&page=" + page + "&num=" + size;
-            PEngine.Network.HttpRequest.AsyncGet(wangkaUrl, new PEngine.Network.AsyncHttpCallback(finish));
+            String listUrl = "http://api.solmerex.com.cn/GetGroupList.ashx?type=AllNoPublic" + "&page=" + page + "&num=" + size;
+            PEngine.Network.HttpRequest.AsyncGet(listUrl, new PEngine.Network.AsyncHttpCallback(finish));
         }
 
 
@@ -190,8 +200,8 @@ namespace braritix
             {
                 refresh = true;
                 page = 1;
-                String wangkaUrl = "http://api.solmerex.com.cn/GetGroupList.ashx?type=AllNoPublic" + "&page=" + page + "&num=" + size;
-                PEngine.Network.HttpRequest.AsyncGet(wangkaUrl, new PEngine.Network.AsyncHttpCallback(finish));
+                String listUrl = "http://api.solmerex.com.cn/GetGroupList.ashx?type=AllNoPublic" + "&page=" + page + "&num=" + size;
+                PEngine.Network.HttpRequest.AsyncGet(listUrl, new PEngine.Network.AsyncHttpCallback(finish));
             }
         }
 
@@ -262,8 +272,8 @@ namespace braritix
             {
             };
 
-            String wangkaUrl = "http://api.solmerex.com.cn/GetGroupList.ashx?type=noPublic" + "&page=" + 1 + "&num=" + size;
-            PEngine.Network.HttpRequest.AsyncGet(wangkaUrl, new PEngine.Network.AsyncHttpCallback(finish));
+            String listUrl = "http://api.solmerex.com.cn/GetGroupList.ashx?type=noPublic" + "&page=" + 1 + "&num=" + size;
+            PEngine.Network.HttpRequest.AsyncGet(listUrl, new PEngine.Network.AsyncHttpCallback(finish));
 
 
             return view;
@@ -280,11 +290,10 @@ namespace braritix
         /// Same flow as AllGroupFragment.finish: parse, post the list update to the UI thread, then
         /// release the stream.
         /// </summary>
-        public void finish(PEngine.Network.HttpResponse asynResult)
+        public void finish(PEngine.Network.HttpResponse http_Response)
         {
-            PEngine.Network.HttpResponse http_Response = asynResult;
             GroupMsgPageList listData = JsonConvert.DeserializeObject<GroupMsgPageList>(http_Response.ToString());
-            Activity target_Activity = (Activity)GroupList.c; target_Activity.RunOnUiThread(
+            GroupList.c.RunOnUiThread(
                 () =>
                 {
                     if (lv.isLoadEnable())
@@ -300,15 +309,15 @@ namespace braritix
 
                     // Only code "0" adds rows; any other code leaves the rows as they are and
                     // reports a result size of 0.
-                    if (listData.code == "0")
+                    if (listData != null && listData.code == "0")
                     {
-                        foreach (GroupMsgListDetail almethods_item in listData.data.results)
+                        foreach (GroupMsgListDetail detail in listData.data.results)
                         {
-                            GroupMsgPageItem W_item = new GroupMsgPageItem();
-                            W_item.data = almethods_item;
-                            main_listview_item.Add(W_item);
-                            lv.setResultSize(listData.data.results.Count());
+                            GroupMsgPageItem row = new GroupMsgPageItem();
+                            row.data = detail;
+                            main_listview_item.Add(row);
                         }
+                        lv.setResultSize(listData.data.results.Count());
                     }
                     else
                     {
@@ -323,8 +332,8 @@ namespace braritix
         public void onLoad()
         {
             page += 1;
-            String wangkaUrl = "http://api.solmerex.com.cn/GetGroupList.ashx?type=noPublic" + "&page=" + page + "&num=" + size;
-            PEngine.Network.HttpRequest.AsyncGet(wangkaUrl, new PEngine.Network.AsyncHttpCallback(finish));
+            String listUrl = "http://api.solmerex.com.cn/GetGroupList.ashx?type=noPublic" + "&page=" + page + "&num=" + size;
+            PEngine.Network.HttpRequest.AsyncGet(listUrl, new PEngine.Network.AsyncHttpCallback(finish));
         }
 
 
@@ -334,8 +343,8 @@ namespace braritix
             {
                 refresh = true;
                 page = 1;
-                String wangkaUrl = "http://api.solmerex.com.cn/GetGroupList.ashx?type=noPublic" + "&page=" + page + "&num=" + size;
-                PEngine.Network.HttpRequest.AsyncGet(wangkaUrl, new PEngine.Network.AsyncHttpCallback(finish));
+                String listUrl = "http://api.solmerex.com.cn/GetGroupList.ashx?type=noPublic" + "&page=" + page + "&num=" + size;
+                PEngine.Network.HttpRequest.AsyncGet(listUrl, new PEngine.Network.AsyncHttpCallback(finish));
             }
         }
     }
@@ -449,7 +458,7 @@ namespace braritix
 
             // The thumbnail is a third of the screen width minus a 20 dp margin, less 5 px; on a
             // 1080 px screen at density 3.0 that is (1080-60)/3-5 = 335 px wide and 234 px high.
-            int gv_imgWidth = (((Activity)GroupList.c).WindowManager.DefaultDisplay.Width - dp2px(GroupList.c, 20)) / 3 - 5;
+            int gv_imgWidth = (GroupList.c.WindowManager.DefaultDisplay.Width - dp2px(GroupList.c, 20)) / 3 - 5;
 
             // A null or empty img shows the placeholder image at the same size, so rows stay the
             // same height; real images are requested 200 px wide and cached for one hour.

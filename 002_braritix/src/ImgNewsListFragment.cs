@@ -33,13 +33,13 @@ namespace braritix
     public class ImgNewsListFragment : Android.Support.V4.App.Fragment, Android.Widget.AbsListView.IOnScrollListener, AutoListView.OnRefreshListener, AutoListView.OnLoadListener
     {
         private const string KEY_CONTENT = "NewsListFragment:Content";
+        private const string KEY_CHANNEL = "NewsListFragment:ChannelId";
         private AutoListView lv;
         private List<NewsItem> main_listview_item;
         /// <summary>
-        /// Static, so the adapter of the most recently created view is the one every instance
-        /// reaches through this field.
+        /// This fragment's own adapter, so each response and scroll reaches its own list.
         /// </summary>
-        public static ImgNewsListViewAdapter main_listview_Adapter;
+        public ImgNewsListViewAdapter main_listview_Adapter;
         private String mContent = "???";
         private bool refresh = false;
         private int page = 1;
@@ -103,12 +103,13 @@ namespace braritix
         public override Android.Views.View OnCreateView(LayoutInflater inflater,
                 ViewGroup container, Bundle savedInstanceState)
         {
-            // A saved state overrides the text built in the constructor, so the content survives
+            // A saved state overrides the text and channel built in the constructor, so both survive
             // recreation through the parameterless constructor.
             if ((savedInstanceState != null)
                     && savedInstanceState.ContainsKey(KEY_CONTENT))
             {
                 mContent = savedInstanceState.GetString(KEY_CONTENT);
+                channelId = savedInstanceState.GetString(KEY_CHANNEL);
             }
 
             Android.Views.View view = inflater.Inflate(Resource.Layout.news_datalist, null);
@@ -138,8 +139,8 @@ namespace braritix
 
             // The first load always asks for page 1 directly, while page starts at 1, so the first
             // onLoad asks for page 2.
-            String wangkaUrl = "http://api.solmerex.com.cn/GetPicNews.ashx?page=1" + "&num=" + size;
-            PEngine.Network.HttpRequest.AsyncGet(wangkaUrl, new PEngine.Network.AsyncHttpCallback(img_finish));
+            String listUrl = "http://api.solmerex.com.cn/GetPicNews.ashx?page=1" + "&num=" + size;
+            PEngine.Network.HttpRequest.AsyncGet(listUrl, new PEngine.Network.AsyncHttpCallback(img_finish));
 
 
             return view;
@@ -150,19 +151,19 @@ namespace braritix
         {
             base.OnSaveInstanceState(outState);
             outState.PutString(KEY_CONTENT, mContent);
+            outState.PutString(KEY_CHANNEL, channelId);
         }
 
         /// <summary>
         /// Runs on the network callback thread; only list and view changes are posted to the UI
         /// thread, through the activity held in NewsListPage.c.
         /// </summary>
-        public void img_finish(PEngine.Network.HttpResponse asynResult)
+        public void img_finish(PEngine.Network.HttpResponse http_Response)
         {
-            PEngine.Network.HttpResponse http_Response = asynResult;
             NewsList listData = JsonConvert.DeserializeObject<NewsList>(http_Response.ToString());
             // The response stream is disposed right after posting, before the UI code runs, so the
             // UI lambda must only use listData, which is already parsed.
-            Activity target_Activity = (Activity)NewsListPage.c; target_Activity.RunOnUiThread(
+            NewsListPage.c.RunOnUiThread(
                 () =>
                 {
                     // End any load-more first, then a refresh clears the old rows before the new
@@ -180,14 +181,14 @@ namespace braritix
 
                     // The result size is the count of the page just received; on a non-zero code
                     // it is 0.
-                    if (listData.code == "0")
+                    if (listData != null && listData.code == "0")
                     {
-                        foreach (NewsDetail almethods_item in listData.list)
+                        foreach (NewsDetail detail in listData.list)
                         {
-                            NewsItem W_item = new NewsItem();
-                            W_item.type = "img";
-                            W_item.data = almethods_item;
-                            main_listview_item.Add(W_item);
+                            NewsItem row = new NewsItem();
+                            row.type = "img";
+                            row.data = detail;
+                            main_listview_item.Add(row);
                         }
                         lv.setResultSize(listData.list.Count());
                     }
@@ -240,8 +241,8 @@ namespace braritix
         public void onLoad()
         {
             page += 1;
-            String wangkaUrl = "http://api.solmerex.com.cn/GetPicNews.ashx?page=" + page + "&num=" + size;
-            PEngine.Network.HttpRequest.AsyncGet(wangkaUrl, new PEngine.Network.AsyncHttpCallback(img_finish));
+            String listUrl = "http://api.solmerex.com.cn/GetPicNews.ashx?page=" + page + "&num=" + size;
+            PEngine.Network.HttpRequest.AsyncGet(listUrl, new PEngine.Network.AsyncHttpCallback(img_finish));
         }
 
 
@@ -255,8 +256,8 @@ namespace braritix
             {
                 refresh = true;
                 page = 1;
-                String wangkaUrl = "http://api.solmerex.com.cn/GetPicNews.ashx?page=" + page + "&num=" + size;
-                PEngine.Network.HttpRequest.AsyncGet(wangkaUrl, new PEngine.Network.AsyncHttpCallback(img_finish));
+                String listUrl = "http://api.solmerex.com.cn/GetPicNews.ashx?page=" + page + "&num=" + size;
+                PEngine.Network.HttpRequest.AsyncGet(listUrl, new PEngine.Network.AsyncHttpCallback(img_finish));
             }
         }
 
@@ -347,7 +348,7 @@ namespace braritix
 
             // The image height is 45% of the screen width; on a 1080-pixel-wide screen it is 486
             // pixels, and the image is requested at the full width.
-            int imgsearchdivwidth = ((Activity)NewsListPage.c).WindowManager.DefaultDisplay.Width;
+            int imgsearchdivwidth = NewsListPage.c.WindowManager.DefaultDisplay.Width;
             holder.imgnewsimg.LayoutParameters.Height = (int)(imgsearchdivwidth * 0.45);
 
             // With no img1 the row keeps the layout's image as it was inflated; 3600000 ms keeps a

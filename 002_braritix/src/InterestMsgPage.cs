@@ -124,9 +124,8 @@ namespace braritix
 
     public static GroupMsgListDetail[] bannerList;
 
-    public void banner_finish(HttpResponse asynResult)
+    public void banner_finish(HttpResponse response)
     {
-        HttpResponse response = asynResult;
         GroupMsgPageList listData = JsonConvert.DeserializeObject<GroupMsgPageList>(response.ToString());
 
         try
@@ -144,12 +143,22 @@ namespace braritix
                 Android.Util.Log.Debug("banner2图片", url);
             }
 
-            mAdapter.urls = urls;
-            mAdapter.NotifyDataSetChanged();
-            if (HeaderView.FindViewById<ViewPager>(Resource.Id.theme_pager) != null)
+            RunOnUiThread(() =>
             {
-                mIndicator.NotifyDataSetChanged();
-            }
+                try
+                {
+                    mAdapter.urls = urls;
+                    mAdapter.NotifyDataSetChanged();
+                    if (HeaderView.FindViewById<ViewPager>(Resource.Id.theme_pager) != null)
+                    {
+                        mIndicator.NotifyDataSetChanged();
+                    }
+                }
+                catch (Exception ex)
+                {
+                    Android.Util.Log.Debug("banner2图片", "出错" + ex.Message);
+                }
+            });
         }
         catch (Exception e)
         {
@@ -160,9 +169,8 @@ namespace braritix
         response.Data.Close();
     }
 
-    public void quan_finish(HttpResponse asynResult)
+    public void quan_finish(HttpResponse response)
     {
-        HttpResponse response = asynResult;
         GroupMsgPageList listData = JsonConvert.DeserializeObject<GroupMsgPageList>(response.ToString());
 
         RunOnUiThread(() =>
@@ -172,7 +180,7 @@ namespace braritix
                 personmsg_listview_item.Clear();
                 refresh = false;
             }
-            if (listData.code == "0")
+            if (listData != null && listData.code == "0")
             {
                 foreach (GroupMsgListDetail vo in listData.data.results)
                 {
@@ -198,9 +206,8 @@ namespace braritix
     }
 
 
-    public void quan_finish_my(HttpResponse asynResult)
+    public void quan_finish_my(HttpResponse response)
     {
-        HttpResponse response = asynResult;
         GroupMsgPageList listData = JsonConvert.DeserializeObject<GroupMsgPageList>(response.ToString());
 
         RunOnUiThread(() =>
@@ -211,7 +218,7 @@ namespace braritix
                 refresh = false;
 
             }
-            if (listData.code == "0")
+            if (listData != null && listData.code == "0")
             {
                 foreach (GroupMsgListDetail vo in listData.data.results)
                 {
@@ -237,10 +244,9 @@ namespace braritix
     }
 
 
-    public void finish(HttpResponse asynResult)
+    public void finish(HttpResponse response)
     {
       
-        HttpResponse response = asynResult;
 
         GroupMsgPageList listData = JsonConvert.DeserializeObject<GroupMsgPageList>(response.ToString());
 
@@ -253,7 +259,7 @@ namespace braritix
                 refresh = false;
 
             }
-            if (listData.code == "0")
+            if (listData != null && listData.code == "0")
             {
                 foreach (GroupMsgListDetail vo in listData.data.results)
                 {
@@ -556,9 +562,8 @@ public class GroupPageMsgListViewAdapter : BaseAdapter<GroupMsgPageItem>, com.re
     }
     
 
-    public void add_finish(HttpResponse asynResult)
+    public void add_finish(HttpResponse response)
     {
-        HttpResponse response = asynResult;
 
         context.RunOnUiThread(() =>
         {
@@ -570,9 +575,8 @@ public class GroupPageMsgListViewAdapter : BaseAdapter<GroupMsgPageItem>, com.re
         response.Data.Close();
     }
 
-    public void del_finish(HttpResponse asynResult)
+    public void del_finish(HttpResponse response)
     {
-        HttpResponse response = asynResult;
 
         context.RunOnUiThread(() =>
         {

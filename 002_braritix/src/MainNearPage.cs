@@ -167,9 +167,8 @@ namespace braritix
 				}
 			}
 			
-			public void finish_actives(HttpResponse asynResult)
+			public void finish_actives(HttpResponse result)
 			{
-				HttpResponse result = asynResult;
 				
 				NearPageList listData = JsonConvert.DeserializeObject<NearPageList>(result.ToString());
 			
@@ -188,7 +187,7 @@ namespace braritix
 				
 				// Any code other than "0" reports zero results to the list, which AutoListView
 				// compares against the page size set in OnCreate.
-				if (listData.code == "0") {
+				if (listData != null && listData.code == "0") {
 								
 					foreach (NearPageListDetail item in listData.data.results) {
 						NearPageItem dictionary = new NearPageItem();
@@ -215,9 +214,8 @@ namespace braritix
 				
 			}
 			
-			public void finish(HttpResponse asynResult)
+			public void finish(HttpResponse result)
 			{
-				HttpResponse result = asynResult;
 				
 				NearPageList listData = JsonConvert.DeserializeObject<NearPageList>(result.ToString());
 			
@@ -232,7 +230,7 @@ namespace braritix
 					lv.onRefreshComplete();
 				}
 				
-				if (listData.code == "0") {
+				if (listData != null && listData.code == "0") {
 								
 					foreach (NearPageListDetail item in listData.data.results) {
 						NearPageItem dictionary = new NearPageItem();

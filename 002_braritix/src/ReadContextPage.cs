@@ -151,9 +151,9 @@ namespace braritix
                 }
                 return;
             }
-            Java.Lang.Object result = (intent == null || (int)resultCode != -1) ? null : intent.Data;
+            Java.Lang.Object result = (intent == null || resultCode != Result.Ok) ? null : intent.Data;
 
-            if (result != null&&intent!=null&&(int)resultCode == -1)
+            if (result != null&&intent!=null&&resultCode == Result.Ok)
             {
 
                 Android.Net.Uri uri = intent.Data;
@@ -169,7 +169,7 @@ namespace braritix
                 mUploadMessage.OnReceiveValue(avaUri);
                 mUploadMessage = null;
             }
-            else if (result == null && intent == null && (int)resultCode == -1)
+            else if (result == null && resultCode == Result.Ok)
             {//使用相机拍照
                 Java.IO.File cameraFile = new Java.IO.File(mCameraFilePath);
                 
@@ -545,9 +545,8 @@ namespace braritix
         }
         private string APP_CACAHE_DIRNAME= "/webcache";
         /** 处理获取的数据 */
-        public void http_finish(HttpResponse asynResult)
+        public void http_finish(HttpResponse result)
         {
-            HttpResponse result = asynResult;
             ReadPageList rpl = JsonConvert.DeserializeObject<ReadPageList>(result.ToString());
             TemplateData templateDataObj = JsonConvert.DeserializeObject<TemplateData>(rpl.list[0].templateContext);
             foreach (string key in templateDataObj.key)
@@ -609,10 +608,10 @@ namespace braritix
             else if (postType.Equals("activesComment"))
             {
                 String dir = Environment.GetExternalStoragePublicDirectory("solmerex").AbsolutePath+"/html/";
-                String[] urlParts = Regex.Split(context_web.Url, "id=")[1].Split('&');
                 string url = "";
                 try
                 {
+                    String[] urlParts = Regex.Split(context_web.Url, "id=")[1].Split('&');
                     url = "file:///" + dir + "/" + ReadContextPage.pageItem.templateId + "/comment.html?channelId=" + ReadContextPage.pageItem.channelId + "&id=" + urlParts[0];
                 }
                 catch
@@ -1413,7 +1412,11 @@ namespace braritix
             public override void OnGeolocationPermissionsShowPrompt(string origin, GeolocationPermissions.ICallback callback)
             {
 
-                callback.Invoke(origin, true, false);
+                new AlertDialog.Builder(thisActivity)
+                    .SetMessage(origin + " 请求获取您的位置")
+                    .SetPositiveButton("允许", (s, e) => callback.Invoke(origin, true, false))
+                    .SetNegativeButton("拒绝", (s, e) => callback.Invoke(origin, false, false))
+                    .Show();
                 base.OnGeolocationPermissionsShowPrompt(origin, callback);
             }
             [Export]
