@@ -29,7 +29,7 @@ namespace Tests
 				"swipe viewpaper left", "screen"));
 			Assert.DoesNotContain ("crash:", output);
 			var screens = AppSession.Screens (output);
-			Assert.Matches ("content_view_webview WebView url=file:///.*/solmerex/html//news/detail.html\\?id=n001&light=0", screens [0]);
+			Assert.Matches ("content_view_webview WebView url=file:///.*/files/html//news/detail.html\\?id=n001&light=0", screens [0]);
 			Assert.Contains ("web_text TextView \"夜场\"", screens [0]);
 			Assert.Contains ("start: braritix.ImageBrowserActivity", output);
 			Assert.Contains ("txtpagecount TextView \"2/3\"", screens [1]);

@@ -25,7 +25,7 @@ namespace Tests
 			Assert.DoesNotContain ("crash:", news);
 			Assert.Contains ("notification: 您有新的消息: 城区停水通知", news);
 			Assert.Contains ("start: braritix.ReadContextPage", news);
-			Assert.Matches ("url=file:///\\S*/solmerex/html/1/actives.html\\?id=3&light=0", news);
+			Assert.Matches ("url=file:///\\S*/files/html/1/actives.html\\?id=3&light=0", news);
 
 			Push ("{\"type\":\"2\",\"alert\":\"您的爆料已处理\",\"url\":\"7|1\"}");
 			var disclose = app.Run (Receive);

@@ -819,13 +819,10 @@ namespace braritix
                         {
                             int start = edit_user_comment.SelectionStart;
                             // The emoticon text is inserted at the cursor and the whole text is
-                            // set again. The new cursor position is computed on a separate
-                            // SpannableString.
+                            // set again. The cursor is then put back just after the emoticon.
                             string content2 = edit_user_comment.Text.Insert(start, key);
                             edit_user_comment.SetText2(new Java.Lang.String(content2), TextView.BufferType.Normal);
-                            string info = edit_user_comment.Text;
-                            ISpannable spannable = new SpannableString(info);
-                            Selection.SetSelection(spannable, start + key.Length);
+                            edit_user_comment.SetSelection(start + key.Length);
                         }
                     }
                     catch
@@ -1184,8 +1181,9 @@ namespace braritix
             public void OnStart(BmobMsg p0)
             {
                 MyEventArgs myArgs = new MyEventArgs(p0);
-                // doOnStart carries the message the library created for the upload.
-                doOnStart(this, myArgs);
+                // doOnStart carries the message the library created for the upload. A resend
+                // attaches no start handler.
+                doOnStart?.Invoke(this, myArgs);
             }
 
             public void OnFailure(int p0, string p1)

@@ -657,9 +657,9 @@ namespace braritix
 					System.GC.Collect();
 
 				};
-				// The bundled HTML templates are unpacked to the public "solmerex/html" folder only
+				// The bundled HTML templates are unpacked to the app's private "html" folder only
 				// on the intro path, with overwrite set to true.
-				string strPath = Android.OS.Environment.GetExternalStoragePublicDirectory("solmerex").AbsolutePath +"/html";
+				string strPath = FilesDir.AbsolutePath +"/html";
 				Zip.ExtractZipPlugin.UnZip(this, "template.zip", strPath, true);
 			}
 			else

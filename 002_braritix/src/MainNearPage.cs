@@ -30,7 +30,7 @@ namespace braritix
 		private Boolean refresh = false;
 		
 		public MyLocationListener mMyLocationListener;
-		public static LocationClient mLocationClient;
+		public LocationClient mLocationClient;
 		public static double lat = 0;
 		public static double lng = 0;
 		
@@ -322,8 +322,7 @@ namespace braritix
 					input.RequestFocus();
 					alertDialog1.Window.SetSoftInputMode(SoftInput.StateAlwaysVisible);
 				};
-				// The location client is static and created once per process; later instances
-				// reuse it, and that listener still refers to the first activity.
+				// Each page creates its own location client, with itself as the listener.
 				if (mLocationClient == null) {
 		        	mLocationClient = new LocationClient(this.ApplicationContext);
 					mMyLocationListener = new MyLocationListener();

@@ -93,7 +93,7 @@ namespace braritix
 
             Bitmap bitmap2 = BitmapFactory.DecodeFile(file.AbsolutePath, opts);
             
-            String dir = Environment.GetExternalStoragePublicDirectory("solmerex").AbsolutePath+"/html";
+            String dir = FilesDir.AbsolutePath+"/html";
             Java.IO.File f = null;
             try
             {
@@ -123,7 +123,7 @@ namespace braritix
             {
                 lightstr = "light=1";
             }
-            String dir=Environment.GetExternalStoragePublicDirectory("solmerex").AbsolutePath+"/html/";
+            String dir=FilesDir.AbsolutePath+"/html/";
             bool isloade = false;
 
             if (intent != null)
@@ -162,7 +162,7 @@ namespace braritix
                 Java.IO.File file = new Java.IO.File(path);
 
                 Android.Net.Uri uri1 = Android.Net.Uri.FromFile(handleFile(file));
-                String dir1 = Environment.GetExternalStoragePublicDirectory("solmerex").AbsolutePath+"/html";
+                String dir1 = FilesDir.AbsolutePath+"/html";
                 string fileuri = dir1 + "/upload.png";
                 Android.Net.Uri avaUri = Android.Net.Uri.Parse(fileuri);
                 
@@ -176,7 +176,7 @@ namespace braritix
                 if (cameraFile.Exists())
                 {
                     result = Android.Net.Uri.FromFile(handleFile(cameraFile));
-                    String dir2 = Environment.GetExternalStoragePublicDirectory("solmerex").AbsolutePath+"/html";
+                    String dir2 = FilesDir.AbsolutePath+"/html";
                     string fileuri = dir2+ "/upload.png";
                     Android.Net.Uri avaUri = Android.Net.Uri.Parse(fileuri);
                     
@@ -350,7 +350,7 @@ namespace braritix
             {
                 lightstr = "light=1";
             }
-            String dir = Environment.GetExternalStoragePublicDirectory("solmerex").AbsolutePath+"/html/";
+            String dir = FilesDir.AbsolutePath+"/html/";
             if (pageItem.logintype.Equals("actives"))
             {
                 String url = "file:///" + dir + "/" + pageItem.templateId + "/actives.html?channelId=" + pageItem.channelId + "&id=" + pageItem.objectId;
@@ -607,7 +607,7 @@ namespace braritix
             }
             else if (postType.Equals("activesComment"))
             {
-                String dir = Environment.GetExternalStoragePublicDirectory("solmerex").AbsolutePath+"/html/";
+                String dir = FilesDir.AbsolutePath+"/html/";
                 string url = "";
                 try
                 {
@@ -947,7 +947,7 @@ namespace braritix
                                     {
                                         lightstr = "light=1";
                                     }
-                                    string dir = Environment.GetExternalStoragePublicDirectory("solmerex").AbsolutePath + "/html/";
+                                    string dir = ReadContextPage.c.FilesDir.AbsolutePath + "/html/";
                                     string url = "file:///" + dir + "/person/unipay_submit.html";
                                     ReadContextPage.c.context_web.LoadUrl(url + "?" + lightstr);
 

@@ -57,6 +57,7 @@ namespace Android.Content
 		}
 
 		public virtual Java.IO.File CacheDir => Folder ("cache");
+		public virtual Java.IO.File FilesDir => Folder ("files");
 		public virtual Java.IO.File GetDir (string name, FileCreationMode mode) => Folder ("app_" + name);
 		public virtual bool DeleteDatabase (string name)
 		{
